@@ -1,0 +1,324 @@
+using System;
+using System.Text;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Xamarin.WelraRa.StructuredContent.Logger
+{
+    [global::Android.Runtime.Register("com/welrara/lp_structured_content/logger/SCLogHandler", DoNotGenerateAcw = true)]
+    public sealed partial class SCLogHandler : global::Java.Lang.Object
+    {
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogHandler']/field[@name='INSTANCE']"
+        [global::Android.Runtime.Register("INSTANCE")]
+        public static global::Xamarin.WelraRa.StructuredContent.Logger.SCLogHandler Instance
+        {
+            get {
+                // Each read fetches the static INSTANCE field from Java again, so callers get the
+                // same shared Java handler each time rather than a cached managed value.
+                var __v = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/welrara/lp_structured_content/logger/SCLogHandler;");
+                // TransferLocalRef hands the local reference to the wrapper, which takes over
+                // releasing it; the caller must not delete it again.
+                return global::Java.Lang.Object.GetObject<global::Xamarin.WelraRa.StructuredContent.Logger.SCLogHandler>(__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        /// <summary>
+        /// Binds this type to its Java class by JNI name. Every field and method lookup below goes
+        /// through these members, so the class path must match the Java side exactly.
+        /// </summary>
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/welrara/lp_structured_content/logger/SCLogHandler", typeof(SCLogHandler));
+
+        /// <summary>
+        /// Raw handle of the Java class, taken from the same peer members used by every call in
+        /// this type.
+        /// </summary>
+        internal static new nint class_ref => _members.JniPeerType.PeerReference.Handle;
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+        /// <summary>
+        /// Used when Java hands an existing object to managed code; the transfer value says whether
+        /// the wrapper owns the reference.
+        /// </summary>
+        internal SCLogHandler(IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+        {
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogHandler']/method[@name='addSubscription' and count(parameter)=1 and parameter[1][@type='com.welrara.lp_structured_content.logger.StructuredContentLog']]"
+        [global::Android.Runtime.Register("addSubscription", "(Lcom/welrara/lp_structured_content/logger/StructuredContentLog;)V", "")]
+        public unsafe void AddSubscription(global::Xamarin.WelraRa.StructuredContent.Logger.IStructuredContentLog? structuredContentLog)
+        {
+            // The listener is passed as its Java peer handle, so it must be a Java.Lang.Object; a
+            // null listener is sent to Java as a null reference.
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue((structuredContentLog == null) ? IntPtr.Zero : ((global::Java.Lang.Object) structuredContentLog).Handle);
+                // The nonvirtual call runs the Java method on this exact class. The class is
+                // sealed, so no managed override could be bypassed.
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod("addSubscription.(Lcom/welrara/lp_structured_content/logger/StructuredContentLog;)V", this, __args);
+            } finally {
+                // Keeps the managed listener reachable until the Java call returns, so its peer
+                // cannot be collected while Java still reads the raw handle passed in the argument
+                // array.
+                global::System.GC.KeepAlive(structuredContentLog);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogHandler']/method[@name='d' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("d", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+        public unsafe void D(string tag, string message)
+        {
+            // Each managed string becomes a new JNI local reference. The finally block deletes
+            // both references so repeated logging calls do not fill the local reference table.
+            IntPtr native_tag = JNIEnv.NewString(tag);
+            IntPtr native_message = JNIEnv.NewString(message);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_tag);
+                __args[1] = new JniArgumentValue(native_message);
+                // The JNI key is the method name plus its signature; the call fails if the Java
+                // method is renamed or its parameters change.
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod("d.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+            } finally {
+                // Local references are freed even when the Java call throws, so a failing call
+                // does not leak references.
+                JNIEnv.DeleteLocalRef(native_tag);
+                JNIEnv.DeleteLocalRef(native_message);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogHandler']/method[@name='e' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("e", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+        public unsafe void E(string tag, string message)
+        {
+            IntPtr native_tag = JNIEnv.NewString(tag);
+            IntPtr native_message = JNIEnv.NewString(message);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_tag);
+                __args[1] = new JniArgumentValue(native_message);
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod("e.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_tag);
+                JNIEnv.DeleteLocalRef(native_message);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogHandler']/method[@name='i' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("i", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+        public unsafe void I(string tag, string message)
+        {
+            IntPtr native_tag = JNIEnv.NewString(tag);
+            IntPtr native_message = JNIEnv.NewString(message);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_tag);
+                __args[1] = new JniArgumentValue(native_message);
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod("i.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_tag);
+                JNIEnv.DeleteLocalRef(native_message);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogHandler']/method[@name='removeSubscription' and count(parameter)=1 and parameter[1][@type='com.welrara.lp_structured_content.logger.StructuredContentLog']]"
+        [global::Android.Runtime.Register("removeSubscription", "(Lcom/welrara/lp_structured_content/logger/StructuredContentLog;)V", "")]
+        public unsafe void RemoveSubscription(global::Xamarin.WelraRa.StructuredContent.Logger.IStructuredContentLog? structuredContentLog)
+        {
+            // Unsubscribing passes the same peer handle that was subscribed, and null goes to Java
+            // as a null reference, just as in AddSubscription.
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue((structuredContentLog == null) ? IntPtr.Zero : ((global::Java.Lang.Object) structuredContentLog).Handle);
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod("removeSubscription.(Lcom/welrara/lp_structured_content/logger/StructuredContentLog;)V", this, __args);
+            } finally {
+                // Keeps the listener alive until the Java call returns; without it the peer could
+                // be collected while Java still reads its handle.
+                global::System.GC.KeepAlive(structuredContentLog);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogHandler']/method[@name='v' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("v", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+        public unsafe void V(string tag, string message)
+        {
+            IntPtr native_tag = JNIEnv.NewString(tag);
+            IntPtr native_message = JNIEnv.NewString(message);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_tag);
+                __args[1] = new JniArgumentValue(native_message);
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod("v.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_tag);
+                JNIEnv.DeleteLocalRef(native_message);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogHandler']/method[@name='w' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("w", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+        public unsafe void W(string tag, string message)
+        {
+            IntPtr native_tag = JNIEnv.NewString(tag);
+            IntPtr native_message = JNIEnv.NewString(message);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_tag);
+                __args[1] = new JniArgumentValue(native_message);
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod("w.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_tag);
+                JNIEnv.DeleteLocalRef(native_message);
+            }
+        }
+    }
+
+    [global::Android.Runtime.Register("com/welrara/lp_structured_content/logger/SCLogLevel", DoNotGenerateAcw = true)]
+    public sealed partial class SCLogLevel : global::Java.Lang.Enum
+    {
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogLevel']/field[@name='DEBUG']"
+        [global::Android.Runtime.Register("DEBUG")]
+        public static global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel Debug
+        {
+            get {
+                // Enum constants are read from Java static fields on every access, so a call
+                // compares equal to the Java constant of the same name.
+                var __v = _members.StaticFields.GetObjectValue("DEBUG.Lcom/welrara/lp_structured_content/logger/SCLogLevel;");
+                return global::Java.Lang.Object.GetObject<global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel>(__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogLevel']/field[@name='ERROR']"
+        [global::Android.Runtime.Register("ERROR")]
+        public static global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel Error
+        {
+            get {
+                var __v = _members.StaticFields.GetObjectValue("ERROR.Lcom/welrara/lp_structured_content/logger/SCLogLevel;");
+                return global::Java.Lang.Object.GetObject<global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel>(__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogLevel']/field[@name='INFO']"
+        [global::Android.Runtime.Register("INFO")]
+        public static global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel Info
+        {
+            get {
+                var __v = _members.StaticFields.GetObjectValue("INFO.Lcom/welrara/lp_structured_content/logger/SCLogLevel;");
+                return global::Java.Lang.Object.GetObject<global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel>(__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogLevel']/field[@name='VERBOSE']"
+        [global::Android.Runtime.Register("VERBOSE")]
+        public static global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel Verbose
+        {
+            get {
+                var __v = _members.StaticFields.GetObjectValue("VERBOSE.Lcom/welrara/lp_structured_content/logger/SCLogLevel;");
+                return global::Java.Lang.Object.GetObject<global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel>(__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogLevel']/field[@name='WARNING']"
+        [global::Android.Runtime.Register("WARNING")]
+        public static global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel Warning
+        {
+            get {
+                var __v = _members.StaticFields.GetObjectValue("WARNING.Lcom/welrara/lp_structured_content/logger/SCLogLevel;");
+                return global::Java.Lang.Object.GetObject<global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel>(__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        /// <summary>
+        /// Binds this enum wrapper to its Java enum class; the constant names in the getters above
+        /// must match that class.
+        /// </summary>
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/welrara/lp_structured_content/logger/SCLogLevel", typeof(SCLogLevel));
+
+        internal static new nint class_ref => _members.JniPeerType.PeerReference.Handle;
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+        /// <summary>
+        /// Built only from an existing Java reference; managed code never creates new level values.
+        /// </summary>
+        internal SCLogLevel(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogLevel']/method[@name='getAbbreviation' and count(parameter)=0]"
+        public unsafe char Abbreviation
+        {
+            [global::Android.Runtime.Register("getAbbreviation", "()C", "")]
+            get {
+                // Returns the Java char for this level as a .NET char with no conversion; an empty
+                // argument list is passed as null.
+                return _members.InstanceMethods.InvokeNonvirtualCharMethod("getAbbreviation.()C", this, null);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogLevel']/method[@name='getApiName' and count(parameter)=0]"
+        public unsafe string ApiName
+        {
+            [global::Android.Runtime.Register("getApiName", "()Ljava/lang/String;", "")]
+            get {
+                // The returned string arrives as a local reference that GetString converts and
+                // then releases.
+                var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("getApiName.()Ljava/lang/String;", this, null);
+                // The null-forgiving operator assumes the Java method never returns null; a null
+                // would reach callers as a null string.
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogLevel']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [global::Android.Runtime.Register("valueOf", "(Ljava/lang/String;)Lcom/welrara/lp_structured_content/logger/SCLogLevel;", "")]
+        public static unsafe global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel ValueOf(string p0)
+        {
+            // The name is sent as a Java string. Java's enum valueOf matches names exactly and
+            // throws for an unknown name, so "DEBUG" works and "debug" does not.
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_p0);
+                var __rm = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/welrara/lp_structured_content/logger/SCLogLevel;", __args);
+                return global::Java.Lang.Object.GetObject<global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            } finally {
+                // The local reference for the name is freed even when valueOf throws for an
+                // unknown name.
+                JNIEnv.DeleteLocalRef(native_p0);
+            }
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lp_structured_content.logger']/class[@name='SCLogLevel']/method[@name='values' and count(parameter)=0]"
+        [global::Android.Runtime.Register("values", "()[Lcom/welrara/lp_structured_content/logger/SCLogLevel;", "")]
+        public static unsafe global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel[] Values()
+        {
+            // Java's values() returns a new array on each call, so the managed array can be
+            // changed without touching the enum.
+            var __rm = _members.StaticMethods.InvokeObjectMethod("values.()[Lcom/welrara/lp_structured_content/logger/SCLogLevel;", null);
+            // GetArray copies every Java element into a managed SCLogLevel wrapper and releases
+            // the local array reference.
+            return (global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel[]) JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(global::Xamarin.WelraRa.StructuredContent.Logger.SCLogLevel))!;
+        }
+    }
+}

@@ -1,0 +1,239 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+using Java.Security;
+using Org.Bouncycastle.Crypto;
+using Exception = Java.Lang.Exception;
+using Object = Java.Lang.Object;
+using String = System.String;
+
+namespace Org.Bouncycastle.Crypto.Paddings
+{
+	/// <summary>
+	/// Managed peer for the Java ISO7816d4Padding class; each member forwards across JNI, so
+	/// padding behaviour is decided on the Java side.
+	/// </summary>
+	[global::Android.Runtime.Register("org/bouncycastle/crypto/paddings/ISO7816d4Padding", DoNotGenerateAcw = true)]
+	public class ISO7816d4Padding : global::Java.Lang.Object, global::Org.Bouncycastle.Crypto.Paddings.IBlockCipherPadding, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+	{
+		internal static global::System.IntPtr class_ref
+		{
+			get
+			{
+				return ISO7816d4Padding._members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers
+		{
+			get
+			{
+				return ISO7816d4Padding._members;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass
+		{
+			get
+			{
+				return ISO7816d4Padding._members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType
+		{
+			get
+			{
+				return ISO7816d4Padding._members.ManagedPeerType;
+			}
+		}
+
+		protected ISO7816d4Padding(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+		{
+		}
+
+		[global::Android.Runtime.Register(".ctor", "()V", "")]
+		public unsafe ISO7816d4Padding() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A non-zero handle means this peer wraps an existing Java object, so no new Java
+			// instance is made.
+			if (base.Handle != global::System.IntPtr.Zero)
+			{
+				return;
+			}
+			global::Java.Interop.JniObjectReference jniObjectReference = ISO7816d4Padding._members.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
+			base.SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			ISO7816d4Padding._members.InstanceMethods.FinishCreateInstance("()V", this, null);
+		}
+
+		private static global::System.Delegate GetGetPaddingNameHandler()
+		{
+			// The delegate is cached so the runtime binds the Java method to one stable instance.
+			if (ISO7816d4Padding.cb_getPaddingName == null)
+			{
+				ISO7816d4Padding.cb_getPaddingName = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(ISO7816d4Padding.n_GetPaddingName));
+			}
+			return ISO7816d4Padding.cb_getPaddingName;
+		}
+
+		private static IntPtr n_GetPaddingName(nint jnienv, nint native__this)
+		{
+			return JNIEnv.NewString(Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).PaddingName);
+		}
+
+		public virtual unsafe string PaddingName
+		{
+			[global::Android.Runtime.Register("getPaddingName", "()Ljava/lang/String;", "GetGetPaddingNameHandler")]
+			get
+			{
+				return JNIEnv.GetString(ISO7816d4Padding._members.InstanceMethods.InvokeVirtualObjectMethod("getPaddingName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		private static global::System.Delegate GetAddPadding_arrayBIHandler()
+		{
+			if (ISO7816d4Padding.cb_addPadding_arrayBI == null)
+			{
+				ISO7816d4Padding.cb_addPadding_arrayBI = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLI_I(ISO7816d4Padding.n_AddPadding_arrayBI));
+			}
+			return ISO7816d4Padding.cb_addPadding_arrayBI;
+		}
+
+		private static int n_AddPadding_arrayBI(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, int p1)
+		{
+			ISO7816d4Padding @object = global::Java.Lang.Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The Java array arrives as a managed copy, so an override writes into that copy
+			// rather than the Java buffer.
+			byte[] array = (byte[])global::Android.Runtime.JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
+			int result = @object.AddPadding(array, p1);
+			if (array != null)
+			{
+				// Copies the managed bytes back so padding written by an override reaches the Java
+				// caller's buffer.
+				JNIEnv.CopyArray(array, native_p0);
+			}
+			return result;
+		}
+
+		[global::Android.Runtime.Register("addPadding", "([BI)I", "GetAddPadding_arrayBIHandler")]
+		public unsafe virtual int AddPadding(byte[] p0, int p1)
+		{
+			// The managed array is copied into a new Java array for the call; a null p0 reaches
+			// Java as null.
+			global::System.IntPtr intPtr = JNIEnv.NewArray(p0);
+			int result;
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
+				*ptr = new JniArgumentValue(intPtr);
+				ptr[1] = new JniArgumentValue(p1);
+				result = ISO7816d4Padding._members.InstanceMethods.InvokeVirtualInt32Method("addPadding.([BI)I", this, ptr);
+			}
+			finally
+			{
+				if (p0 != null)
+				{
+					// Runs in finally, so bytes Java wrote before any exception still reach p0;
+					// the local reference is freed only when one was created.
+					JNIEnv.CopyArray(intPtr, p0);
+					JNIEnv.DeleteLocalRef(intPtr);
+				}
+				// Keeps p0 reachable until the call and copy-back are complete.
+				global::System.GC.KeepAlive(p0);
+			}
+			return result;
+		}
+
+		private static global::System.Delegate GetInit_Ljava_security_SecureRandom_Handler()
+		{
+			if (ISO7816d4Padding.cb_init_Ljava_security_SecureRandom_ == null)
+			{
+				ISO7816d4Padding.cb_init_Ljava_security_SecureRandom_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(ISO7816d4Padding.n_Init_Ljava_security_SecureRandom_));
+			}
+			return ISO7816d4Padding.cb_init_Ljava_security_SecureRandom_;
+		}
+
+		private static void n_Init_Ljava_security_SecureRandom_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
+		{
+			ISO7816d4Padding @object = global::Java.Lang.Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			SecureRandom object2 = global::Java.Lang.Object.GetObject<SecureRandom>(native_p0, JniHandleOwnership.DoNotTransfer);
+			@object.Init(object2);
+		}
+
+		[global::Android.Runtime.Register("init", "(Ljava/security/SecureRandom;)V", "GetInit_Ljava_security_SecureRandom_Handler")]
+		public unsafe virtual void Init(SecureRandom p0)
+		{
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+				*ptr = new JniArgumentValue((p0 == null) ? global::System.IntPtr.Zero : ((Object)p0).Handle);
+				ISO7816d4Padding._members.InstanceMethods.InvokeVirtualVoidMethod("init.(Ljava/security/SecureRandom;)V", this, ptr);
+			}
+			finally
+			{
+				// Keeps the SecureRandom peer alive so its handle stays valid during the call.
+				global::System.GC.KeepAlive(p0);
+			}
+		}
+
+		private static global::System.Delegate GetPadCount_arrayBHandler()
+		{
+			if (ISO7816d4Padding.cb_padCount_arrayB == null)
+			{
+				ISO7816d4Padding.cb_padCount_arrayB = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_I(ISO7816d4Padding.n_PadCount_arrayB));
+			}
+			return ISO7816d4Padding.cb_padCount_arrayB;
+		}
+
+		private static int n_PadCount_arrayB(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
+		{
+			ISO7816d4Padding @object = global::Java.Lang.Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			byte[] array = (byte[])global::Android.Runtime.JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
+			int result = @object.PadCount(array);
+			if (array != null)
+			{
+				JNIEnv.CopyArray(array, native_p0);
+			}
+			return result;
+		}
+
+		[global::Android.Runtime.Register("padCount", "([B)I", "GetPadCount_arrayBHandler")]
+		public unsafe virtual int PadCount(byte[] p0)
+		{
+			// The block is sent as a Java copy; invalid padding is reported by the Java method
+			// throwing, not by a special return value.
+			global::System.IntPtr intPtr = JNIEnv.NewArray(p0);
+			int result;
+			try
+			{
+				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+				*ptr = new JniArgumentValue(intPtr);
+				result = ISO7816d4Padding._members.InstanceMethods.InvokeVirtualInt32Method("padCount.([B)I", this, ptr);
+			}
+			finally
+			{
+				if (p0 != null)
+				{
+					JNIEnv.CopyArray(intPtr, p0);
+					JNIEnv.DeleteLocalRef(intPtr);
+				}
+				global::System.GC.KeepAlive(p0);
+			}
+			return result;
+		}
+
+		private static Delegate cb_getPaddingName;
+		private static Delegate cb_addPadding_arrayBI;
+		private static Delegate cb_init_Ljava_security_SecureRandom_;
+		private static Delegate cb_padCount_arrayB;
+
+		private static readonly JniPeerMembers _members = new XAPeerMembers("org/bouncycastle/crypto/paddings/ISO7816d4Padding", typeof(ISO7816d4Padding));
+	}
+}

@@ -1,0 +1,74 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Bouncycastle.Pqc.Crypto.Xmss;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='org.bouncycastle.pqc.crypto.xmss']/class[@name='DefaultXMSSMTOid']"
+[global::Android.Runtime.Register ("org/bouncycastle/pqc/crypto/xmss/DefaultXMSSMTOid", DoNotGenerateAcw=true)]
+public sealed class DefaultXMSSMTOid : global::Java.Lang.Object, global::Org.Bouncycastle.Pqc.Crypto.Xmss.IXMSSOid {
+	/// <summary>
+	/// Algorithm identifier for multi-tree schemes; its lookup takes one more integer than the
+	/// single-tree version.
+	/// </summary>
+	static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/pqc/crypto/xmss/DefaultXMSSMTOid", typeof (DefaultXMSSMTOid));
+
+	internal DefaultXMSSMTOid (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+	{
+	}
+
+	internal static IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.pqc.crypto.xmss']/class[@name='DefaultXMSSMTOid']/method[@name='getOid' and count(parameter)=0]"
+	public unsafe int Oid {
+		[global::Android.Runtime.Register ("getOid", "()I", "")]
+		get {
+			const string __id = "getOid.()I";
+
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+			return __rm;
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.pqc.crypto.xmss']/class[@name='DefaultXMSSMTOid']/method[@name='lookup' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
+	[global::Android.Runtime.Register ("lookup", "(Ljava/lang/String;IIIII)Lorg/bouncycastle/pqc/crypto/xmss/DefaultXMSSMTOid;", "")]
+	public static unsafe global::Org.Bouncycastle.Pqc.Crypto.Xmss.DefaultXMSSMTOid? Lookup (string? p0, int p1, int p2, int p3, int p4, int p5)
+	{
+		// Java string argument is a local reference owned by this method and released in the
+		// finally block whether the call succeeds or fails.
+		const string __id = "lookup.(Ljava/lang/String;IIIII)Lorg/bouncycastle/pqc/crypto/xmss/DefaultXMSSMTOid;";
+		var native_p0 = JNIEnv.NewString (p0);
+		try {
+			var __args = stackalloc JniArgumentValue [6];
+			__args [0] = new JniArgumentValue (native_p0);
+			__args [1] = new JniArgumentValue (p1);
+			__args [2] = new JniArgumentValue (p2);
+			__args [3] = new JniArgumentValue (p3);
+			__args [4] = new JniArgumentValue (p4);
+			__args [5] = new JniArgumentValue (p5);
+			// Static Java method, called without an instance.
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+			// A null result means no identifier matched; callers must check before using it.
+			return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Pqc.Crypto.Xmss.DefaultXMSSMTOid> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
+}
