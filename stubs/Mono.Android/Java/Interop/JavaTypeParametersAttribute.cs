@@ -1,0 +1,14 @@
+// Stand-in for Java.Interop.JavaTypeParametersAttribute: records a Java generic's type parameters.
+using System;
+
+namespace Java.Interop {
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method, AllowMultiple = false)]
+	public sealed class JavaTypeParametersAttribute : Attribute {
+		public JavaTypeParametersAttribute (string[] typeParameters)
+		{
+			TypeParameters = typeParameters;
+		}
+
+		public string[] TypeParameters { get; }
+	}
+}
