@@ -77,7 +77,7 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
         /// <summary>
         /// Gets the root view of this binding, which is a LinearLayout.
         /// </summary>
-        public View Root
+        public unsafe View Root
         {
             // The JNI signature must match the Java getter exactly, here returning a LinearLayout,
             // or the method lookup fails at runtime.

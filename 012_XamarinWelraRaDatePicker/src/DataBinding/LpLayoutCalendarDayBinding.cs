@@ -97,7 +97,7 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
         /// <summary>
         /// Gets the root view of this binding.
         /// </summary>
-        public View Root
+        public unsafe View Root
         {
             // Unlike the other two bindings, the root is declared as a plain View here, so the
             // signature ends in android/view/View.

@@ -47,7 +47,7 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
         /// <summary>
         /// Gets the root view of this binding, which is a FrameLayout.
         /// </summary>
-        public View Root
+        public unsafe View Root
         {
             // Declared to return a FrameLayout in Java while the managed type is View; the JNI
             // string must keep the FrameLayout return type.

@@ -28,7 +28,7 @@ namespace Com.Facebook.Hermes.Intls {
 			// the wrong Java type fails here with an InvalidCastException instead of failing later
 			// at the first method call.
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new global::System.InvalidCastException ($@"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"com.facebook.hermes.intl.ILocaleObject"}'.");
+				throw new global::System.InvalidCastException ($@"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"com.facebook.hermes.intl.ILocaleObject"}'.");
 			return handle;
 		}
 

@@ -157,7 +157,7 @@ namespace Com.Facebook.Imagepipeline.Debug {
 			// Null arguments become JNI nulls. Non-null arguments must be Java-backed objects so
 			// their Handle can be read.
 			__args [0] = new JValue (reference == null ? IntPtr.Zero : ((global::Java.Lang.Object) reference).Handle);
-			__args [1] = new JValue (stacktrace == null ? IntPtr.Zero : ((global::Java.Lang.Object) stacktrace).Handle);
+			__args [1] = new JValue (stacktrace == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) stacktrace).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_trackCloseableReferenceLeak_Lcom_facebook_common_references_SharedReference_Ljava_lang_Throwable_, __args);
 		}
 

@@ -112,6 +112,14 @@ namespace Com.Facebook.Imagepipeline.Memory {
 			__this.Put (item);
 		}
 
+		[Register ("getSize", "(Ljava/lang/Object;)I", "")]
+		public virtual unsafe int GetSize (Java.Lang.Object? item)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((item == null) ? IntPtr.Zero : item.Handle);
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("getSize.(Ljava/lang/Object;)I", this, __args);
+		}
+
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -39,6 +39,20 @@ namespace Com.Facebook.Imagepipeline.Producers {
 		// Used when wrapping an existing Java instance; transfer decides whether this wrapper
 		// takes over the passed reference or leaves it with the caller.
 		protected BaseNetworkFetcher (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate? cb_createFetchState_Lcom_facebook_imagepipeline_producers_Consumer_Lcom_facebook_imagepipeline_producers_ProducerContext_;
+		static Delegate GetCreateFetchState_Lcom_facebook_imagepipeline_producers_Consumer_Lcom_facebook_imagepipeline_producers_ProducerContext_Handler ()
+			=> cb_createFetchState_Lcom_facebook_imagepipeline_producers_Consumer_Lcom_facebook_imagepipeline_producers_ProducerContext_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) ((jnienv, native__this, native_consumer, native_producerContext) => JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<BaseNetworkFetcher> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CreateFetchState (global::Java.Lang.Object.GetObject<IConsumer> (native_consumer, JniHandleOwnership.DoNotTransfer)!, global::Java.Lang.Object.GetObject<IProducerContext> (native_producerContext, JniHandleOwnership.DoNotTransfer)!))));
+
+		[global::Android.Runtime.Register ("createFetchState", "(Lcom/facebook/imagepipeline/producers/Consumer;Lcom/facebook/imagepipeline/producers/ProducerContext;)Lcom/facebook/imagepipeline/producers/FetchState;", "GetCreateFetchState_Lcom_facebook_imagepipeline_producers_Consumer_Lcom_facebook_imagepipeline_producers_ProducerContext_Handler")]
+		public abstract global::Java.Lang.Object CreateFetchState (global::Com.Facebook.Imagepipeline.Producers.IConsumer consumer, global::Com.Facebook.Imagepipeline.Producers.IProducerContext producerContext);
+
+		static Delegate? cb_fetch_Lcom_facebook_imagepipeline_producers_FetchState_Lcom_facebook_imagepipeline_producers_NetworkFetcher_Callback_;
+		static Delegate GetFetch_Lcom_facebook_imagepipeline_producers_FetchState_Lcom_facebook_imagepipeline_producers_NetworkFetcher_Callback_Handler ()
+			=> cb_fetch_Lcom_facebook_imagepipeline_producers_FetchState_Lcom_facebook_imagepipeline_producers_NetworkFetcher_Callback_ ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) ((jnienv, native__this, native_fetchState, native_callback) => global::Java.Lang.Object.GetObject<BaseNetworkFetcher> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Fetch (global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_fetchState, JniHandleOwnership.DoNotTransfer)!, global::Java.Lang.Object.GetObject<INetworkFetcher.ICallback> (native_callback, JniHandleOwnership.DoNotTransfer)!)));
+
+		[global::Android.Runtime.Register ("fetch", "(Lcom/facebook/imagepipeline/producers/FetchState;Lcom/facebook/imagepipeline/producers/NetworkFetcher$Callback;)V", "GetFetch_Lcom_facebook_imagepipeline_producers_FetchState_Lcom_facebook_imagepipeline_producers_NetworkFetcher_Callback_Handler")]
+		public abstract void Fetch (global::Java.Lang.Object fetchState, global::Com.Facebook.Imagepipeline.Producers.INetworkFetcher.ICallback callback);
 		static Delegate? cb_getExtraMap_Lcom_facebook_imagepipeline_producers_FetchState_I;
 #pragma warning disable 0169
 		// Built only on first use and cached, so a Java call into an override creates its

@@ -6,7 +6,7 @@ using Com.Facebook.Imagepipeline.Common;
 using Com.Facebook.Imagepipeline.Image;
 using Com.Facebook.Imagepipeline.Listener;
 using Com.Facebook.Imagepipeline.Request;
-using Com.Facebook.Imagepipeline.Datasource;
+using Java.Interop;
 using System;
 
 namespace Com.Facebook.Imagepipeline.Producers

@@ -73,12 +73,12 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Models
     }
 
     // Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.lpdatepicker.calendar.models']/class[@name='LPCalendarStyleAttrImpl']/method[@name='getDateSelectionMode' and count(parameter)=0]"
-    public unsafe global::Xamarin.WelraRa.DatePicker.Calendar.Models.DateSelectionMode DateSelectionMode {
+    public unsafe global::Xamarin.WelraRa.DatePicker.Calendar.Models.ILPICalendarStyleAttributes.DateSelectionMode DateSelectionMode {
       [Register ("getDateSelectionMode", "()I", "")] get {
         const string __id = "getDateSelectionMode.()I";
         // The Java int is cast straight to the enum with no range check, so a value Java adds
         // later comes through as an undefined enum member rather than an error.
-        return (global::Xamarin.WelraRa.DatePicker.Calendar.Models.DateSelectionMode) _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+        return (global::Xamarin.WelraRa.DatePicker.Calendar.Models.ILPICalendarStyleAttributes.DateSelectionMode) _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
       }
       [Register ("setDateSelectionMode", "(I)V", "")] set {
         const string __id = "setDateSelectionMode.(I)V";

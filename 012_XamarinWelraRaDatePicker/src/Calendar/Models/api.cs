@@ -512,7 +512,7 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Views {
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe LPInvalidDateException (string? message) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object)this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Throwable)this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			// The managed string is copied into a new Java string through a JNI local reference,

@@ -10,10 +10,10 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Views {
 	/// called from .NET. DoNotGenerateAcw stops a Java callable wrapper being made, because the
 	/// Java type already exists.
 	/// </summary>
-	[Register ("com/welrara/obdelia/calendar/views/LPICalendarListener", DoNotGenerateAcw=true)]
+	[Register ("com/welrara/lpdatepicker/calendar/views/LPICalendarListener", DoNotGenerateAcw=true)]
 	internal class ILPICalendarListenerInvoker : global::Java.Lang.Object, global::Xamarin.WelraRa.DatePicker.Calendar.Views.ILPICalendarListener {
 
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/welrara/obdelia/calendar/views/LPICalendarListener", typeof (ILPICalendarListenerInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/welrara/lpdatepicker/calendar/views/LPICalendarListener", typeof (ILPICalendarListenerInvoker));
 
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -54,7 +54,7 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Views {
 			// before the base constructor takes ownership of it.
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.welrara.obdelia.calendar.views.LPICalendarListener"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.welrara.lpdatepicker.calendar.views.LPICalendarListener"));
 			return handle;
 		}
 
@@ -170,7 +170,7 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Views {
 	/// A Java peer that turns listener callbacks into .NET events. It raises them with the sender
 	/// given at construction, not with itself.
 	/// </summary>
-	[global::Android.Runtime.Register ("mono/com/welrara/obdelia/calendar/views/LPICalendarListenerImplementor")]
+	[global::Android.Runtime.Register ("mono/com/welrara/lpdatepicker/calendar/views/LPICalendarListenerImplementor")]
 	internal sealed class ILPICalendarListenerImplementor : global::Java.Lang.Object, global::Xamarin.WelraRa.DatePicker.Calendar.Views.ILPICalendarListener {
 		public EventHandler<DateRangeSelectedEventArgs> OnDateRangeSelectedHandler;
 		public EventHandler<FirstDateSelectedEventArgs> OnFirstDateSelectedHandler;
@@ -180,7 +180,7 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Views {
 		/// "()V" constructor once the managed peer is bound.
 		/// </summary>
 		public ILPICalendarListenerImplementor (object sender) : base (
-			Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/welrara/obdelia/calendar/views/LPICalendarListenerImplementor", "()V"),
+			Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/welrara/lpdatepicker/calendar/views/LPICalendarListenerImplementor", "()V"),
 			JniHandleOwnership.TransferLocalRef)
 		{
 			Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");

@@ -9,10 +9,10 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Views {
 	/// Wraps a Java object that implements the page-changed listener. DoNotGenerateAcw is set
 	/// because the Java interface already exists.
 	/// </summary>
-	[Register ("com/welrara/obdelia/calendar/views/LPICalendarPageChangedListener", DoNotGenerateAcw=true)]
+	[Register ("com/welrara/lpdatepicker/calendar/views/LPICalendarPageChangedListener", DoNotGenerateAcw=true)]
 	internal class ILPICalendarPageChangedListenerInvoker : global::Java.Lang.Object, global::Xamarin.WelraRa.DatePicker.Calendar.Views.ILPICalendarPageChangedListener {
 
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/welrara/obdelia/calendar/views/LPICalendarPageChangedListener", typeof (ILPICalendarPageChangedListenerInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/welrara/lpdatepicker/calendar/views/LPICalendarPageChangedListener", typeof (ILPICalendarPageChangedListenerInvoker));
 
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -53,7 +53,7 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Views {
 			// interface.
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.welrara.obdelia.calendar.views.LPICalendarPageChangedListener"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.welrara.lpdatepicker.calendar.views.LPICalendarPageChangedListener"));
 			return handle;
 		}
 
@@ -125,7 +125,7 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Views {
 	/// A Java peer that raises a single .NET event for each page change, passing the sender
 	/// supplied at construction.
 	/// </summary>
-	[global::Android.Runtime.Register ("mono/com/welrara/obdelia/calendar/views/LPICalendarPageChangedListenerImplementor")]
+	[global::Android.Runtime.Register ("mono/com/welrara/lpdatepicker/calendar/views/LPICalendarPageChangedListenerImplementor")]
 	internal sealed class ILPICalendarPageChangedListenerImplementor : global::Java.Lang.Object, global::Xamarin.WelraRa.DatePicker.Calendar.Views.ILPICalendarPageChangedListener {
 		public EventHandler<LPICalendarPageChangedEventArgs> Handler;
 		/// <summary>
@@ -133,7 +133,7 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Views {
 		/// managed object is bound to the handle.
 		/// </summary>
 		public ILPICalendarPageChangedListenerImplementor (object sender) : base (
-			Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/welrara/obdelia/calendar/views/LPICalendarPageChangedListenerImplementor", "()V"),
+			Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/welrara/lpdatepicker/calendar/views/LPICalendarPageChangedListenerImplementor", "()V"),
 			JniHandleOwnership.TransferLocalRef)
 		{
 			Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");

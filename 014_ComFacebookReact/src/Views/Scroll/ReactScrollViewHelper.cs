@@ -55,7 +55,7 @@ namespace Com.Facebook.React.Views.Scroll {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/constructor[@name='ReactScrollViewHelper' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ReactScrollViewHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ReactScrollViewHelper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the object was created from the Java side and activated into
 			// this managed type, so a second Java instance must not be made.

@@ -9,7 +9,7 @@ namespace Org.Bouncycastle.Asn1.X509;
 /// DoNotGenerateAcw means no Java callable wrapper is emitted for this type, and the existing Java
 /// class is bound in its place.
 /// </summary>
-[global::System.Runtime.CompilerServices.RegisterAttribute ("org/bouncycastle/asn1/x509/X509Name", DoNotGenerateAcw=true)]
+[global::Android.Runtime.Register ("org/bouncycastle/asn1/x509/X509Name", DoNotGenerateAcw=true)]
 [global::System.Obsolete ("This class is obsoleted in this android platform")]
 public class X509Name : global::Org.Bouncycastle.Asn1.ASN1Object
 {

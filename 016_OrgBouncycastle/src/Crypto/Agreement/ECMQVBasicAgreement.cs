@@ -6,7 +6,7 @@ namespace Org.Bouncycastle.Crypto.Agreement
 {
     /// <java-name>org/bouncycastle/crypto/agreement/ECMQVBasicAgreement</java-name>
     [Register("org/bouncycastle/crypto/agreement/ECMQVBasicAgreement", DoNotGenerateAcw = true)]
-    public class ECMQVBasicAgreement : Java.Lang.Object, global::Org.Bouncycastle.Crypto.Agreement.IBasicAgreement
+    public class ECMQVBasicAgreement : Java.Lang.Object, global::Org.Bouncycastle.Crypto.IBasicAgreement
     {
         /// <summary>
         /// Maps the Java ECMQVBasicAgreement class to this wrapper; member calls are resolved by

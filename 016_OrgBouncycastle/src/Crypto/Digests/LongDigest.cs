@@ -6,7 +6,7 @@ namespace Org.Bouncycastle.Crypto.Digests {
 	/// <java-name>
 	/// org/bouncycastle/crypto/digests/LongDigest</java-name>
 	[global::Android.Runtime.Register ("org/bouncycastle/crypto/digests/LongDigest", DoNotGenerateAcw=true)]
-	public abstract partial class LongDigest : global::Java.Lang.Object, global::Org.Bouncycastle.Crypto.IExtendedDigest, global::Org.Bouncycastle.Crypto.IDigest, global::Org.Bouncycastle.Crypto.IEncodableDigest, global::Org.Bouncycastle.Util.IMemoable {
+	public abstract partial class LongDigest : global::Java.Lang.Object, global::Org.Bouncycastle.Crypto.IExtendedDigest, global::Org.Bouncycastle.Crypto.IDigest, global::Org.Bouncycastle.Crypto.Digests.IEncodableDigest, global::Org.Bouncycastle.Util.IMemoable {
 
 		/// <summary>
 		/// Each call goes to Java's getByteLength. A managed override is reached through the

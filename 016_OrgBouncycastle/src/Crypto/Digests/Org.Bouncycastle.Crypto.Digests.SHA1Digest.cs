@@ -7,7 +7,7 @@ namespace Org.Bouncycastle.Crypto.Digests
     /// FIPS 180-2 implementation of SHA-1.
     /// </summary>
     [global::Android.Runtime.Register("org/bouncycastle/crypto/digests/SHA1Digest", DoNotGenerateAcw=true)]
-    public class SHA1Digest : global::Org.Bouncycastle.Crypto.Digests.GeneralDigest, global::Org.Bouncycastle.Util.IEncodableDigest {
+    public class SHA1Digest : global::Org.Bouncycastle.Crypto.Digests.GeneralDigest, global::Org.Bouncycastle.Crypto.Digests.IEncodableDigest {
         /// <summary>
         /// Resolves all Java method and constructor IDs against this class name. The string must
         /// match the Register attribute above, or the lookups fail.

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Org.Bouncycastle.Crypto.Modes {
 	[global::Android.Runtime.Register ("org/bouncycastle/crypto/modes/KCCMBlockCipher", DoNotGenerateAcw=true)]
-	public class KCCMBlockCipher : global::Java.Lang.Object, global::Org.Bouncycastle.Crypto.IAEADBlockCipher, global::Org.Bouncycastle.Crypto.IAEADCipher {
+	public class KCCMBlockCipher : global::Java.Lang.Object, global::Org.Bouncycastle.Crypto.Modes.IAEADBlockCipher, global::Org.Bouncycastle.Crypto.Modes.IAEADCipher {
 
 		/// <summary>
 		/// Delegates that Java uses to call managed overrides. Each is created on first request and

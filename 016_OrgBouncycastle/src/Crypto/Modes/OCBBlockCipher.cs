@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Org.Bouncycastle.Crypto.Modes {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.bouncycastle.crypto.modes']/class[@name='OCBBlockCipher']"
 	[global::Android.Runtime.Register ("org/bouncycastle/crypto/modes/OCBBlockCipher", DoNotGenerateAcw=true)]
-	public class OCBBlockCipher : global::Java.Lang.Object, global::Org.Bouncycastle.Crypto.IAEADBlockCipher, global::Org.Bouncycastle.Crypto.IAEADCipher {
+	public class OCBBlockCipher : global::Java.Lang.Object, global::Org.Bouncycastle.Crypto.Modes.IAEADBlockCipher, global::Org.Bouncycastle.Crypto.Modes.IAEADCipher {
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

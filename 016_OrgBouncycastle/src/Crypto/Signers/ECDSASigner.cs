@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Org.Bouncycastle.Crypto.Signers
 {
     [global::Android.Runtime.Register("org/bouncycastle/crypto/signers/ECDSASigner", DoNotGenerateAcw=true)]
-    public class ECDSASigner : global::Java.Lang.Object, global::Org.Bouncycastle.Crypto.Signers.IDSAExt, global::Org.Bouncycastle.Math.EC.IECConstants
+    public class ECDSASigner : global::Java.Lang.Object, global::Org.Bouncycastle.Crypto.IDSAExt, global::Org.Bouncycastle.Math.EC.IECConstants
     {
 
         internal static IntPtr class_ref {

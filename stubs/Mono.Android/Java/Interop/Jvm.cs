@@ -208,7 +208,29 @@ namespace Java.Interop {
 				return ToManagedArray (o, type.GetElementType ()!);
 			if (type.IsPrimitive)
 				return Convert.ChangeType (o.Value, type);
+			if (CollectionAdapter (type) is Type adapter)
+				return o.Peer != null && type.IsInstanceOfType (o.Peer) ? o.Peer : Activator.CreateInstance (adapter, o.Handle, JniHandleOwnership.DoNotTransfer);
 			return global::Java.Lang.Object.GetObject (o.Handle, JniHandleOwnership.DoNotTransfer, type);
+		}
+
+		/// <summary>The Android.Runtime adapter that shows a Java collection as the .NET collection
+		/// interface asked for (IDictionary&lt;K,V&gt;, IList&lt;T&gt;, ICollection&lt;T&gt;, IDictionary, IList, ICollection).</summary>
+		static Type? CollectionAdapter (Type type)
+		{
+			if (type.IsGenericType) {
+				var d = type.GetGenericTypeDefinition ();
+				var args = type.GetGenericArguments ();
+				if (d == typeof (IDictionary<,>))
+					return typeof (JavaDictionary<,>).MakeGenericType (args);
+				if (d == typeof (IList<>) || d == typeof (ICollection<>) || d == typeof (IEnumerable<>))
+					return typeof (JavaList<>).MakeGenericType (args);
+				return null;
+			}
+			if (type == typeof (System.Collections.IDictionary))
+				return typeof (JavaDictionary);
+			if (type == typeof (System.Collections.IList) || type == typeof (System.Collections.ICollection))
+				return typeof (JavaList);
+			return null;
 		}
 
 		/// <summary>The JNI type signature of a managed type ("I", "[B", "Ljava/lang/String;").</summary>
@@ -691,6 +713,7 @@ namespace Java.Interop {
 				return null;
 			if (o.Peer != null && target.IsInstanceOfType (o.Peer))
 				return o.Peer;
+			Scan ();
 			var t = WrapperType (o.Class, target);
 			var ctor = t.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
 				?? throw new MissingMethodException (t.FullName, ".ctor(IntPtr, JniHandleOwnership)");

@@ -10,6 +10,8 @@ namespace Java.Lang {
 
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
+		public static Boolean ValueOf (bool value) => new Boolean (value);
+
 		public bool BooleanValue () => (bool) Jvm.Get (Handle)!.Value!;
 
 		public static explicit operator bool (Boolean value) => value.BooleanValue ();

@@ -5,10 +5,12 @@ using Java.Interop;
 
 namespace Java.Lang {
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
-	public sealed partial class Integer : Java.Lang.Object {
+	public sealed partial class Integer : Java.Lang.Number {
 		public Integer (int value) : base (Jvm.Box (value).Handle, JniHandleOwnership.TransferLocalRef) { }
 
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static Integer ValueOf (int value) => new Integer (value);
 
 		public int IntValue () => (int) Jvm.Get (Handle)!.Value!;
 

@@ -5,10 +5,12 @@ using Java.Interop;
 
 namespace Java.Lang {
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
-	public sealed partial class Long : Java.Lang.Object {
+	public sealed partial class Long : Java.Lang.Number {
 		public Long (long value) : base (Jvm.Box (value).Handle, JniHandleOwnership.TransferLocalRef) { }
 
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static Long ValueOf (long value) => new Long (value);
 
 		public long LongValue () => (long) Jvm.Get (Handle)!.Value!;
 

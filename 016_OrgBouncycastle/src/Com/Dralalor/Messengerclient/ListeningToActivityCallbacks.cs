@@ -8,6 +8,7 @@ using Java.Interop;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
+using Activity = Android.App.Activity;
 
 /// <summary>
 /// Managed binding over an existing Java class; DoNotGenerateAcw means no Java wrapper is

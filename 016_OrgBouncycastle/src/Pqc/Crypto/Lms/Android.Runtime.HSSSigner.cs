@@ -6,7 +6,7 @@ namespace Org.Bouncycastle.Pqc.Crypto.Lms
 {
 	/// <java-name>org/bouncycastle/pqc/crypto/lms/HSSSigner</java-name>
 	[global::Android.Runtime.Register ("org/bouncycastle/pqc/crypto/lms/HSSSigner", DoNotGenerateAcw=true)]
-	public partial class HSSSigner : global::Java.Lang.Object, global::Org.Bouncycastle.Pqc.Crypto.Lms.IMessageSigner {
+	public partial class HSSSigner : global::Java.Lang.Object, global::Org.Bouncycastle.Pqc.Crypto.IMessageSigner {
 		/// <summary>
 		/// Binds to the Java signer class; all method signature strings in this file resolve
 		/// against this name.

@@ -9,7 +9,7 @@ namespace Org.Bouncycastle.Pqc.Crypto.Mceliece;
 /// but sizes keys from McElieceCCA2KeyParameters.
 /// </summary>
 [Register ("org/bouncycastle/pqc/crypto/mceliece/McElieceFujisakiCipher", DoNotGenerateAcw=true)]
-public class McElieceFujisakiCipher : global::Java.Lang.Object, global::Org.Bouncycastle.Pqc.Crypto.Mceliece.IMessageEncryptor
+public class McElieceFujisakiCipher : global::Java.Lang.Object, global::Org.Bouncycastle.Pqc.Crypto.IMessageEncryptor
 {
 
 	internal new static nint class_ref {

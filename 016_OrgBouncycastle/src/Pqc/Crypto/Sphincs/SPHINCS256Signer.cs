@@ -14,7 +14,7 @@ namespace Org.Bouncycastle.Pqc.Crypto.Sphincs {
 	/// org/bouncycastle/pqc/crypto/sphincs/SPHINCS256Signer
 	/// </java-name>
 	[global::Android.Runtime.Register ("org/bouncycastle/pqc/crypto/sphincs/SPHINCS256Signer", DoNotGenerateAcw=true)]
-	public class SPHINCS256Signer : global::Java.Lang.Object, global::Org.Bouncycastle.Pqc.Crypto.Sphincs.IMessageSigner {
+	public class SPHINCS256Signer : global::Java.Lang.Object, global::Org.Bouncycastle.Pqc.Crypto.IMessageSigner {
 		/// <summary>
 		/// One peer-member table per Java class; every method and constructor id below is resolved
 		/// against this class, so the JNI name must match the Java type exactly.

@@ -48,7 +48,7 @@ namespace Bravavel.Mobile.Framework.Storage {
 
 			try {
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 						JniHandleOwnership.TransferLocalRef);
 
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

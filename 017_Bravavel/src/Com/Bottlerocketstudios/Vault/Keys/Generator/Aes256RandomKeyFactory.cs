@@ -50,7 +50,7 @@ namespace Com.Bottlerocketstudios.Vault.Keys.Generator {
 				// itself before the Java constructor runs. Taking the local reference hands its
 				// ownership to this object.
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 						JniHandleOwnership.TransferLocalRef);
 
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

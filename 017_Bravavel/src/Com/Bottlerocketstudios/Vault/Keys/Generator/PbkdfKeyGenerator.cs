@@ -56,7 +56,7 @@ namespace Com.Bottlerocketstudios.Vault.Keys.Generator {
 				// The signature string must match the Java constructor exactly (int, int,
 				// SaltGenerator, int). If it differs, the constructor lookup fails at run time.
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("(IILcom/bottlerocketstudios/vault/salt/SaltGenerator;I)V", GetType (), __args),
+						_members.InstanceMethods.StartCreateInstance ("(IILcom/bottlerocketstudios/vault/salt/SaltGenerator;I)V", GetType (), __args).Handle,
 						JniHandleOwnership.TransferLocalRef);
 
 				_members.InstanceMethods.FinishCreateInstance ("(IILcom/bottlerocketstudios/vault/salt/SaltGenerator;I)V", this, __args);

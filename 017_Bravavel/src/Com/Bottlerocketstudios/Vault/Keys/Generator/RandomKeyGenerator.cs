@@ -53,7 +53,7 @@ namespace Com.Bottlerocketstudios.Vault.Keys.Generator {
 				// Creation is split so a managed subclass is registered before the Java
 				// constructor can call back into it.
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("(Lcom/bottlerocketstudios/vault/salt/SaltGenerator;I)V", GetType (), __args),
+						_members.InstanceMethods.StartCreateInstance ("(Lcom/bottlerocketstudios/vault/salt/SaltGenerator;I)V", GetType (), __args).Handle,
 						JniHandleOwnership.TransferLocalRef);
 
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/bottlerocketstudios/vault/salt/SaltGenerator;I)V", this, __args);

@@ -46,7 +46,7 @@ namespace Com.Bottlerocketstudios.Vault.Keys.Generator {
 
 			try {
 				SetHandle (
-						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+						_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 						JniHandleOwnership.TransferLocalRef);
 
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

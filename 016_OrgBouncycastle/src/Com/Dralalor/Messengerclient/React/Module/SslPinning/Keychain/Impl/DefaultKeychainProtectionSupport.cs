@@ -7,7 +7,7 @@ using Java.Lang;
 namespace Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dralalor.messengerclient.react.module.sslPinning.keychain.impl']/class[@name='DefaultKeychainProtectionSupport']"
 	[global::Android.Runtime.Register ("com/dralalor/messengerclient/react/module/sslPinning/keychain/impl/DefaultKeychainProtectionSupport", DoNotGenerateAcw=true)]
-	public class DefaultKeychainProtectionSupport : global::Java.Lang.Object, global::Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain.Impl.IKeychainProtectionSupport {
+	public class DefaultKeychainProtectionSupport : global::Java.Lang.Object, global::Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain.IKeychainProtectionSupport {
 		/// <summary>
 		/// Binds this type to its Java class by JNI name; renaming either side breaks the method
 		/// lookups that use this member table.

@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.External.Wultra.Service {
+
+	[global::Android.Runtime.Register ("com/external/wultra/service/RemoteDataRequest", DoNotGenerateAcw=true)]
+	public sealed partial class RemoteDataRequest : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/external/wultra/service/RemoteDataRequest", typeof (RemoteDataRequest));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal RemoteDataRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

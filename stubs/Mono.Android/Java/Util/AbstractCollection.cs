@@ -1,0 +1,54 @@
+// Stand-in for Java.Util.AbstractCollection (java.util, Mono.Android): the managed peer of the Java type, with the members the BouncyCastle binding calls.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Util {
+
+	[global::Android.Runtime.Register ("java/util/AbstractCollection", DoNotGenerateAcw=true)]
+	public abstract partial class AbstractCollection : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/AbstractCollection", typeof (AbstractCollection));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AbstractCollection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+	}
+
+	[global::Android.Runtime.Register ("java/util/AbstractCollection", DoNotGenerateAcw=true)]
+	internal partial class AbstractCollectionInvoker : AbstractCollection {
+		public AbstractCollectionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/AbstractCollection", typeof (AbstractCollectionInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
+}

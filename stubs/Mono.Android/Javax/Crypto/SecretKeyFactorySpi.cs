@@ -1,0 +1,54 @@
+// Stand-in for Javax.Crypto.SecretKeyFactorySpi (javax.crypto, Mono.Android): the managed peer of the Java type, with the members the BouncyCastle binding calls.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Javax.Crypto {
+
+	[global::Android.Runtime.Register ("javax/crypto/SecretKeyFactorySpi", DoNotGenerateAcw=true)]
+	public abstract partial class SecretKeyFactorySpi : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/SecretKeyFactorySpi", typeof (SecretKeyFactorySpi));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected SecretKeyFactorySpi (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+	}
+
+	[global::Android.Runtime.Register ("javax/crypto/SecretKeyFactorySpi", DoNotGenerateAcw=true)]
+	internal partial class SecretKeyFactorySpiInvoker : SecretKeyFactorySpi {
+		public SecretKeyFactorySpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/SecretKeyFactorySpi", typeof (SecretKeyFactorySpiInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
+}

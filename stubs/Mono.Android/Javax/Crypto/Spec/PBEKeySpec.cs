@@ -1,0 +1,39 @@
+// Stand-in for Javax.Crypto.Spec.PBEKeySpec (javax.crypto.spec, Mono.Android): the managed peer of the Java type, with the members the BouncyCastle binding calls.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Javax.Crypto.Spec {
+
+	[global::Android.Runtime.Register ("javax/crypto/spec/PBEKeySpec", DoNotGenerateAcw=true)]
+	public partial class PBEKeySpec : global::Java.Lang.Object, global::Java.Security.Spec.IKeySpec {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/spec/PBEKeySpec", typeof (PBEKeySpec));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PBEKeySpec (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+	}
+}

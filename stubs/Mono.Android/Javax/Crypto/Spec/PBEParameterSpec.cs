@@ -1,0 +1,39 @@
+// Stand-in for Javax.Crypto.Spec.PBEParameterSpec (javax.crypto.spec, Mono.Android): the managed peer of the Java type, with the members the BouncyCastle binding calls.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Javax.Crypto.Spec {
+
+	[global::Android.Runtime.Register ("javax/crypto/spec/PBEParameterSpec", DoNotGenerateAcw=true)]
+	public partial class PBEParameterSpec : global::Java.Lang.Object, global::Java.Security.Spec.IAlgorithmParameterSpec {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/spec/PBEParameterSpec", typeof (PBEParameterSpec));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsableAttribute (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PBEParameterSpec (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+	}
+}
