@@ -35,4 +35,19 @@ namespace Org.Bouncycastle.Asn1 {
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("org/bouncycastle/asn1/ASN1External", DoNotGenerateAcw=true)]
+	internal partial class ASN1ExternalInvoker : ASN1External {
+		public ASN1ExternalInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/asn1/ASN1External", typeof (ASN1ExternalInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
 }

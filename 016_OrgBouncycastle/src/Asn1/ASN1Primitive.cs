@@ -42,4 +42,19 @@ namespace Org.Bouncycastle.Asn1 {
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("org/bouncycastle/asn1/ASN1Primitive", DoNotGenerateAcw=true)]
+	internal partial class ASN1PrimitiveInvoker : ASN1Primitive {
+		public ASN1PrimitiveInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/asn1/ASN1Primitive", typeof (ASN1PrimitiveInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
 }

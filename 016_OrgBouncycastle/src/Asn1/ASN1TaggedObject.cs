@@ -60,4 +60,19 @@ namespace Org.Bouncycastle.Asn1 {
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("org/bouncycastle/asn1/ASN1TaggedObject", DoNotGenerateAcw=true)]
+	internal partial class ASN1TaggedObjectInvoker : ASN1TaggedObject {
+		public ASN1TaggedObjectInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/asn1/ASN1TaggedObject", typeof (ASN1TaggedObjectInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
 }

@@ -34,5 +34,21 @@ namespace Org.Bouncycastle.Crypto {
 		{
 		}
 
+		public virtual unsafe global::Org.Bouncycastle.Crypto.Params.AsymmetricKeyParameter? Private {
+			[Register ("getPrivate", "()Lorg/bouncycastle/crypto/params/AsymmetricKeyParameter;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getPrivate.()Lorg/bouncycastle/crypto/params/AsymmetricKeyParameter;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Crypto.Params.AsymmetricKeyParameter> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public virtual unsafe global::Org.Bouncycastle.Crypto.Params.AsymmetricKeyParameter? Public {
+			[Register ("getPublic", "()Lorg/bouncycastle/crypto/params/AsymmetricKeyParameter;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getPublic.()Lorg/bouncycastle/crypto/params/AsymmetricKeyParameter;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Crypto.Params.AsymmetricKeyParameter> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 	}
 }

@@ -82,7 +82,7 @@ namespace Org.Bouncycastle.X509 {
 		{
 			// Skip Java construction when a handle already exists, so a second Java object is not
 			// created.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
@@ -103,7 +103,7 @@ namespace Org.Bouncycastle.X509 {
 		public unsafe CertPathReviewerException (global::Org.Bouncycastle.I18n.ErrorBundle? p0, global::Java.Lang.Throwable? p1)
 			: base (unchecked ((global::System.IntPtr)0), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
@@ -127,7 +127,7 @@ namespace Org.Bouncycastle.X509 {
 		public unsafe CertPathReviewerException (global::Org.Bouncycastle.I18n.ErrorBundle? p0, global::Java.Lang.Throwable? p1, global::Java.Security.Cert.CertPath? p2, int p3)
 			: base (unchecked ((global::System.IntPtr)0), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
@@ -155,7 +155,7 @@ namespace Org.Bouncycastle.X509 {
 		public unsafe CertPathReviewerException (global::Org.Bouncycastle.I18n.ErrorBundle? p0, global::Java.Security.Cert.CertPath? p1, int p2)
 			: base (unchecked ((global::System.IntPtr)0), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {

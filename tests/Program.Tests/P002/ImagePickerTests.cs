@@ -75,6 +75,32 @@ namespace Program.Tests.P002 {
 			Assert.Equal (png.ToString (), Utils.ResizeImage (png, context, opts)!.ToString ());
 		}
 
+		// J002-2: the height limit scales the width down with it; a lower quality alone re-encodes at full size;
+		// bounds of content that is no image and of a missing file
+		[Fact]
+		public void ResizeKeepsTheAspectUnderTheHeightLimit ()
+		{
+			var context = NewContext ();
+			var png = NewPng (context, 20, 40);
+			var options = Jvm.Alloc ("com/imagepicker/Options");
+			options.Fields ["maxWidth"] = 100;
+			options.Fields ["maxHeight"] = 10;
+			options.Fields ["quality"] = 100;
+			var opts = Java.Lang.Object.GetObject<Options> (options.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Assert.Equal (new [] { 5, 10 }, Utils.GetImageDimensions (Utils.ResizeImage (png, context, opts)!, context));
+
+			options.Fields ["maxWidth"] = 0;
+			options.Fields ["quality"] = 50;
+			var again = Utils.ResizeImage (png, context, opts)!;
+			Assert.NotEqual (png.ToString (), again.ToString ());
+			Assert.Equal (new [] { 20, 40 }, Utils.GetImageDimensions (again, context));
+
+			var text = Utils.CreateFile (context, "png")!;
+			System.IO.File.WriteAllText (text.AbsolutePath, "not an image");
+			Assert.Equal (new [] { -1, -1 }, Utils.GetImageDimensions (Uri.FromFile (text), context));
+			Assert.Equal (new [] { 0, 0 }, Utils.GetImageDimensions (Uri.Parse ("file:///no/such/file.png"), context));
+		}
+
 		// J002-3
 		[Fact]
 		public void CameraChecks ()

@@ -59,6 +59,26 @@ namespace Program.Tests.P007 {
 			Assert.False (Directory.Exists (Path.Combine (docs, "CodePush")));
 		}
 
+		// J007-2: installing over a pending update drops the running package instead of keeping it as previous;
+		// the same package twice is a no-op; the state file is real JSON
+		[Fact]
+		public void InstallRulesAndStateFile ()
+		{
+			var docs = NewDocuments ();
+			var m = new CodePushUpdateManager (docs);
+			m.InstallPackage (new JSONObject ("{\"packageHash\":\"a1\"}"), false);
+			m.InstallPackage (new JSONObject ("{\"packageHash\":\"a1\",\"label\":\"again\"}"), false);
+			Assert.Null (m.PreviousPackageHash);
+			m.InstallPackage (new JSONObject ("{\"packageHash\":\"b2\"}"), true);
+			Assert.Equal ("b2", m.CurrentPackageHash);
+			Assert.Null (m.PreviousPackageHash);
+			Assert.False (Directory.Exists (m.GetPackageFolderPath ("a1")));
+
+			using var doc = System.Text.Json.JsonDocument.Parse (File.ReadAllText (Path.Combine (docs, "CodePush", "codepush.json")));
+			Assert.Equal ("b2", doc.RootElement.GetProperty ("currentPackage").GetString ());
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => new JSONObject ("{not json"));
+		}
+
 		// J007-3
 		[Fact]
 		public void SettingsRememberFailedPendingAndRollbacks ()

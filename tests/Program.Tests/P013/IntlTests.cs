@@ -35,11 +35,9 @@ namespace Program.Tests.P013 {
 
 		static string Str (Java.Lang.Object? o) => o!.ToString ()!;
 
-		// The {type, value} maps of a formatToParts list (read as the Java maps they are).
-		static List<(string, string)> Parts (System.Collections.IEnumerable parts)
-			=> ((System.Collections.IList) parts).Cast<Java.Lang.Object> ()
-				.Select (p => JavaDictionary<string, string>.FromJniHandle (p.Handle, JniHandleOwnership.DoNotTransfer)!)
-				.Select (p => (p ["type"], p ["value"])).ToList ();
+		// The {type, value} maps of a formatToParts list.
+		static List<(string, string)> Parts (IEnumerable<IDictionary<string, string>?> parts)
+			=> parts.Select (p => (p! ["type"], p ["value"])).ToList ();
 
 		[Fact] // J013-1
 		public void CollatorComparesByLocaleAndOptions ()

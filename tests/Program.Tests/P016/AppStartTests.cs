@@ -6,6 +6,8 @@ using Launcher;
 using Xunit;
 
 namespace Program.Tests.P016 {
+	// The app start and the shared messenger are process-wide: P016 tests run one class at a time.
+	[Collection ("P016")]
 	public class AppStartTests {
 		static string ItemsFile => Path.Combine (Path.GetDirectoryName (typeof (CysaLia.DralalorFull).Assembly.Location)!, "Assets", "items.json");
 

@@ -17,7 +17,7 @@ namespace Org.Bouncycastle.Asn1.Cms
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.cms']/class[@name='GenericHybridParameters']/method[@name='getDem' and count(parameter)=0]"
-		public virtual global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier Dem
+		public virtual unsafe global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier Dem
 		{
 			[Register("getDem", "()Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;", "GetGetDemHandler")]
 			get
@@ -79,7 +79,7 @@ namespace Org.Bouncycastle.Asn1.Cms
 		private static Delegate? cb_getKem;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.cms']/class[@name='GenericHybridParameters']/method[@name='getKem' and count(parameter)=0]"
-		public virtual global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier Kem
+		public virtual unsafe global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier Kem
 		{
 			[Register("getKem", "()Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;", "GetGetKemHandler")]
 			get
@@ -121,7 +121,7 @@ namespace Org.Bouncycastle.Asn1.Cms
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.cms']/class[@name='GenericHybridParameters']/method[@name='toASN1Primitive' and count(parameter)=0]"
 		[Register("toASN1Primitive", "()Lorg/bouncycastle/asn1/ASN1Primitive;", "GetToASN1PrimitiveHandler")]
-		public override global::Org.Bouncycastle.Asn1.ASN1Primitive ToASN1Primitive()
+		public override unsafe global::Org.Bouncycastle.Asn1.ASN1Primitive ToASN1Primitive()
 		{
 			const string __id = "toASN1Primitive.()Lorg/bouncycastle/asn1/ASN1Primitive;";
 			return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1Primitive>(_members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);

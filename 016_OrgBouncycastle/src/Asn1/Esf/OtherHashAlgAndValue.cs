@@ -37,7 +37,7 @@ namespace Org.Bouncycastle.Asn1.Esf
         {
             // A subclass that was already given a Java handle, for example while Java is creating
             // the managed peer, must not make a second Java object.
-            if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
                 return;
 
             // Once this block runs, the handles of both arguments go to Java, so the finally block

@@ -37,7 +37,7 @@ namespace Org.Bouncycastle.Asn1.Esf
         {
             // Skips creation when a handle already exists, such as when Java made this peer first,
             // so no second Java object is made.
-            if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
                 return;
 
             try {

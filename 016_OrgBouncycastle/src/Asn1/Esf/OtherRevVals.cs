@@ -37,7 +37,7 @@ namespace Org.Bouncycastle.Asn1.Esf
         {
             // Returns early when the peer already has a Java handle, so no duplicate Java object
             // is created.
-            if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
                 return;
 
             // The finally block keeps both argument wrappers alive until JNI has finished with

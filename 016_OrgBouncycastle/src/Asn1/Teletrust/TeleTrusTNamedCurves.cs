@@ -69,7 +69,7 @@ namespace Org.Bouncycastle.Asn1.Teletrust {
         /// <summary>
         /// Each read makes a new Java call and returns a fresh enumeration wrapper.
         /// </summary>
-        public static IEnumeration?Names {
+        public static unsafe IEnumeration?Names {
             [Register ("getNames", "()Ljava/util/Enumeration;", "")]
             get {
                 const string __id = "getNames.()Ljava/util/Enumeration;";

@@ -139,7 +139,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// This wraps getAccuracy. A managed override is reached from Java through
 		/// GetGetAccuracyHandler, which is named in the Register attribute.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.Tsp.Accuracy? Accuracy {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.Tsp.Accuracy? Accuracy {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getAccuracy' and count(parameter)=0]"
 			[Register ("getAccuracy", "()Lorg/bouncycastle/asn1/tsp/Accuracy;", "GetGetAccuracyHandler")]
 			get {
@@ -175,7 +175,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// This wraps getExtensions. It follows the same invoke, ownership and null rules as
 		/// Accuracy.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.X509.Extensions? Extensions {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.X509.Extensions? Extensions {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getExtensions' and count(parameter)=0]"
 			[Register ("getExtensions", "()Lorg/bouncycastle/asn1/x509/Extensions;", "GetGetExtensionsHandler")]
 			get {
@@ -204,7 +204,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// <summary>
 		/// This wraps getGenTime. It follows the same invoke, ownership and null rules as Accuracy.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.ASN1GeneralizedTime? GenTime {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.ASN1GeneralizedTime? GenTime {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getGenTime' and count(parameter)=0]"
 			[Register ("getGenTime", "()Lorg/bouncycastle/asn1/ASN1GeneralizedTime;", "GetGetGenTimeHandler")]
 			get {
@@ -234,7 +234,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// This wraps getMessageImprint. It follows the same invoke, ownership and null rules as
 		/// Accuracy.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.Tsp.MessageImprint? MessageImprint {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.Tsp.MessageImprint? MessageImprint {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getMessageImprint' and count(parameter)=0]"
 			[Register ("getMessageImprint", "()Lorg/bouncycastle/asn1/tsp/MessageImprint;", "GetGetMessageImprintHandler")]
 			get {
@@ -263,7 +263,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// <summary>
 		/// This wraps getNonce. It follows the same invoke, ownership and null rules as Accuracy.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.ASN1Integer? Nonce {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.ASN1Integer? Nonce {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getNonce' and count(parameter)=0]"
 			[Register ("getNonce", "()Lorg/bouncycastle/asn1/ASN1Integer;", "GetGetNonceHandler")]
 			get {
@@ -293,7 +293,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// This wraps getOrdering. It follows the same invoke, ownership and null rules as
 		/// Accuracy.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.ASN1Boolean? Ordering {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.ASN1Boolean? Ordering {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getOrdering' and count(parameter)=0]"
 			[Register ("getOrdering", "()Lorg/bouncycastle/asn1/ASN1Boolean;", "GetGetOrderingHandler")]
 			get {
@@ -322,7 +322,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// <summary>
 		/// This wraps getPolicy. It follows the same invoke, ownership and null rules as Accuracy.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier? Policy {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier? Policy {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getPolicy' and count(parameter)=0]"
 			[Register ("getPolicy", "()Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;", "GetGetPolicyHandler")]
 			get {
@@ -352,7 +352,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// This wraps getSerialNumber. It follows the same invoke, ownership and null rules as
 		/// Accuracy.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.ASN1Integer? SerialNumber {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.ASN1Integer? SerialNumber {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getSerialNumber' and count(parameter)=0]"
 			[Register ("getSerialNumber", "()Lorg/bouncycastle/asn1/ASN1Integer;", "GetGetSerialNumberHandler")]
 			get {
@@ -381,7 +381,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// <summary>
 		/// This wraps getTsa. It follows the same invoke, ownership and null rules as Accuracy.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.X509.GeneralName? Tsa {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.X509.GeneralName? Tsa {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getTsa' and count(parameter)=0]"
 			[Register ("getTsa", "()Lorg/bouncycastle/asn1/x509/GeneralName;", "GetGetTsaHandler")]
 			get {
@@ -411,7 +411,7 @@ namespace Org.Bouncycastle.Asn1.Tsp {
 		/// This wraps getVersion. The constructor takes no version argument, so this value comes
 		/// only from the Java object.
 		/// </summary>
-		public virtual global::Org.Bouncycastle.Asn1.ASN1Integer? Version {
+		public virtual unsafe global::Org.Bouncycastle.Asn1.ASN1Integer? Version {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.asn1.tsp']/class[@name='TSTInfo']/method[@name='getVersion' and count(parameter)=0]"
 			[Register ("getVersion", "()Lorg/bouncycastle/asn1/ASN1Integer;", "GetGetVersionHandler")]
 			get {

@@ -59,7 +59,7 @@ namespace Org.Bouncycastle.Crypto.Digests
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.crypto.digests']/class[@name='SM3Digest']/constructor[@name='SM3Digest' and count(parameter)=0]"
         [Register(".ctor", "()V", "")]
-        public SM3Digest()
+        public unsafe SM3Digest()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass or the runtime may already have attached a Java object through the base

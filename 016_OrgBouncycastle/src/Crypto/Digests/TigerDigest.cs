@@ -53,7 +53,7 @@ namespace Org.Bouncycastle.Crypto.Digests
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.crypto.digests']/class[@name='TigerDigest']/constructor[@name='TigerDigest' and count(parameter)=0]"
         [Register(".ctor", "()V", "")]
-        public TigerDigest()
+        public unsafe TigerDigest()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skip creation if a subclass or the runtime already attached a Java object.

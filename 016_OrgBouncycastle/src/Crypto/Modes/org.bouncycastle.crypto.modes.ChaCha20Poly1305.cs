@@ -303,7 +303,7 @@ public class ChaCha20Poly1305 : global::Java.Lang.Object, global::Org.Bouncycast
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			// Takes over the returned local reference and frees it after converting to a managed
 			// string; a null Java result gives null.
-			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalJniRef);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -357,7 +357,7 @@ public class ChaCha20Poly1305 : global::Java.Lang.Object, global::Org.Bouncycast
 		var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 		// The returned Java array is copied into a new managed array and its local reference is
 		// released.
-		return (byte[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalJniRef, typeof (byte));
+		return (byte[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 	}
 
 	/// <summary>

@@ -34,5 +34,12 @@ namespace Org.Bouncycastle.Crypto.Params {
 		{
 		}
 
+		public virtual unsafe bool IsPrivate {
+			[Register ("isPrivate", "()Z", "")]
+			get {
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isPrivate.()Z", this, null);
+			}
+		}
+
 	}
 }

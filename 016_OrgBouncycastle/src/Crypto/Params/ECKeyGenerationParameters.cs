@@ -34,5 +34,24 @@ namespace Org.Bouncycastle.Crypto.Params {
 		{
 		}
 
+		[Register (".ctor", "(Lorg/bouncycastle/crypto/params/ECDomainParameters;Ljava/security/SecureRandom;)V", "")]
+		public unsafe ECKeyGenerationParameters (global::Org.Bouncycastle.Crypto.Params.ECDomainParameters? domainParams, global::Java.Security.SecureRandom? random) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Lorg/bouncycastle/crypto/params/ECDomainParameters;Ljava/security/SecureRandom;)V";
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((domainParams == null) ? IntPtr.Zero : ((global::Java.Lang.Object) domainParams).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((random == null) ? IntPtr.Zero : ((global::Java.Lang.Object) random).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (domainParams);
+				global::System.GC.KeepAlive (random);
+			}
+		}
+
 	}
 }

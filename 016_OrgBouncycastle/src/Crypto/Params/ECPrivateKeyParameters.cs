@@ -34,5 +34,13 @@ namespace Org.Bouncycastle.Crypto.Params {
 		{
 		}
 
+		public virtual unsafe global::Java.Math.BigInteger? D {
+			[Register ("getD", "()Ljava/math/BigInteger;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getD.()Ljava/math/BigInteger;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Math.BigInteger> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 	}
 }

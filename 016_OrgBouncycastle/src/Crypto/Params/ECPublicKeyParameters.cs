@@ -34,5 +34,13 @@ namespace Org.Bouncycastle.Crypto.Params {
 		{
 		}
 
+		public virtual unsafe global::Org.Bouncycastle.Math.EC.ECPoint? Q {
+			[Register ("getQ", "()Lorg/bouncycastle/math/ec/ECPoint;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getQ.()Lorg/bouncycastle/math/ec/ECPoint;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.EC.ECPoint> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 	}
 }

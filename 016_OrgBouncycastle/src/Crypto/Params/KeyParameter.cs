@@ -34,5 +34,33 @@ namespace Org.Bouncycastle.Crypto.Params {
 		{
 		}
 
+		[Register (".ctor", "([B)V", "")]
+		public unsafe KeyParameter (byte[]? key) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "([B)V";
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+			IntPtr native_key = global::Android.Runtime.JNIEnv.NewArray (key);
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue (native_key);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				if (key != null) {
+					global::Android.Runtime.JNIEnv.CopyArray (native_key, key);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_key);
+				}
+			}
+		}
+
+		[Register ("getKey", "()[B", "")]
+		public virtual unsafe byte[]? GetKey ()
+		{
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getKey.()[B", this, null);
+			return (byte[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+		}
+
 	}
 }

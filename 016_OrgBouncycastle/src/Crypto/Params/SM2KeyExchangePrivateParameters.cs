@@ -108,7 +108,7 @@ namespace Org.Bouncycastle.Crypto.Params
 		}
 #pragma warning restore 0169
 
-		public virtual global::Org.Bouncycastle.Crypto.Params.ECPrivateKeyParameters? EphemeralPrivateKey {
+		public virtual unsafe global::Org.Bouncycastle.Crypto.Params.ECPrivateKeyParameters? EphemeralPrivateKey {
 			[global::Android.Runtime.Register ("getEphemeralPrivateKey", "()Lorg/bouncycastle/crypto/params/ECPrivateKeyParameters;", "GetGetEphemeralPrivateKeyHandler")]
 			get {
                 // TransferLocalRef hands the returned local reference to the wrapper, which frees
@@ -133,7 +133,7 @@ namespace Org.Bouncycastle.Crypto.Params
 		}
 #pragma warning restore 0169
 
-		public virtual global::Org.Bouncycastle.Math.EC.ECPoint? EphemeralPublicPoint {
+		public virtual unsafe global::Org.Bouncycastle.Math.EC.ECPoint? EphemeralPublicPoint {
 			[global::Android.Runtime.Register ("getEphemeralPublicPoint", "()Lorg/bouncycastle/math/ec/ECPoint;", "GetGetEphemeralPublicPointHandler")]
 			get {
 				return global::Java.Lang.Object.GetObject<Org.Bouncycastle.Math.EC.ECPoint>(_members.InstanceMethods.InvokeVirtualObjectMethod("getEphemeralPublicPoint.()Lorg/bouncycastle/math/ec/ECPoint;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -160,7 +160,7 @@ namespace Org.Bouncycastle.Crypto.Params
 		/// Returns the boolean given as the first constructor argument, as reported by the Java
 		/// object.
 		/// </summary>
-		public virtual bool IsInitiator {
+		public virtual unsafe bool IsInitiator {
 			[global::Android.Runtime.Register ("isInitiator", "()Z", "GetIsInitiatorHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isInitiator.()Z", this, null);
@@ -183,7 +183,7 @@ namespace Org.Bouncycastle.Crypto.Params
 		}
 #pragma warning restore 0169
 
-		public virtual global::Org.Bouncycastle.Crypto.Params.ECPrivateKeyParameters? StaticPrivateKey {
+		public virtual unsafe global::Org.Bouncycastle.Crypto.Params.ECPrivateKeyParameters? StaticPrivateKey {
 			[global::Android.Runtime.Register ("getStaticPrivateKey", "()Lorg/bouncycastle/crypto/params/ECPrivateKeyParameters;", "GetGetStaticPrivateKeyHandler")]
 			get {
 				return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Crypto.Params.ECPrivateKeyParameters>(_members.InstanceMethods.InvokeVirtualObjectMethod("getStaticPrivateKey.()Lorg/bouncycastle/crypto/params/ECPrivateKeyParameters;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -206,7 +206,7 @@ namespace Org.Bouncycastle.Crypto.Params
 		}
 #pragma warning restore 0169
 
-		public virtual global::Org.Bouncycastle.Math.EC.ECPoint? StaticPublicPoint {
+		public virtual unsafe global::Org.Bouncycastle.Math.EC.ECPoint? StaticPublicPoint {
 			[global::Android.Runtime.Register ("getStaticPublicPoint", "()Lorg/bouncycastle/math/ec/ECPoint;", "GetGetStaticPublicPointHandler")]
 			get {
 				return global::Java.Lang.Object.GetObject<Org.Bouncycastle.Math.EC.ECPoint>(_members.InstanceMethods.InvokeVirtualObjectMethod("getStaticPublicPoint.()Lorg/bouncycastle/math/ec/ECPoint;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

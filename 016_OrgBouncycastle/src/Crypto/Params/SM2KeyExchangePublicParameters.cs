@@ -91,7 +91,7 @@ namespace Org.Bouncycastle.Crypto.Params
 		}
 #pragma warning restore 0169
 
-		public virtual global::Org.Bouncycastle.Crypto.Params.ECPublicKeyParameters? EphemeralPublicKey {
+		public virtual unsafe global::Org.Bouncycastle.Crypto.Params.ECPublicKeyParameters? EphemeralPublicKey {
 			[global::Android.Runtime.Register ("getEphemeralPublicKey", "()Lorg/bouncycastle/crypto/params/ECPublicKeyParameters;", "GetGetEphemeralPublicKeyHandler")]
 			get {
 				// The wrapper takes ownership of the returned local reference; null maps to null.
@@ -115,7 +115,7 @@ namespace Org.Bouncycastle.Crypto.Params
 		}
 #pragma warning restore 0169
 
-		public virtual global::Org.Bouncycastle.Crypto.Params.ECPublicKeyParameters? StaticPublicKey {
+		public virtual unsafe global::Org.Bouncycastle.Crypto.Params.ECPublicKeyParameters? StaticPublicKey {
 			[global::Android.Runtime.Register ("getStaticPublicKey", "()Lorg/bouncycastle/crypto/params/ECPublicKeyParameters;", "GetGetStaticPublicKeyHandler")]
 			get {
 				return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Crypto.Params.ECPublicKeyParameters>(_members.InstanceMethods.InvokeVirtualObjectMethod("getStaticPublicKey.()Lorg/bouncycastle/crypto/params/ECPublicKeyParameters;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

@@ -89,7 +89,7 @@ namespace Org.Bouncycastle.Crypto.Params
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("getG", "()Ljava/math/BigInteger;", "GetGetGHandler")]
-		public virtual global::Java.Math.BigInteger? GetG ()
+		public virtual unsafe global::Java.Math.BigInteger? GetG ()
 		{
             // A Java BigInteger is returned as a wrapped object, not converted to a .NET numeric
             // type.
@@ -111,7 +111,7 @@ namespace Org.Bouncycastle.Crypto.Params
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("getN", "()Ljava/math/BigInteger;", "GetGetNHandler")]
-		public virtual global::Java.Math.BigInteger? GetN()
+		public virtual unsafe global::Java.Math.BigInteger? GetN()
         {
             return Java.Lang.Object.GetObject<Java.Math.BigInteger>(_members.InstanceMethods.InvokeVirtualObjectMethod("getN.()Ljava/math/BigInteger;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}

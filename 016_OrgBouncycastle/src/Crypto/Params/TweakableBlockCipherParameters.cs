@@ -93,7 +93,7 @@ namespace Org.Bouncycastle.Crypto.Params
 		}
 #pragma warning restore 0169
 
-		public virtual global::Org.Bouncycastle.Crypto.Params.KeyParameter? Key {
+		public virtual unsafe global::Org.Bouncycastle.Crypto.Params.KeyParameter? Key {
 			[global::Android.Runtime.Register ("getKey", "()Lorg/bouncycastle/crypto/params/KeyParameter;", "GetGetKeyHandler")]
 			get {
                 return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Crypto.Params.KeyParameter>(_members.InstanceMethods.InvokeVirtualObjectMethod("getKey.()Lorg/bouncycastle/crypto/params/KeyParameter;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

@@ -37,7 +37,7 @@ namespace Org.Bouncycastle.Crypto.Util {
 		{
 			// A derived or activated peer may already have a handle, in which case creating a
 			// second Java object would orphan it.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			// Creation is split in start and finish so the managed instance is registered before

@@ -39,7 +39,7 @@ namespace Org.Bouncycastle.Crypto.Util {
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe SSHNamedCurves () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);

@@ -40,7 +40,7 @@ namespace Org.Bouncycastle.Crypto.Util {
 			{
 				// Skips Java construction when the peer already holds a handle, such as when Java
 				// created this object and the wrapper is being attached.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 					return;
 
 				// The three ints go in the Java constructor's order; reordering them would

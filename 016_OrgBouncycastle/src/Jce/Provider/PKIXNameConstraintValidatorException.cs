@@ -50,7 +50,7 @@ public class PKIXNameConstraintValidatorException : global::Java.Lang.Exception
 		const string __id = "(Ljava/lang/String;)V";
 
 		// Skips creation when a derived constructor has already bound a Java peer.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 			return;
 
 		// A null message becomes a zero handle, so the Java exception is built with a null
@@ -74,14 +74,14 @@ public class PKIXNameConstraintValidatorException : global::Java.Lang.Exception
 	{
 		const string __id = "(Ljava/lang/String;Ljava/lang/Throwable;)V";
 
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 			return;
 
 		var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (native_p0);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

@@ -73,7 +73,7 @@ namespace Org.Bouncycastle.Math.Raw
         {
             // A handle is already set when the runtime builds this peer for a Java object that
             // already exists. Creating a second Java object here would orphan that first one.
-            if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
                 return;
 
             // Passing GetType() lets a managed subclass be created as its own Java type rather

@@ -408,7 +408,7 @@ namespace Org.Bouncycastle.Math.Raw {
         /// methods.
         /// </summary>
         [RegisterAttribute ("create", "()[I", "")]
-        public static Int32 [] Create ()
+        public static unsafe Int32 [] Create ()
         {
             // TransferLocalRef hands the local reference to GetArray, so no separate release is
             // needed. The element type passed to GetArray must match the "[I" return signature.
@@ -416,7 +416,7 @@ namespace Org.Bouncycastle.Math.Raw {
         }
 
         [RegisterAttribute ("create64", "()[J", "")]
-        public static Int64 [] Create64 ()
+        public static unsafe Int64 [] Create64 ()
         {
             // The element type is long, matching the "[J" return of create64. A mismatch here
             // would change how the returned Java array is read.
@@ -424,7 +424,7 @@ namespace Org.Bouncycastle.Math.Raw {
         }
 
         [RegisterAttribute ("createExt", "()[I", "")]
-        public static Int32 [] CreateExt ()
+        public static unsafe Int32 [] CreateExt ()
         {
             // This is the same transfer-and-copy pattern as Create. The array length comes from
             // the Java side.
@@ -432,7 +432,7 @@ namespace Org.Bouncycastle.Math.Raw {
         }
 
         [RegisterAttribute ("createExt64", "()[J", "")]
-        public static Int64 [] CreateExt64 ()
+        public static unsafe Int64 [] CreateExt64 ()
         {
             // The returned array is a managed copy, as in Create64.
             return (Int64 []) JNIEnv.GetArray(_members.StaticMethods.InvokeObjectMethod ("createExt64.()[J", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (long));

@@ -281,7 +281,7 @@ namespace Org.Bouncycastle.Pqc.Asn1
         /// <summary>
         /// Every read crosses JNI, so the value is not cached on the managed side.
         /// </summary>
-        public virtual int Index
+        public virtual unsafe int Index
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.pqc.asn1']/class[@name='XMSSPrivateKey']/method[@name='getIndex' and count(parameter)=0]"
             [Register("getIndex", "()I", "GetGetIndexHandler")]
@@ -295,7 +295,7 @@ namespace Org.Bouncycastle.Pqc.Asn1
         /// <summary>
         /// Read through JNI on each access, in the same way as Index.
         /// </summary>
-        public virtual int MaxIndex
+        public virtual unsafe int MaxIndex
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.pqc.asn1']/class[@name='XMSSPrivateKey']/method[@name='getMaxIndex' and count(parameter)=0]"
             [Register("getMaxIndex", "()I", "GetGetMaxIndexHandler")]
@@ -308,7 +308,7 @@ namespace Org.Bouncycastle.Pqc.Asn1
         /// <summary>
         /// Read through JNI on each access, in the same way as Index.
         /// </summary>
-        public virtual int Version
+        public virtual unsafe int Version
         {
             // Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.pqc.asn1']/class[@name='XMSSPrivateKey']/method[@name='getVersion' and count(parameter)=0]"
             [Register("getVersion", "()I", "GetGetVersionHandler")]

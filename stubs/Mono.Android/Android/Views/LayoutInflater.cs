@@ -14,6 +14,16 @@ namespace Android.Views {
 
 		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		[Register ("from", "(Landroid/content/Context;)Landroid/view/LayoutInflater;", "")]
+		public static unsafe LayoutInflater? From (Android.Content.Context? context)
+		{
+			const string __id = "from.(Landroid/content/Context;)Landroid/view/LayoutInflater;";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+			return Java.Lang.Object.GetObject<LayoutInflater> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
 		[Register ("inflate", "(ILandroid/view/ViewGroup;)Landroid/view/View;", "")]
 		public virtual unsafe View? Inflate (int resource, ViewGroup? root)
 		{

@@ -36,19 +36,4 @@ namespace Java.IO {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/io/InputStream", DoNotGenerateAcw=true)]
-	internal partial class InputStreamInvoker : InputStream {
-		public InputStreamInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/InputStream", typeof (InputStreamInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

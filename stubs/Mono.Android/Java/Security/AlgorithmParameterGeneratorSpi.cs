@@ -70,19 +70,4 @@ namespace Java.Security {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/security/AlgorithmParameterGeneratorSpi", DoNotGenerateAcw=true)]
-	internal partial class AlgorithmParameterGeneratorSpiInvoker : AlgorithmParameterGeneratorSpi {
-		public AlgorithmParameterGeneratorSpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/AlgorithmParameterGeneratorSpi", typeof (AlgorithmParameterGeneratorSpiInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

@@ -124,19 +124,4 @@ namespace Java.Security {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/security/AlgorithmParametersSpi", DoNotGenerateAcw=true)]
-	internal partial class AlgorithmParametersSpiInvoker : AlgorithmParametersSpi {
-		public AlgorithmParametersSpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/AlgorithmParametersSpi", typeof (AlgorithmParametersSpiInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

@@ -36,19 +36,4 @@ namespace Java.Security {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/security/KeyPairGenerator", DoNotGenerateAcw=true)]
-	internal partial class KeyPairGeneratorInvoker : KeyPairGenerator {
-		public KeyPairGeneratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/KeyPairGenerator", typeof (KeyPairGeneratorInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

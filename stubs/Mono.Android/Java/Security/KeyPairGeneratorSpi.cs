@@ -36,19 +36,4 @@ namespace Java.Security {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/security/KeyPairGeneratorSpi", DoNotGenerateAcw=true)]
-	internal partial class KeyPairGeneratorSpiInvoker : KeyPairGeneratorSpi {
-		public KeyPairGeneratorSpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/KeyPairGeneratorSpi", typeof (KeyPairGeneratorSpiInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

@@ -36,19 +36,4 @@ namespace Java.Security {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/security/Provider", DoNotGenerateAcw=true)]
-	internal partial class ProviderInvoker : Provider {
-		public ProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/Provider", typeof (ProviderInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

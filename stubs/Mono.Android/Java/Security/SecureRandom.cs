@@ -35,6 +35,17 @@ namespace Java.Security {
 		{
 		}
 
+		[Register (".ctor", "()V", "")]
+		public unsafe SecureRandom () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
 		[Register ("nextBytes", "([B)V", "")]
 		public virtual unsafe void NextBytes (byte[]? p0)
 		{

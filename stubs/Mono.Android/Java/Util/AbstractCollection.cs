@@ -36,19 +36,4 @@ namespace Java.Util {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/util/AbstractCollection", DoNotGenerateAcw=true)]
-	internal partial class AbstractCollectionInvoker : AbstractCollection {
-		public AbstractCollectionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/AbstractCollection", typeof (AbstractCollectionInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

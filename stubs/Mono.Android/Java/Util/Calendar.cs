@@ -15,23 +15,9 @@ namespace Java.Util {
 
 		protected Calendar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public static unsafe Calendar Instance {
-			[Register ("getInstance", "()Ljava/util/Calendar;", "")]
-			get {
-				var r = _members.StaticMethods.InvokeObjectMethod ("getInstance.()Ljava/util/Calendar;", null);
-				return Java.Lang.Object.GetObject<Calendar> (r.Handle, JniHandleOwnership.TransferLocalRef)!;
-			}
-		}
-
 		public virtual unsafe long TimeInMillis {
 			[Register ("getTimeInMillis", "()J", "")]
 			get => _members.InstanceMethods.InvokeVirtualInt64Method ("getTimeInMillis.()J", this, null);
-			[Register ("setTimeInMillis", "(J)V", "")]
-			set {
-				JniArgumentValue* args = stackalloc JniArgumentValue [1];
-				args [0] = new JniArgumentValue (value);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setTimeInMillis.(J)V", this, args);
-			}
 		}
 	}
 }

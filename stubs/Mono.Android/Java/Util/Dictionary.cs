@@ -36,19 +36,4 @@ namespace Java.Util {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/util/Dictionary", DoNotGenerateAcw=true)]
-	internal partial class DictionaryInvoker : Dictionary {
-		public DictionaryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Dictionary", typeof (DictionaryInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

@@ -227,19 +227,4 @@ namespace Javax.Crypto {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("javax/crypto/CipherSpi", DoNotGenerateAcw=true)]
-	internal partial class CipherSpiInvoker : CipherSpi {
-		public CipherSpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/CipherSpi", typeof (CipherSpiInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

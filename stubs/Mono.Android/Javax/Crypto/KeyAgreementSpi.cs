@@ -80,19 +80,4 @@ namespace Javax.Crypto {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("javax/crypto/KeyAgreementSpi", DoNotGenerateAcw=true)]
-	internal partial class KeyAgreementSpiInvoker : KeyAgreementSpi {
-		public KeyAgreementSpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/KeyAgreementSpi", typeof (KeyAgreementSpiInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

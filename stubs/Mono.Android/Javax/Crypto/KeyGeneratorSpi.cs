@@ -82,19 +82,4 @@ namespace Javax.Crypto {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("javax/crypto/KeyGeneratorSpi", DoNotGenerateAcw=true)]
-	internal partial class KeyGeneratorSpiInvoker : KeyGeneratorSpi {
-		public KeyGeneratorSpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/KeyGeneratorSpi", typeof (KeyGeneratorSpiInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

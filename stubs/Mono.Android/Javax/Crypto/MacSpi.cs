@@ -95,19 +95,4 @@ namespace Javax.Crypto {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("javax/crypto/MacSpi", DoNotGenerateAcw=true)]
-	internal partial class MacSpiInvoker : MacSpi {
-		public MacSpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/MacSpi", typeof (MacSpiInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

@@ -36,19 +36,4 @@ namespace Javax.Crypto {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("javax/crypto/SecretKeyFactorySpi", DoNotGenerateAcw=true)]
-	internal partial class SecretKeyFactorySpiInvoker : SecretKeyFactorySpi {
-		public SecretKeyFactorySpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/SecretKeyFactorySpi", typeof (SecretKeyFactorySpiInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

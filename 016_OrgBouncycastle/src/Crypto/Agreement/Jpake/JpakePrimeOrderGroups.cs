@@ -49,7 +49,7 @@ namespace Org.Bouncycastle.Crypto.Agreement.Jpake
 		protected JPAKEPrimeOrderGroups (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public JPAKEPrimeOrderGroups () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe JPAKEPrimeOrderGroups () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is set here only for a peer created from the Java side; the default
 			// constructor then skips making a new instance.

@@ -59,7 +59,7 @@
 				// A Java peer already exists when the object is being created from the Java side.
 				// Building a second Java object here would leave two peers for one managed
 				// instance.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				// Copies the managed bytes into a new Java array. The Java constructor only ever
@@ -102,7 +102,7 @@
 			{
 				// Same rule as the three-argument constructor: do nothing if a Java peer is
 				// already bound.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				// Each byte array gets its own Java copy. Each copy is released separately in the
@@ -321,7 +321,7 @@
 			public unsafe DHKEKGenerator (global::Org.Bouncycastle.Crypto.IDigest p0) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips creating a Java object when the peer was already made from the Java side.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				try {
@@ -502,7 +502,7 @@
 			public unsafe ECDHKEKGenerator (global::Org.Bouncycastle.Crypto.IDigest p0) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips creating a Java object when the peer already exists.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				try {

@@ -57,4 +57,19 @@ namespace Org.Bouncycastle.Pqc.Crypto.Lms {
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("org/bouncycastle/pqc/crypto/lms/LMSKeyParameters", DoNotGenerateAcw=true)]
+	internal partial class LMSKeyParametersInvoker : LMSKeyParameters {
+		public LMSKeyParametersInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/pqc/crypto/lms/LMSKeyParameters", typeof (LMSKeyParametersInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
 }

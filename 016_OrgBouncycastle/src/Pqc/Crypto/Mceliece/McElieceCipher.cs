@@ -43,7 +43,7 @@ public class McElieceCipher : global::Java.Lang.Object, IMessageEncryptor {
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.pqc.crypto.mceliece']/class[@name='McElieceCipher']/constructor[@name='McElieceCipher' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public McElieceCipher () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe McElieceCipher () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero handle means the object is being built around an existing Java instance, so
 		// creating a second Java object here would orphan one of them.

@@ -52,25 +52,25 @@ public sealed class XMSSPrivateKeyParameters : Org.Bouncycastle.Pqc.Crypto.Xmss.
 	/// </summary>
 	static readonly JniPeerMembers _members =             new XAPeerMembers ("org/bouncycastle/pqc/crypto/xmss/XMSSPrivateKeyParameters", typeof (XMSSPrivateKeyParameters));
 
-	public int Index {
+	public unsafe int Index {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:\'type\' generic argument does not satisfy \'DynamicallyAccessedMemberTypes.PublicFields\' in target method or type. The generic parameter of the source method or type does not have matching annotations.", Justification="https://github.com/dotnet/runtime/issues/86220")]
 		[Register ("getIndex", "()I", "")]
 		get { return _members.InstanceMethods.InvokeAbstractInt32Method ("getIndex.()I", this, null); }
 	}
 
-	public global::Org.Bouncycastle.Pqc.Crypto.Xmss.XMSSPrivateKeyParameters? NextKey {
+	public unsafe global::Org.Bouncycastle.Pqc.Crypto.Xmss.XMSSPrivateKeyParameters? NextKey {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:\'type\' generic argument does not satisfy \'DynamicallyAccessedMemberTypes.PublicFields\' in target method or type. The generic parameter of the source method or type does not have matching annotations.", Justification="https://github.com/dotnet/runtime/issues/86220")]
 		[Register ("getNextKey", "()Lorg/bouncycastle/pqc/crypto/xmss/XMSSPrivateKeyParameters;", "")]
 		get { return Java.Lang.Object.GetObject<global::Org.Bouncycastle.Pqc.Crypto.Xmss.XMSSPrivateKeyParameters> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getNextKey.()Lorg/bouncycastle/pqc/crypto/xmss/XMSSPrivateKeyParameters;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 	}
 
-	public global::Org.Bouncycastle.Pqc.Crypto.Xmss.XMSSParameters? Parameters {
+	public unsafe global::Org.Bouncycastle.Pqc.Crypto.Xmss.XMSSParameters? Parameters {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:\'type\' generic argument does not satisfy \'DynamicallyAccessedMemberTypes.PublicFields\' in target method or type. The generic parameter of the source method or type does not have matching annotations.", Justification="https://github.com/dotnet/runtime/issues/86220")]
 		[Register ("getParameters", "()Lorg/bouncycastle/pqc/crypto/xmss/XMSSParameters;", "")]
 		get { return Java.Lang.Object.GetObject<global::Org.Bouncycastle.Pqc.Crypto.Xmss.XMSSParameters> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getParameters.()Lorg/bouncycastle/pqc/crypto/xmss/XMSSParameters;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 	}
 
-	public long UsagesRemaining {
+	public unsafe long UsagesRemaining {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2091:\'type\' generic argument does not satisfy \'DynamicallyAccessedMemberTypes.PublicFields\' in target method or type. The generic parameter of the source method or type does not have matching annotations.", Justification="https://github.com/dotnet/runtime/issues/86220")]
 		[Register ("getUsagesRemaining", "()J", "")]
 		get { return _members.InstanceMethods.InvokeAbstractInt64Method ("getUsagesRemaining.()J", this, null); }

@@ -37,7 +37,7 @@ namespace Org.Bouncycastle.Pqc.Jcajce.Spec {
 		protected SPHINCS256KeyGenParameterSpec (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public SPHINCS256KeyGenParameterSpec ()
+		public unsafe SPHINCS256KeyGenParameterSpec ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the Java side created this object and the runtime is

@@ -60,7 +60,7 @@ namespace Org.Bouncycastle.Pqc.Math.Linearalgebra
                 // The handle is set between Start and Finish, so the Java constructor runs against
                 // an object that is already bound. Any Java callback it makes then resolves to
                 // this instance instead of creating a new wrapper.
-                SetHandle(__rm.Handle, JniHandleOwnership.Transfer);
+                SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mField;)V", this, __args);
             }
             finally
@@ -87,7 +87,7 @@ namespace Org.Bouncycastle.Pqc.Math.Linearalgebra
                 __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((IJavaObject) p0).Handle);
                 __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mField;[B)V", GetType(), __args);
-                SetHandle(__rm.Handle, JniHandleOwnership.Transfer);
+                SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mField;[B)V", this, __args);
             }
             finally
@@ -120,7 +120,7 @@ namespace Org.Bouncycastle.Pqc.Math.Linearalgebra
                 __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((IJavaObject) p0).Handle);
                 __args[1] = new JniArgumentValue(p1);
                 var __rm = _members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mField;I)V", GetType(), __args);
-                SetHandle(__rm.Handle, JniHandleOwnership.Transfer);
+                SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mField;I)V", this, __args);
             }
             finally
@@ -146,7 +146,7 @@ namespace Org.Bouncycastle.Pqc.Math.Linearalgebra
                 __args[2] = new JniArgumentValue(p2);
                 __args[3] = new JniArgumentValue(p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
                 var __rm = _members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mField;ICLjava/security/SecureRandom;)V", GetType(), __args);
-                SetHandle(__rm.Handle, JniHandleOwnership.Transfer);
+                SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mField;ICLjava/security/SecureRandom;)V", this, __args);
             }
             finally
@@ -173,7 +173,7 @@ namespace Org.Bouncycastle.Pqc.Math.Linearalgebra
                 __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((IJavaObject) p0).Handle);
                 __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mField;[I)V", GetType(), __args);
-                SetHandle(__rm.Handle, JniHandleOwnership.Transfer);
+                SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mField;[I)V", this, __args);
             }
             finally
@@ -200,7 +200,7 @@ namespace Org.Bouncycastle.Pqc.Math.Linearalgebra
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((IJavaObject) p0).Handle);
                 var __rm = _members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mVector;)V", GetType(), __args);
-                SetHandle(__rm.Handle, JniHandleOwnership.Transfer);
+                SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/GF2mVector;)V", this, __args);
             }
             finally
@@ -220,7 +220,7 @@ namespace Org.Bouncycastle.Pqc.Math.Linearalgebra
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((IJavaObject) p0).Handle);
                 var __rm = _members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/PolynomialGF2mSmallM;)V", GetType(), __args);
-                SetHandle(__rm.Handle, JniHandleOwnership.Transfer);
+                SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/pqc/math/linearalgebra/PolynomialGF2mSmallM;)V", this, __args);
             }
             finally

@@ -36,19 +36,4 @@ namespace Java.Security.Cert {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/security/cert/CRL", DoNotGenerateAcw=true)]
-	internal partial class CRLInvoker : CRL {
-		public CRLInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/CRL", typeof (CRLInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

@@ -36,19 +36,4 @@ namespace Java.Security.Cert {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("java/security/cert/Certificate", DoNotGenerateAcw=true)]
-	internal partial class CertificateInvoker : Certificate {
-		public CertificateInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/Certificate", typeof (CertificateInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-	}
 }

@@ -8,25 +8,4 @@ namespace Java.Security.Cert {
 	[Register ("java/security/cert/CRLSelector", "", "Java.Security.Cert.ICRLSelectorInvoker")]
 	public partial interface ICRLSelector : global::Java.Lang.ICloneable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 	}
-
-	[global::Android.Runtime.Register ("java/security/cert/CRLSelector", DoNotGenerateAcw=true)]
-	internal partial class ICRLSelectorInvoker : global::Java.Lang.Object, ICRLSelector {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/CRLSelector", typeof (ICRLSelectorInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		public ICRLSelectorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-	}
 }

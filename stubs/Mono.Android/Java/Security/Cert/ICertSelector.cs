@@ -8,25 +8,4 @@ namespace Java.Security.Cert {
 	[Register ("java/security/cert/CertSelector", "", "Java.Security.Cert.ICertSelectorInvoker")]
 	public partial interface ICertSelector : global::Java.Lang.ICloneable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 	}
-
-	[global::Android.Runtime.Register ("java/security/cert/CertSelector", DoNotGenerateAcw=true)]
-	internal partial class ICertSelectorInvoker : global::Java.Lang.Object, ICertSelector {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/CertSelector", typeof (ICertSelectorInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		public ICertSelectorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-	}
 }

@@ -8,45 +8,4 @@ namespace Java.Security.Interfaces {
 	[Register ("java/security/interfaces/ECPrivateKey", "", "Java.Security.Interfaces.IECPrivateKeyInvoker")]
 	public partial interface IECPrivateKey : global::Java.Security.Interfaces.IECKey, global::Java.Security.IPrivateKey, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 	}
-
-	[global::Android.Runtime.Register ("java/security/interfaces/ECPrivateKey", DoNotGenerateAcw=true)]
-	internal partial class IECPrivateKeyInvoker : global::Java.Lang.Object, IECPrivateKey {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/interfaces/ECPrivateKey", typeof (IECPrivateKeyInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		public IECPrivateKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-
-		public unsafe string? Algorithm {
-			get {
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getAlgorithm.()Ljava/lang/String;", this, null);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		public unsafe string? Format {
-			get {
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getFormat.()Ljava/lang/String;", this, null);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		public unsafe byte[]? GetEncoded ()
-		{
-			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getEncoded.()[B", this, null);
-			return (byte[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
-		}
-	}
 }

@@ -92,8 +92,21 @@ namespace JavaClasses.Com.Imagepicker {
 			File.Copy (source, Path.Combine (PathOfFile (external), Path.GetFileName (source)), true);
 		}
 
+		// Bounds as BitmapFactory reports them: -1 by -1 for content that is no image, 0 by 0 when the
+		// URI cannot be opened.
 		[JavaMethod ("getImageDimensions", "(Landroid/net/Uri;Landroid/content/Context;)[I")]
-		static object? GetImageDimensions (JavaCall c) => Dimensions (FileOf (c.Obj (0)));
+		static object? GetImageDimensions (JavaCall c)
+		{
+			var path = Resolver.FileOf (c.Obj (0));
+			if (path == null || !File.Exists (path))
+				return new [] { 0, 0 };
+			try {
+				var info = Image.Identify (path);
+				return info == null ? new [] { -1, -1 } : new [] { info.Width, info.Height };
+			} catch (ImageFormatException) {
+				return new [] { -1, -1 };
+			}
+		}
 
 		[JavaMethod ("resizeImage", "(Landroid/net/Uri;Landroid/content/Context;Lcom/imagepicker/Options;)Landroid/net/Uri;")]
 		static object? ResizeImage (JavaCall c)

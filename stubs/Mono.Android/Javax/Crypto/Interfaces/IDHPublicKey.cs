@@ -8,45 +8,4 @@ namespace Javax.Crypto.Interfaces {
 	[Register ("javax/crypto/interfaces/DHPublicKey", "", "Javax.Crypto.Interfaces.IDHPublicKeyInvoker")]
 	public partial interface IDHPublicKey : global::Javax.Crypto.Interfaces.IDHKey, global::Java.Security.IPublicKey, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 	}
-
-	[global::Android.Runtime.Register ("javax/crypto/interfaces/DHPublicKey", DoNotGenerateAcw=true)]
-	internal partial class IDHPublicKeyInvoker : global::Java.Lang.Object, IDHPublicKey {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("javax/crypto/interfaces/DHPublicKey", typeof (IDHPublicKeyInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		public IDHPublicKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-
-		public unsafe string? Algorithm {
-			get {
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getAlgorithm.()Ljava/lang/String;", this, null);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		public unsafe string? Format {
-			get {
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getFormat.()Ljava/lang/String;", this, null);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		public unsafe byte[]? GetEncoded ()
-		{
-			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getEncoded.()[B", this, null);
-			return (byte[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
-		}
-	}
 }

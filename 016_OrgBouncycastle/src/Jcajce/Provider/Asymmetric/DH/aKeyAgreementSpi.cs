@@ -105,7 +105,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 		global::Java.Security.IKey? p0 = global::Java.Lang.Object.GetObject<Java.Security.IKey> (native_p0, JniHandleOwnership.DoNotTransfer);
 		// The returned key is handed back as a new local reference, which the JNI caller takes
 		// over; a null key returns a null reference.
-		return global::Android.Runtime.JavaObjectExtensions.ToLocalJniHandle (__this.EngineDoPhase (p0, p1));
+		return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.EngineDoPhase (p0, p1));
 	}
 #pragma warning restore 0169
 
@@ -173,7 +173,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi']/constructor[@name='KeyAgreementSpi' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public KeyAgreementSpi () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe KeyAgreementSpi () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero Handle here means a subclass or the runtime already attached a Java peer, so
 		// creating a second Java instance would orphan it; construction is skipped.
@@ -453,7 +453,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA1CKDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA1CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA1CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA1CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a peer already exists, which happens when a managed subclass
 			// reached this through its own constructor.
@@ -501,7 +501,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA1KDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA1KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA1KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA1KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Does not create a second Java instance when a peer already exists.
 			if (Handle != IntPtr.Zero)
@@ -547,7 +547,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA224CKDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA224CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA224CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA224CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Construction stops here if a Java peer is already attached.
 			if (Handle != IntPtr.Zero)
@@ -591,7 +591,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA224KDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA224KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA224KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA224KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -636,7 +636,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA256CKDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA256CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA256CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA256CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -679,7 +679,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA256KDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA256KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA256KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA256KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -722,7 +722,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA384CKDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA384CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA384CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA384CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -765,7 +765,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA384KDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA384KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA384KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA384KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -808,7 +808,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA512CKDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA512CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA512CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA512CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -851,7 +851,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHUwithSHA512KDF']/constructor[@name='KeyAgreementSpi.DHUwithSHA512KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHUwithSHA512KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHUwithSHA512KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -895,7 +895,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithRFC2631KDF']/constructor[@name='KeyAgreementSpi.DHwithRFC2631KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithRFC2631KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithRFC2631KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -940,7 +940,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA1CKDF']/constructor[@name='KeyAgreementSpi.DHwithSHA1CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA1CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA1CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -983,7 +983,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA1KDF']/constructor[@name='KeyAgreementSpi.DHwithSHA1KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA1KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA1KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1026,7 +1026,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA224CKDF']/constructor[@name='KeyAgreementSpi.DHwithSHA224CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA224CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA224CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1069,7 +1069,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA224KDF']/constructor[@name='KeyAgreementSpi.DHwithSHA224KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA224KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA224KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1112,7 +1112,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA256CKDF']/constructor[@name='KeyAgreementSpi.DHwithSHA256CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA256CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA256CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1155,7 +1155,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA256KDF']/constructor[@name='KeyAgreementSpi.DHwithSHA256KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA256KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA256KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1198,7 +1198,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA384CKDF']/constructor[@name='KeyAgreementSpi.DHwithSHA384CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA384CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA384CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1241,7 +1241,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA384KDF']/constructor[@name='KeyAgreementSpi.DHwithSHA384KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA384KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA384KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1284,7 +1284,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA512CKDF']/constructor[@name='KeyAgreementSpi.DHwithSHA512CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA512CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA512CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1327,7 +1327,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.DHwithSHA512KDF']/constructor[@name='KeyAgreementSpi.DHwithSHA512KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DHwithSHA512KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DHwithSHA512KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1371,7 +1371,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA1CKDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA1CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA1CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA1CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// As in every variant, an existing peer means no new Java object is made.
 			if (Handle != IntPtr.Zero)
@@ -1415,7 +1415,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA1KDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA1KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA1KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA1KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1458,7 +1458,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA224CKDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA224CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA224CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA224CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1501,7 +1501,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA224KDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA224KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA224KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA224KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1544,7 +1544,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA256CKDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA256CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA256CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA256CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1587,7 +1587,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA256KDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA256KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA256KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA256KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1630,7 +1630,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA384CKDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA384CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA384CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA384CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1673,7 +1673,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA384KDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA384KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA384KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA384KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1716,7 +1716,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA512CKDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA512CKDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA512CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA512CKDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -1759,7 +1759,7 @@ public class KeyAgreementSpi : global::Org.Bouncycastle.Jcajce.Provider.Asymmetr
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.asymmetric.dh']/class[@name='KeyAgreementSpi.MQVwithSHA512KDF']/constructor[@name='KeyAgreementSpi.MQVwithSHA512KDF' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public MQVwithSHA512KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MQVwithSHA512KDF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -331,7 +331,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.EC {
 
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public AlgorithmParametersSpi () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AlgorithmParametersSpi () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the base constructor already bound this object to a Java
 			// instance, for example when Java created it. Creating a second Java object here would

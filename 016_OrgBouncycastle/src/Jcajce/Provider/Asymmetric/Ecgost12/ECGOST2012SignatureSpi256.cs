@@ -531,7 +531,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 				get {
 					// The lookup key is "field.type-signature". A wrong signature fails at run
 					// time with a missing-field error.
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("bagtypes.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("bagtypes.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					// The field read returns a local reference. TransferLocalRef hands it to the
 					// wrapper, which then owns and releases it. The null-forgiving operator
 					// assumes Java has initialised the constant.
@@ -541,112 +541,112 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("canNotDecryptAny")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier CanNotDecryptAny {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("canNotDecryptAny.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("canNotDecryptAny.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("certBag")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier CertBag {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("certBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("certBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("certTypes")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier CertTypes {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("certTypes.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("certTypes.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("crlBag")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier CrlBag {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("crlBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("crlBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("crlTypes")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier CrlTypes {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("crlTypes.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("crlTypes.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("data")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Data {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("data.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("data.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("des_EDE3_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier DesEDE3CBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("des_EDE3_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("des_EDE3_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("dhKeyAgreement")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier DhKeyAgreement {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("dhKeyAgreement.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("dhKeyAgreement.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("digestAlgorithm")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier DigestAlgorithm {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("digestAlgorithm.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("digestAlgorithm.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("digestedData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier DigestedData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("digestedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("digestedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("encryptedData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier EncryptedData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("encryptedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("encryptedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("encryptionAlgorithm")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier EncryptionAlgorithm {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("encryptionAlgorithm.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("encryptionAlgorithm.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("envelopedData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier EnvelopedData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("envelopedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("envelopedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAa {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_asymmDecryptKeyID")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaAsymmDecryptKeyID {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_asymmDecryptKeyID.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_asymmDecryptKeyID.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_cmsAlgorithmProtect")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaCmsAlgorithmProtect {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_cmsAlgorithmProtect.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_cmsAlgorithmProtect.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -658,77 +658,77 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("id_aa_commitmentType")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaCommitmentType {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_commitmentType.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_commitmentType.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_communityIdentifiers")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaCommunityIdentifiers {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_communityIdentifiers.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_communityIdentifiers.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_contentHint")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaContentHint {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_contentHint.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_contentHint.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_contentIdentifier")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaContentIdentifier {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_contentIdentifier.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_contentIdentifier.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_contentReference")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaContentReference {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_contentReference.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_contentReference.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_decryptKeyID")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaDecryptKeyID {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_decryptKeyID.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_decryptKeyID.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_encrypKeyPref")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEncrypKeyPref {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_encrypKeyPref.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_encrypKeyPref.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_ets_archiveTimestamp")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsArchiveTimestamp {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_archiveTimestamp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_archiveTimestamp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_ets_certCRLTimestamp")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsCertCRLTimestamp {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_certCRLTimestamp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_certCRLTimestamp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_ets_certificateRefs")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsCertificateRefs {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_certificateRefs.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_certificateRefs.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_ets_certValues")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsCertValues {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_certValues.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_certValues.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -738,21 +738,21 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("id_aa_ets_commitmentType")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsCommitmentType {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_commitmentType.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_commitmentType.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_ets_contentTimestamp")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsContentTimestamp {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_contentTimestamp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_contentTimestamp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_ets_escTimeStamp")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsEscTimeStamp {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_escTimeStamp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_escTimeStamp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -762,28 +762,28 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("id_aa_ets_otherSigCert")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsOtherSigCert {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_otherSigCert.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_otherSigCert.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_ets_revocationRefs")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsRevocationRefs {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_revocationRefs.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_revocationRefs.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_ets_revocationValues")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsRevocationValues {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_revocationValues.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_revocationValues.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_ets_signerAttr")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsSignerAttr {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_signerAttr.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_signerAttr.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -793,7 +793,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("id_aa_ets_signerLocation")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsSignerLocation {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_signerLocation.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_signerLocation.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -803,28 +803,28 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("id_aa_ets_sigPolicyId")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaEtsSigPolicyId {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_sigPolicyId.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_ets_sigPolicyId.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_implCompressAlgs")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaImplCompressAlgs {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_implCompressAlgs.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_implCompressAlgs.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_implCryptoAlgs")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaImplCryptoAlgs {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_implCryptoAlgs.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_implCryptoAlgs.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_msgSigDigest")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaMsgSigDigest {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_msgSigDigest.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_msgSigDigest.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -835,21 +835,21 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("id_aa_otherSigCert")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaOtherSigCert {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_otherSigCert.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_otherSigCert.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_receiptRequest")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaReceiptRequest {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_receiptRequest.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_receiptRequest.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_signatureTimeStampToken")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaSignatureTimeStampToken {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_signatureTimeStampToken.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_signatureTimeStampToken.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -860,21 +860,21 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("id_aa_signerLocation")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaSignerLocation {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_signerLocation.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_signerLocation.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_signingCertificate")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaSigningCertificate {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_signingCertificate.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_signingCertificate.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_aa_signingCertificateV2")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaSigningCertificateV2 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_signingCertificateV2.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_signingCertificateV2.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -885,266 +885,266 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("id_aa_sigPolicyId")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAaSigPolicyId {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_sigPolicyId.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_aa_sigPolicyId.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlg {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_AEADChaCha20Poly1305")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgAEADChaCha20Poly1305 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_AEADChaCha20Poly1305.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_AEADChaCha20Poly1305.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_CMS3DESwrap")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgCMS3DESwrap {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_CMS3DESwrap.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_CMS3DESwrap.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_CMSRC2wrap")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgCMSRC2wrap {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_CMSRC2wrap.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_CMSRC2wrap.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_ESDH")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgESDH {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_ESDH.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_ESDH.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_hkdf_with_sha256")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgHkdfWithSha256 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_hkdf_with_sha256.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_hkdf_with_sha256.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_hkdf_with_sha384")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgHkdfWithSha384 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_hkdf_with_sha384.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_hkdf_with_sha384.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_hkdf_with_sha512")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgHkdfWithSha512 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_hkdf_with_sha512.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_hkdf_with_sha512.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_hss_lms_hashsig")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgHssLmsHashsig {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_hss_lms_hashsig.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_hss_lms_hashsig.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_PWRI_KEK")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgPWRIKEK {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_PWRI_KEK.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_PWRI_KEK.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_alg_SSDH")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAlgSSDH {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_SSDH.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_alg_SSDH.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ct")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCt {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_cti")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCti {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_cti_ets_proofOfApproval")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtiEtsProofOfApproval {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfApproval.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfApproval.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_cti_ets_proofOfCreation")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtiEtsProofOfCreation {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfCreation.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfCreation.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_cti_ets_proofOfDelivery")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtiEtsProofOfDelivery {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfDelivery.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfDelivery.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_cti_ets_proofOfOrigin")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtiEtsProofOfOrigin {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfOrigin.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfOrigin.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_cti_ets_proofOfReceipt")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtiEtsProofOfReceipt {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfReceipt.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfReceipt.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_cti_ets_proofOfSender")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtiEtsProofOfSender {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfSender.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_cti_ets_proofOfSender.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ct_authData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtAuthData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_authData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_authData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ct_authEnvelopedData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtAuthEnvelopedData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_authEnvelopedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_authEnvelopedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ct_compressedData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtCompressedData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_compressedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_compressedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ct_timestampedData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtTimestampedData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_timestampedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_timestampedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ct_TSTInfo")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCtTSTInfo {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_TSTInfo.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ct_TSTInfo.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_hmacWithSHA1")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdHmacWithSHA1 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA1.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA1.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_hmacWithSHA224")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdHmacWithSHA224 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA224.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA224.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_hmacWithSHA256")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdHmacWithSHA256 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA256.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA256.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_hmacWithSHA384")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdHmacWithSHA384 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA384.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA384.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_hmacWithSHA512")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdHmacWithSHA512 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA512.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_hmacWithSHA512.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_mgf1")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdMgf1 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_mgf1.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_mgf1.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_PBES2")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdPBES2 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_PBES2.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_PBES2.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_PBKDF2")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdPBKDF2 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_PBKDF2.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_PBKDF2.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_pSpecified")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdPSpecified {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_pSpecified.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_pSpecified.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_RSAES_OAEP")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdRSAESOAEP {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_RSAES_OAEP.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_RSAES_OAEP.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_RSASSA_PSS")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdRSASSAPSS {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_RSASSA_PSS.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_RSASSA_PSS.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_rsa_KEM")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdRsaKEM {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_rsa_KEM.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_rsa_KEM.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_smime")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdSmime {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_smime.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_smime.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -1158,140 +1158,140 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("id_spq_ets_unotice")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdSpqEtsUnotice {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_spq_ets_unotice.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_spq_ets_unotice.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_spq_ets_uri")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdSpqEtsUri {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_spq_ets_uri.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_spq_ets_uri.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("keyBag")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier KeyBag {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("keyBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("keyBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("md2")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Md2 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md2.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md2.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("md2WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Md2WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md2WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md2WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("md4")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Md4 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md4.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md4.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("md4WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Md4WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md4WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md4WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("md5")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Md5 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md5.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md5.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("md5WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Md5WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md5WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("md5WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithMD2AndDES_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithMD2AndDESCBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithMD2AndDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithMD2AndDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithMD2AndRC2_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithMD2AndRC2CBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithMD2AndRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithMD2AndRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithMD5AndDES_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithMD5AndDESCBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithMD5AndDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithMD5AndDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithMD5AndRC2_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithMD5AndRC2CBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithMD5AndRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithMD5AndRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithSHA1AndDES_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithSHA1AndDESCBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHA1AndDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHA1AndDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithSHA1AndRC2_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithSHA1AndRC2CBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHA1AndRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHA1AndRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithSHAAnd128BitRC2_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithSHAAnd128BitRC2CBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd128BitRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd128BitRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithSHAAnd128BitRC4")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithSHAAnd128BitRC4 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd128BitRC4.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd128BitRC4.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithSHAAnd2_KeyTripleDES_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithSHAAnd2KeyTripleDESCBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd2_KeyTripleDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd2_KeyTripleDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithSHAAnd3_KeyTripleDES_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithSHAAnd3KeyTripleDESCBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd3_KeyTripleDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd3_KeyTripleDES_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pbeWithSHAAnd40BitRC2_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithSHAAnd40BitRC2CBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd40BitRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd40BitRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -1304,7 +1304,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("pbewithSHAAnd40BitRC2_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbewithSHAAnd40BitRC2CBC {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbewithSHAAnd40BitRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbewithSHAAnd40BitRC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -1314,294 +1314,294 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("pbeWithSHAAnd40BitRC4")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PbeWithSHAAnd40BitRC4 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd40BitRC4.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pbeWithSHAAnd40BitRC4.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs8ShroudedKeyBag")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs8ShroudedKeyBag {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs8ShroudedKeyBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs8ShroudedKeyBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_1")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs1 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_1.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_1.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_12")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs12 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_12.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_12.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_12PbeIds")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs12PbeIds {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_12PbeIds.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_12PbeIds.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_3")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs3 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_3.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_3.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_5")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs5 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_5.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_5.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_7")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs7 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_7.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_7.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_challengePassword")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtChallengePassword {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_challengePassword.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_challengePassword.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_contentType")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtContentType {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_contentType.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_contentType.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_counterSignature")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtCounterSignature {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_counterSignature.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_counterSignature.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_emailAddress")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtEmailAddress {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_emailAddress.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_emailAddress.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_extendedCertificateAttributes")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtExtendedCertificateAttributes {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_extendedCertificateAttributes.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_extendedCertificateAttributes.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_extensionRequest")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtExtensionRequest {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_extensionRequest.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_extensionRequest.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_friendlyName")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtFriendlyName {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_friendlyName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_friendlyName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_localKeyId")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtLocalKeyId {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_localKeyId.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_localKeyId.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_messageDigest")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtMessageDigest {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_messageDigest.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_messageDigest.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_signingDescription")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtSigningDescription {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_signingDescription.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_signingDescription.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_signingTime")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtSigningTime {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_signingTime.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_signingTime.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_smimeCapabilities")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtSmimeCapabilities {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_smimeCapabilities.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_smimeCapabilities.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_unstructuredAddress")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtUnstructuredAddress {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_unstructuredAddress.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_unstructuredAddress.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("pkcs_9_at_unstructuredName")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Pkcs9AtUnstructuredName {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_unstructuredName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("pkcs_9_at_unstructuredName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("preferSignedData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier PreferSignedData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("preferSignedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("preferSignedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("RC2_CBC")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Rc2Cbc {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("RC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("RC2_CBC.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("rc4")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Rc4 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("rc4.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("rc4.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("rsaEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier RsaEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("rsaEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("rsaEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("safeContentsBag")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier SafeContentsBag {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("safeContentsBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("safeContentsBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("sdsiCertificate")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier SdsiCertificate {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sdsiCertificate.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sdsiCertificate.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("secretBag")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier SecretBag {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("secretBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("secretBag.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("sha1WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Sha1WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha1WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha1WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("sha224WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Sha224WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha224WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha224WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("sha256WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Sha256WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha256WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha256WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("sha384WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Sha384WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha384WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha384WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("sha512WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Sha512WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha512WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha512WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("sha512_224WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Sha512224WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha512_224WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha512_224WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("sha512_256WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Sha512256WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha512_256WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sha512_256WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("signedAndEnvelopedData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier SignedAndEnvelopedData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("signedAndEnvelopedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("signedAndEnvelopedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("signedData")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier SignedData {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("signedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("signedData.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("sMIMECapabilitiesVersions")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier SMIMECapabilitiesVersions {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sMIMECapabilitiesVersions.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("sMIMECapabilitiesVersions.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("srsaOAEPEncryptionSET")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier SrsaOAEPEncryptionSET {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("srsaOAEPEncryptionSET.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("srsaOAEPEncryptionSET.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("x509Certificate")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier X509Certificate {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("x509Certificate.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("x509Certificate.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -1612,14 +1612,14 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("x509certType")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier X509certType {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("x509certType.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("x509certType.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("x509Crl")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier X509Crl {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("x509Crl.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("x509Crl.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
@@ -1630,175 +1630,175 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			[global::Android.Runtime.Register ("commonName")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier CommonName {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("commonName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("commonName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("countryName")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier CountryName {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("countryName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("countryName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("crlAccessMethod")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier CrlAccessMethod {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("crlAccessMethod.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("crlAccessMethod.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ad")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAd {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ad.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ad.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ad_caIssuers")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAdCaIssuers {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ad_caIssuers.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ad_caIssuers.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ad_ocsp")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAdOcsp {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ad_ocsp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ad_ocsp.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_at_name")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAtName {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_at_name.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_at_name.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_at_organizationIdentifier")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAtOrganizationIdentifier {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_at_organizationIdentifier.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_at_organizationIdentifier.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_at_telephoneNumber")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdAtTelephoneNumber {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_at_telephoneNumber.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_at_telephoneNumber.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ce")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdCe {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ce.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ce.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ea_rsa")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdEaRsa {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ea_rsa.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ea_rsa.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ecdsa_with_shake128")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdEcdsaWithShake128 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ecdsa_with_shake128.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ecdsa_with_shake128.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_ecdsa_with_shake256")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdEcdsaWithShake256 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ecdsa_with_shake256.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_ecdsa_with_shake256.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_pe")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdPe {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_pe.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_pe.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_pkix")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdPkix {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_pkix.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_pkix.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_rsassa_pss_shake128")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdRsassaPssShake128 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_rsassa_pss_shake128.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_rsassa_pss_shake128.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_rsassa_pss_shake256")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdRsassaPssShake256 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_rsassa_pss_shake256.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_rsassa_pss_shake256.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("id_SHA1")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier IdSHA1 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_SHA1.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("id_SHA1.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("localityName")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier LocalityName {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("localityName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("localityName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("ocspAccessMethod")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier OcspAccessMethod {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("ocspAccessMethod.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("ocspAccessMethod.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("organization")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Organization {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("organization.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("organization.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("organizationalUnitName")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier OrganizationalUnitName {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("organizationalUnitName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("organizationalUnitName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("ripemd160")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Ripemd160 {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("ripemd160.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("ripemd160.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("ripemd160WithRSAEncryption")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier Ripemd160WithRSAEncryption {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("ripemd160WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("ripemd160WithRSAEncryption.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 			[global::Android.Runtime.Register ("stateOrProvinceName")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier StateOrProvinceName {
 				get {
-					IntPtr __ptr = _members.StaticFields.GetObjectValue ("stateOrProvinceName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;");
+					IntPtr __ptr = _members.StaticFields.GetObjectValue ("stateOrProvinceName.Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;").Handle;
 					return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier> (__ptr, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}

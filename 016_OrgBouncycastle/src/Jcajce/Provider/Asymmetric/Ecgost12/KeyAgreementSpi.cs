@@ -61,7 +61,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 		{
 			// A subclass may already have created the Java object through its own constructor;
 			// creating another one here would replace its handle.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			// The Java string is a local reference made here, so the finally block must delete it
@@ -303,7 +303,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			{
 				// Skips construction when a handle is already set, for example during activation
 				// from Java.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				try {
@@ -361,7 +361,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 			{
 				// Returns early when a handle already exists, so the Java object is never created
 				// twice.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				try {

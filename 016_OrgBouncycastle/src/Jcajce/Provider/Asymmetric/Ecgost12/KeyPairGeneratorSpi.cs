@@ -52,7 +52,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 		{
 			// A subclass constructor or Java-side activation may already have set the handle, and
 			// a second Java instance must not replace it.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

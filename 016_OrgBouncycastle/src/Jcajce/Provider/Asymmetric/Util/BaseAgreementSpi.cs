@@ -57,4 +57,19 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Util {
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("org/bouncycastle/jcajce/provider/asymmetric/util/BaseAgreementSpi", DoNotGenerateAcw=true)]
+	internal partial class BaseAgreementSpiInvoker : BaseAgreementSpi {
+		public BaseAgreementSpiInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/jcajce/provider/asymmetric/util/BaseAgreementSpi", typeof (BaseAgreementSpiInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
 }

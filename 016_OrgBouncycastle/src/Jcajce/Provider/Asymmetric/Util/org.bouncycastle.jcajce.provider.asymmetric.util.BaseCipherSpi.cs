@@ -100,7 +100,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Util {
 		{
 			// A handle already set means the Java object exists, for example when Java constructed
 			// it and this peer is being attached, so a second one must not be created.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			// Passing the runtime type lets a managed subclass get its own generated Java peer
@@ -322,7 +322,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Util {
 			[Register (".ctor", "()V", "")]
 			public unsafe ErasableOutputStream () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);

@@ -141,7 +141,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Symmetric.Util
             }
 
             [Register(".ctor", "()V", "")]
-            public ErasableOutputStream() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe ErasableOutputStream() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // When an activation path or a subclass has already bound a Java object, the
                 // handle is non-zero and a second Java instance must not be created.
@@ -159,7 +159,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Symmetric.Util
             }
 
             [Register("erase", "()V", "")]
-            public void Erase()
+            public unsafe void Erase()
             {
                 // Dispatches through the Java object, so a Java subclass override of erase is the
                 // one that runs.
@@ -167,7 +167,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Symmetric.Util
             }
 
             [Register("getBuf", "()[B", "")]
-            public byte[] GetBuf()
+            public unsafe byte[] GetBuf()
             {
                 // The byte array returned is a managed copy of the Java buffer. Calling Erase
                 // afterwards clears the Java buffer but leaves bytes already copied here
@@ -343,7 +343,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Symmetric.Util
         // Summary:
         //     Base constructor for cipher only constructors.
         [RegisterAttribute(".ctor", "()V", "")]
-        protected BaseWrapCipher() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        protected unsafe BaseWrapCipher() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // This is the same reason as the nested stream constructor: a handle that is already
             // set means the Java object exists and must not be created twice.
@@ -590,7 +590,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Symmetric.Util
 
         // Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseWrapCipher']/method[@name='engineGetBlockSize' and count(parameter)=0]"
         [Register("engineGetBlockSize", "()I", "GetEngineGetBlockSizeHandler")]
-        protected override int EngineGetBlockSize()
+        protected override unsafe int EngineGetBlockSize()
         {            
             return _members.InstanceMethods.InvokeVirtualInt32Method("engineGetBlockSize.()I", this, null);
         }
@@ -612,7 +612,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Symmetric.Util
 
         // Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseWrapCipher']/method[@name='engineGetIV' and count(parameter)=0]"
         [Register("engineGetIV", "()[B", "GetEngineGetIVHandler")]
-        protected override byte[] EngineGetIV()
+        protected override unsafe byte[] EngineGetIV()
         {
             // Each call returns a fresh managed copy, so changing the returned array does not
             // change the cipher's IV.
@@ -664,7 +664,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Symmetric.Util
 
         // Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseWrapCipher']/method[@name='engineGetParameters' and count(parameter)=0]"
         [Register("engineGetParameters", "()Ljava/security/AlgorithmParameters;", "GetEngineGetParametersHandler")]
-        protected override Java.Security.AlgorithmParameters EngineGetParameters()
+        protected override unsafe Java.Security.AlgorithmParameters EngineGetParameters()
         {            
             // The result may be null. The local reference is freed once it has been wrapped.
             return Java.Lang.Object.GetObject<Java.Security.AlgorithmParameters>(_members.InstanceMethods.InvokeVirtualObjectMethod("engineGetParameters.()Ljava/security/AlgorithmParameters;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

@@ -98,7 +98,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 		{
 			// A derived managed type may already have created the Java object through its own
 			// constructor. In that case a second Java instance must not be created here.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
@@ -113,7 +113,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 		[Register (".ctor", "([I)V", "")]
 		protected unsafe SecP256R1FieldElement (int[] p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			// The managed int[] is copied into a new Java array for the call. If p0 is null, the
@@ -143,7 +143,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 		[Register (".ctor", "(Ljava/math/BigInteger;)V", "")]
 		public unsafe SecP256R1FieldElement (global::Java.Math.BigInteger p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

@@ -317,7 +317,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 		/// Each property and method below forwards to the Java method with the same name through a
 		/// cached method id. The empty finally blocks change nothing.
 		/// </summary>
-		public override int FieldSize {
+		public override unsafe int FieldSize {
 			[global::Android.Runtime.Register ("getFieldSize", "()I", "GetGetFieldSizeHandler")]
 			get {
 				const string __id = "getFieldSize.()I";
@@ -328,7 +328,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 			}
 		}
 
-		public override global::Org.Bouncycastle.Math.EC.ECPoint Infinity {
+		public override unsafe global::Org.Bouncycastle.Math.EC.ECPoint Infinity {
 			[global::Android.Runtime.Register ("getInfinity", "()Lorg/bouncycastle/math/ec/ECPoint;", "GetGetInfinityHandler")]
 			get {
 				const string __id = "getInfinity.()Lorg/bouncycastle/math/ec/ECPoint;";
@@ -344,7 +344,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 		/// K1 to K3, together with GetM and IsTrinomial, describe the field's reduction polynomial
 		/// as the Java curve reports it. The values are not cached on the managed side.
 		/// </summary>
-		public virtual int K1 {
+		public virtual unsafe int K1 {
 			[global::Android.Runtime.Register ("getK1", "()I", "GetGetK1Handler")]
 			get {
 				const string __id = "getK1.()I";
@@ -355,7 +355,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 			}
 		}
 
-		public virtual int K2 {
+		public virtual unsafe int K2 {
 			[global::Android.Runtime.Register ("getK2", "()I", "GetGetK2Handler")]
 			get {
 				const string __id = "getK2.()I";
@@ -366,7 +366,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 			}
 		}
 
-		public virtual int K3 {
+		public virtual unsafe int K3 {
 			[global::Android.Runtime.Register ("getK3", "()I", "GetGetK3Handler")]
 			get {
 				const string __id = "getK3.()I";
@@ -387,7 +387,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 			}
 		}
 
-		public virtual bool IsTrinomial {
+		public virtual unsafe bool IsTrinomial {
 			[global::Android.Runtime.Register ("isTrinomial", "()Z", "GetIsTrinomialHandler")]
 			get {
 				const string __id = "isTrinomial.()Z";

@@ -149,7 +149,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 			return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Math.EC.ECPoint> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		protected override bool CompressionYTilde {
+		protected override unsafe bool CompressionYTilde {
 			[global::Android.Runtime.Register ("getCompressionYTilde", "()Z", "GetGetCompressionYTildeHandler")]
 			get {
 				const string __id = "getCompressionYTilde.()Z";

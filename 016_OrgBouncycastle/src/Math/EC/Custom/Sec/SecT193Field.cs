@@ -44,7 +44,7 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.math.ec.custom.sec']/class[@name='SecT193Field']/constructor[@name='SecT193Field' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public SecT193Field () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SecT193Field () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have set a handle through the base call.
 			// In that case no second Java instance is created.

@@ -219,4 +219,19 @@ namespace Org.Bouncycastle.Pqc.Jcajce.Provider.Util {
 		}
 
 	}
+
+	[global::Android.Runtime.Register ("org/bouncycastle/pqc/jcajce/provider/util/AsymmetricBlockCipher", DoNotGenerateAcw=true)]
+	internal partial class AsymmetricBlockCipherInvoker : AsymmetricBlockCipher {
+		public AsymmetricBlockCipherInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/pqc/jcajce/provider/util/AsymmetricBlockCipher", typeof (AsymmetricBlockCipherInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
 }

@@ -3,7 +3,7 @@
 using System;
 using System.IO;
 using Java.Interop;
-using Bc = Org.BouncyCastle.Asn1;
+using BcAsn1 = Org.BouncyCastle.Asn1;
 
 namespace JavaClasses.Org.Bouncycastle.Asn1 {
 	[JavaClass ("org/bouncycastle/asn1/ASN1InputStream")]
@@ -11,15 +11,15 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 		static byte [] Bytes (JavaCall c) => c.Bytes (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", null);
 
 		[JavaMethod ("<init>", "([B)V")]
-		static void Init (JavaCall c) => c.Self.Value = new Bc.Asn1InputStream (Bytes (c));
+		static void Init (JavaCall c) => c.Self.Value = new BcAsn1.Asn1InputStream (Bytes (c));
 
 		[JavaMethod ("<init>", "([BZ)V")]
-		static void InitLazy (JavaCall c) => c.Self.Value = new Bc.Asn1InputStream (Bytes (c));
+		static void InitLazy (JavaCall c) => c.Self.Value = new BcAsn1.Asn1InputStream (Bytes (c));
 
 		[JavaMethod ("readObject", "()Lorg/bouncycastle/asn1/ASN1Primitive;")]
 		static object? ReadObject (JavaCall c)
 		{
-			var input = c.Self.Value as Bc.Asn1InputStream ?? throw Jvm.Throw ("java/io/IOException", "stream closed");
+			var input = c.Self.Value as BcAsn1.Asn1InputStream ?? throw Jvm.Throw ("java/io/IOException", "stream closed");
 			try {
 				return ASN1Object.Wrap (input.ReadObject ());
 			} catch (IOException e) {

@@ -2,13 +2,13 @@
 // BouncyCastle.Cryptography; every ASN.1 object keeps the parsed Org.BouncyCastle.Asn1 object as its Value.
 using System;
 using Java.Interop;
-using Bc = Org.BouncyCastle.Asn1;
+using BcAsn1 = Org.BouncyCastle.Asn1;
 
 namespace JavaClasses.Org.Bouncycastle.Asn1 {
 	[JavaClass ("org/bouncycastle/asn1/ASN1Object")]
 	public static class ASN1Object {
 		/// <summary>The Java ASN.1 object for a BouncyCastle.Cryptography one, of the class the Java library would make.</summary>
-		public static JavaObject? Wrap (Bc.Asn1Encodable? value)
+		public static JavaObject? Wrap (BcAsn1.Asn1Encodable? value)
 		{
 			if (value == null)
 				return null;
@@ -17,38 +17,38 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 			return o;
 		}
 
-		static string ClassFor (Bc.Asn1Encodable v) => v switch {
-			Bc.DerSequence => "org/bouncycastle/asn1/DERSequence",
-			Bc.Asn1Sequence => "org/bouncycastle/asn1/DLSequence",
-			Bc.DerSet => "org/bouncycastle/asn1/DERSet",
-			Bc.Asn1Set => "org/bouncycastle/asn1/DLSet",
-			Bc.DerInteger => "org/bouncycastle/asn1/ASN1Integer",
-			Bc.DerObjectIdentifier => "org/bouncycastle/asn1/ASN1ObjectIdentifier",
-			Bc.Asn1OctetString => "org/bouncycastle/asn1/DEROctetString",
-			Bc.DerBitString => "org/bouncycastle/asn1/DERBitString",
-			Bc.Asn1Null => "org/bouncycastle/asn1/DERNull",
-			Bc.DerBoolean => "org/bouncycastle/asn1/ASN1Boolean",
-			Bc.DerEnumerated => "org/bouncycastle/asn1/ASN1Enumerated",
-			Bc.DerUtf8String => "org/bouncycastle/asn1/DERUTF8String",
-			Bc.DerPrintableString => "org/bouncycastle/asn1/DERPrintableString",
-			Bc.DerIA5String => "org/bouncycastle/asn1/DERIA5String",
-			Bc.DerBmpString => "org/bouncycastle/asn1/DERBMPString",
-			Bc.Asn1TaggedObject => "org/bouncycastle/asn1/DERTaggedObject",
-			Bc.Asn1UtcTime => "org/bouncycastle/asn1/ASN1UTCTime",
-			Bc.Asn1GeneralizedTime => "org/bouncycastle/asn1/ASN1GeneralizedTime",
+		static string ClassFor (BcAsn1.Asn1Encodable v) => v switch {
+			BcAsn1.DerSequence => "org/bouncycastle/asn1/DERSequence",
+			BcAsn1.Asn1Sequence => "org/bouncycastle/asn1/DLSequence",
+			BcAsn1.DerSet => "org/bouncycastle/asn1/DERSet",
+			BcAsn1.Asn1Set => "org/bouncycastle/asn1/DLSet",
+			BcAsn1.DerInteger => "org/bouncycastle/asn1/ASN1Integer",
+			BcAsn1.DerObjectIdentifier => "org/bouncycastle/asn1/ASN1ObjectIdentifier",
+			BcAsn1.Asn1OctetString => "org/bouncycastle/asn1/DEROctetString",
+			BcAsn1.DerBitString => "org/bouncycastle/asn1/DERBitString",
+			BcAsn1.Asn1Null => "org/bouncycastle/asn1/DERNull",
+			BcAsn1.DerBoolean => "org/bouncycastle/asn1/ASN1Boolean",
+			BcAsn1.DerEnumerated => "org/bouncycastle/asn1/ASN1Enumerated",
+			BcAsn1.DerUtf8String => "org/bouncycastle/asn1/DERUTF8String",
+			BcAsn1.DerPrintableString => "org/bouncycastle/asn1/DERPrintableString",
+			BcAsn1.DerIA5String => "org/bouncycastle/asn1/DERIA5String",
+			BcAsn1.DerBmpString => "org/bouncycastle/asn1/DERBMPString",
+			BcAsn1.Asn1TaggedObject => "org/bouncycastle/asn1/DERTaggedObject",
+			BcAsn1.Asn1UtcTime => "org/bouncycastle/asn1/ASN1UTCTime",
+			BcAsn1.Asn1GeneralizedTime => "org/bouncycastle/asn1/ASN1GeneralizedTime",
 			_ => "org/bouncycastle/asn1/ASN1Primitive",
 		};
 
 		/// <summary>The BouncyCastle.Cryptography object behind a Java argument: an ASN.1 object, or the DER
 		/// bytes of one (a Java byte[]); null stays null.</summary>
-		public static Bc.Asn1Encodable? Of (JavaObject? o)
+		public static BcAsn1.Asn1Encodable? Of (JavaObject? o)
 		{
 			if (o == null)
 				return null;
-			if (o.Value is Bc.Asn1Encodable e)
+			if (o.Value is BcAsn1.Asn1Encodable e)
 				return e;
 			if (o.Value is byte [] der)
-				return Bc.Asn1Object.FromByteArray (der);
+				return BcAsn1.Asn1Object.FromByteArray (der);
 			throw Jvm.Throw ("java/lang/IllegalArgumentException", "unknown object in factory: " + o.ClassName);
 		}
 
@@ -59,10 +59,10 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 		static object? GetEncodedAs (JavaCall c) => Of (c.Self)!.GetEncoded (c.Str (0) ?? "BER");
 
 		[JavaMethod ("toASN1Primitive", "()Lorg/bouncycastle/asn1/ASN1Primitive;")]
-		static object? ToASN1Primitive (JavaCall c) => c.Self.Value is Bc.Asn1Object ? c.Self : Wrap (Of (c.Self)!.ToAsn1Object ());
+		static object? ToASN1Primitive (JavaCall c) => c.Self.Value is BcAsn1.Asn1Object ? c.Self : Wrap (Of (c.Self)!.ToAsn1Object ());
 
 		[JavaMethod ("equals", "(Ljava/lang/Object;)Z")]
-		static object? EqualsTo (JavaCall c) => c.Obj (0)?.Value is Bc.Asn1Encodable other && Of (c.Self)!.ToAsn1Object ().Equals (other.ToAsn1Object ());
+		static object? EqualsTo (JavaCall c) => c.Obj (0)?.Value is BcAsn1.Asn1Encodable other && Of (c.Self)!.ToAsn1Object ().Equals (other.ToAsn1Object ());
 
 		[JavaMethod ("hashCode", "()I")]
 		static object? HashCode (JavaCall c) => Of (c.Self)!.ToAsn1Object ().GetHashCode ();

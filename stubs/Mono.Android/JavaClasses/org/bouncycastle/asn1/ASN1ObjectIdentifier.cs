@@ -2,7 +2,7 @@
 // BouncyCastle.Cryptography's DerObjectIdentifier.
 using System;
 using Java.Interop;
-using Bc = Org.BouncyCastle.Asn1;
+using BcAsn1 = Org.BouncyCastle.Asn1;
 
 namespace JavaClasses.Org.Bouncycastle.Asn1 {
 	[JavaClass ("org/bouncycastle/asn1/ASN1ObjectIdentifier", Super = "org/bouncycastle/asn1/ASN1Primitive")]
@@ -11,23 +11,23 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 		static void Init (JavaCall c)
 		{
 			try {
-				c.Self.Value = new Bc.DerObjectIdentifier (c.Str (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "'identifier' cannot be null"));
+				c.Self.Value = new BcAsn1.DerObjectIdentifier (c.Str (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "'identifier' cannot be null"));
 			} catch (FormatException e) {
 				throw Jvm.Throw ("java/lang/IllegalArgumentException", e.Message);
 			}
 		}
 
 		[JavaMethod ("getId", "()Ljava/lang/String;")]
-		static object? GetId (JavaCall c) => ((Bc.DerObjectIdentifier) c.Self.Value!).Id;
+		static object? GetId (JavaCall c) => ((BcAsn1.DerObjectIdentifier) c.Self.Value!).Id;
 
 		[JavaMethod ("toString", "()Ljava/lang/String;")]
-		static object? ToStr (JavaCall c) => ((Bc.DerObjectIdentifier) c.Self.Value!).Id;
+		static object? ToStr (JavaCall c) => ((BcAsn1.DerObjectIdentifier) c.Self.Value!).Id;
 
 		[JavaMethod ("getInstance", "(Ljava/lang/Object;)Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;")]
 		static object? GetInstance (JavaCall c)
 		{
 			var v = ASN1Object.Of (c.Obj (0));
-			return v == null ? null : ASN1Object.Wrap (Bc.DerObjectIdentifier.GetInstance (v));
+			return v == null ? null : ASN1Object.Wrap (BcAsn1.DerObjectIdentifier.GetInstance (v));
 		}
 	}
 }

@@ -2,12 +2,12 @@
 // BouncyCastle.Cryptography's Asn1Sequence.
 using System;
 using Java.Interop;
-using Bc = Org.BouncyCastle.Asn1;
+using BcAsn1 = Org.BouncyCastle.Asn1;
 
 namespace JavaClasses.Org.Bouncycastle.Asn1 {
 	[JavaClass ("org/bouncycastle/asn1/ASN1Sequence", Super = "org/bouncycastle/asn1/ASN1Primitive")]
 	static class ASN1Sequence {
-		static Bc.Asn1Sequence Seq (JavaObject o) => o.Value as Bc.Asn1Sequence ?? throw Jvm.Throw ("java/lang/ClassCastException", o.ClassName);
+		static BcAsn1.Asn1Sequence Seq (JavaObject o) => o.Value as BcAsn1.Asn1Sequence ?? throw Jvm.Throw ("java/lang/ClassCastException", o.ClassName);
 
 		[JavaMethod ("size", "()I")]
 		static object? Size (JavaCall c) => Seq (c.Self).Count;
@@ -29,7 +29,7 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 			if (v == null)
 				return null;
 			try {
-				return ASN1Object.Wrap (Bc.Asn1Sequence.GetInstance (v));
+				return ASN1Object.Wrap (BcAsn1.Asn1Sequence.GetInstance (v));
 			} catch (ArgumentException e) {
 				throw Jvm.Throw ("java/lang/IllegalArgumentException", e.Message);
 			}

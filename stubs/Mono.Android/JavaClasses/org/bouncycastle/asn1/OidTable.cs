@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reflection;
 using Android.Runtime;
 using Java.Interop;
-using Bc = Org.BouncyCastle.Asn1;
+using BcAsn1 = Org.BouncyCastle.Asn1;
 
 namespace JavaClasses.Org.Bouncycastle.Asn1 {
 	public static class OidTable {
@@ -13,14 +13,21 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 
 		/// <summary>Sets each Java field of the class (named by the [Register] of the binding's static
 		/// properties) to the identifier of the same name in the BouncyCastle.Cryptography class.</summary>
+		public static void Fill (JavaClass c, string source)
+		{
+			var t = typeof (BcAsn1.DerObjectIdentifier).Assembly.GetType (source);
+			if (t != null)
+				Fill (c, t);
+		}
+
 		public static void Fill (JavaClass c, Type source)
 		{
 			var values = source.GetFields (BindingFlags.Public | BindingFlags.Static)
-				.Where (f => typeof (Bc.DerObjectIdentifier).IsAssignableFrom (f.FieldType))
-				.Select (f => (Key (f.Name), (Bc.DerObjectIdentifier?) f.GetValue (null)))
+				.Where (f => typeof (BcAsn1.DerObjectIdentifier).IsAssignableFrom (f.FieldType))
+				.Select (f => (Key (f.Name), (BcAsn1.DerObjectIdentifier?) f.GetValue (null)))
 				.Concat (source.GetProperties (BindingFlags.Public | BindingFlags.Static)
-					.Where (p => typeof (Bc.DerObjectIdentifier).IsAssignableFrom (p.PropertyType))
-					.Select (p => (Key (p.Name), (Bc.DerObjectIdentifier?) p.GetValue (null))))
+					.Where (p => typeof (BcAsn1.DerObjectIdentifier).IsAssignableFrom (p.PropertyType))
+					.Select (p => (Key (p.Name), (BcAsn1.DerObjectIdentifier?) p.GetValue (null))))
 				.GroupBy (x => x.Item1).ToDictionary (g => g.Key, g => g.First ().Item2);
 			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
 				Type? [] types;

@@ -17,6 +17,16 @@ namespace JavaClasses.Com.Facebook.Common.References {
 			return r;
 		}
 
+		/// <summary>A reference whose close() runs the releaser instead of closing the value.</summary>
+		internal static JavaObject Of (JavaObject value, System.Action release)
+		{
+			var r = Jvm.Alloc ("com/facebook/common/references/CloseableReference");
+			r.Fields ["value"] = value;
+			r.Fields ["closed"] = false;
+			r.Value = release;
+			return r;
+		}
+
 		internal static JavaObject? ValueOf (JavaObject r)
 		{
 			if ((bool) r.Fields ["closed"]!)
@@ -39,6 +49,10 @@ namespace JavaClasses.Com.Facebook.Common.References {
 			if ((bool) c.Self.Fields ["closed"]!)
 				return;
 			c.Self.Fields ["closed"] = true;
+			if (c.Self.Value is System.Action release) {
+				release ();
+				return;
+			}
 			if (c.Self.Fields ["value"] is not JavaObject v)
 				return;
 			int left;

@@ -2,7 +2,7 @@
 // BouncyCastle.Cryptography's X509CertificateStructure.
 using System;
 using Java.Interop;
-using Bc = Org.BouncyCastle.Asn1;
+using BcAsn1 = Org.BouncyCastle.Asn1;
 using BcX509 = Org.BouncyCastle.Asn1.X509;
 
 namespace JavaClasses.Org.Bouncycastle.Asn1.X509 {

@@ -1,7 +1,8 @@
 // Stand-in Java class com/dralalor/nativekit/reactmodules/audioDeviceManager/AudioDeviceManager (native
 // kit): lists the audio outputs the AudioManager offers (earpiece and speaker always, a wired headset
-// while one is plugged, Bluetooth where SCO is available), keeps the active one, routes the AudioManager
-// to the device set up, and tells its DeviceChangeObservers the fresh list whenever the devices change.
+// while one is plugged, Bluetooth where SCO is available), keeps the active one (a newly connected
+// headset takes over), routes the AudioManager to the device set up, and tells its DeviceChangeObservers
+// the fresh list whenever the devices change.
 using System.Collections.Generic;
 using System.Linq;
 using Java.Interop;
@@ -31,8 +32,13 @@ namespace JavaClasses.Com.Dralalor.Nativekit.Reactmodules.AudioDeviceManager {
 				present.Add (("BLUETOOTH", "Bluetooth"));
 			s.Devices.RemoveAll (d => !present.Any (p => p.Type == TypeOf (d)));
 			foreach (var p in present)
-				if (!s.Devices.Any (d => TypeOf (d) == p.Type))
-					s.Devices.Add (MediaDevice.Make (MediaDeviceType.Of (p.Type), p.Name));
+				if (!s.Devices.Any (d => TypeOf (d) == p.Type)) {
+					var added = MediaDevice.Make (MediaDeviceType.Of (p.Type), p.Name);
+					s.Devices.Add (added);
+					// a newly connected headset takes the audio over
+					if (s.Active != null && p.Type is "WIRED_HEADSET" or "BLUETOOTH")
+						s.Active = added;
+				}
 			if (s.Active == null || !s.Devices.Contains (s.Active))
 				s.Active = s.Devices.FirstOrDefault (d => TypeOf (d) == "WIRED_HEADSET") ?? s.Devices [0];
 		}

@@ -1,7 +1,8 @@
 // Stand-in Java class com/welrara/lpdatepicker/calendar/views/LPCustomDateView (date picker library): the
-// view of one day, a FrameLayout implementing LPIDateView. It keeps its date (tag), text, state and date
-// click listener; a click tells that listener the view and its date. The calendar view gives each day it
-// shows a listener that selects the day (LPDateRangeCalendarView$DateClickListener).
+// view of one day, a FrameLayout implementing LPIDateView. It keeps its date (tag), text, state, style
+// (taken from style attributes or set one by one) and date click listener; a click tells that listener
+// the view and its date. The calendar view gives each day it shows a listener that selects the day
+// (LPDateRangeCalendarView$DateClickListener).
 using Java.Interop;
 
 namespace JavaClasses.Com.Welrara.Lpdatepicker.Calendar.Views {
@@ -31,6 +32,39 @@ namespace JavaClasses.Com.Welrara.Lpdatepicker.Calendar.Views {
 
 		[JavaMethod ("updateDateBackground", "(Lcom/welrara/lpdatepicker/calendar/views/LPIDateView$DateState;)V")]
 		static void UpdateDateBackground (JavaCall c) => c.Self.Fields ["mDateState"] = c.Obj (0);
+
+		// The day view's colours and text size: getX reads X, setX writes it.
+		[JavaMethod ("getDateTextSize", "()F")]
+		[JavaMethod ("getDefaultDateColor", "()I")]
+		[JavaMethod ("getDisableDateColor", "()I")]
+		[JavaMethod ("getRangeDateColor", "()I")]
+		[JavaMethod ("getSelectedDateCircleColor", "()I")]
+		[JavaMethod ("getSelectedDateColor", "()I")]
+		[JavaMethod ("getStripColor", "()I")]
+		static object? GetStyle (JavaCall c) => c.Self.Fields.TryGetValue (c.Name.Substring (3), out var v) ? v : c.Signature.EndsWith ("F") ? 0f : 0;
+
+		[JavaMethod ("setDateTextSize", "(F)V")]
+		[JavaMethod ("setDefaultDateColor", "(I)V")]
+		[JavaMethod ("setDisableDateColor", "(I)V")]
+		[JavaMethod ("setRangeDateColor", "(I)V")]
+		[JavaMethod ("setSelectedDateCircleColor", "(I)V")]
+		[JavaMethod ("setSelectedDateColor", "(I)V")]
+		[JavaMethod ("setStripColor", "(I)V")]
+		static void SetStyle (JavaCall c) => c.Self.Fields [c.Name.Substring (3)] = c.Args [0];
+
+		// Takes the day view's style from the calendar's style attributes (any LPICalendarStyleAttributes).
+		[JavaMethod ("setDateStyleAttributes", "(Lcom/welrara/lpdatepicker/calendar/models/LPICalendarStyleAttributes;)V")]
+		static void SetDateStyleAttributes (JavaCall c)
+		{
+			var attr = c.Obj (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "Parameter specified as non-null is null: method setDateStyleAttributes, parameter attr");
+			c.Self.Fields ["DateTextSize"] = Jvm.Call (attr, "getTextSizeDate", "()F");
+			c.Self.Fields ["DefaultDateColor"] = Jvm.Call (attr, "getDefaultDateColor", "()I");
+			c.Self.Fields ["DisableDateColor"] = Jvm.Call (attr, "getDisableDateColor", "()I");
+			c.Self.Fields ["RangeDateColor"] = Jvm.Call (attr, "getRangeDateColor", "()I");
+			c.Self.Fields ["SelectedDateCircleColor"] = Jvm.Call (attr, "getSelectedDateCircleColor", "()I");
+			c.Self.Fields ["SelectedDateColor"] = Jvm.Call (attr, "getSelectedDateColor", "()I");
+			c.Self.Fields ["StripColor"] = Jvm.Call (attr, "getRangeStripColor", "()I");
+		}
 
 		[JavaMethod ("performClick", "()Z")]
 		static object? PerformClick (JavaCall c)

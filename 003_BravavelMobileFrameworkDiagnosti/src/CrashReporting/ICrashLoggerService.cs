@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Bravavel.Mobile.Framework.Diagnostics.CrashReporting {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='bravavel.mobile.framework.diagnostics.crashReporting']/interface[@name='CrashLoggerService']"
+	[Register ("bravavel/mobile/framework/diagnostics/crashReporting/CrashLoggerService", "", "Bravavel.Mobile.Framework.Diagnostics.CrashReporting.ICrashLoggerServiceInvoker")]
+	public partial interface ICrashLoggerService : IJavaObject, IJavaPeerable {
+		bool Initialised {
+			// Metadata.xml XPath method reference: path="/api/package[@name='bravavel.mobile.framework.diagnostics.crashReporting']/interface[@name='CrashLoggerService']/method[@name='isInitialised' and count(parameter)=0]"
+			[Register ("isInitialised", "()Z", "")] get;
+			// Metadata.xml XPath method reference: path="/api/package[@name='bravavel.mobile.framework.diagnostics.crashReporting']/interface[@name='CrashLoggerService']/method[@name='setInitialised' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setInitialised", "(Z)V", "")] set;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='bravavel.mobile.framework.diagnostics.crashReporting']/interface[@name='CrashLoggerService']/method[@name='initialise' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("initialise", "(Ljava/lang/String;)V", "")]
+		void Initialise (string appSecret);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='bravavel.mobile.framework.diagnostics.crashReporting']/interface[@name='CrashLoggerService']/method[@name='logCrash' and count(parameter)=2 and parameter[1][@type='java.lang.Throwable'] and parameter[2][@type='kotlin.coroutines.Continuation&lt;? super kotlin.Unit&gt;']]"
+		[Register ("logCrash", "(Ljava/lang/Throwable;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "")]
+		global::Java.Lang.Object LogCrash (global::Java.Lang.Throwable throwable, global::Kotlin.Coroutines.IContinuation _completion);
+	}
+}

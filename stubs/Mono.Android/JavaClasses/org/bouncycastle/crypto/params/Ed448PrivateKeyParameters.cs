@@ -1,0 +1,17 @@
+// Stand-in Java class org/bouncycastle/crypto/params/Ed448PrivateKeyParameters (BouncyCastle): an Ed448 private key: BouncyCastle.Cryptography's Ed448PrivateKeyParameters as Value.
+using Java.Interop;
+using BcCrypto = Org.BouncyCastle.Crypto;
+using BcP = Org.BouncyCastle.Crypto.Parameters;
+using JavaClasses.Org.Bouncycastle.Math.EC;
+
+namespace JavaClasses.Org.Bouncycastle.Crypto.Params {
+	[JavaClass ("org/bouncycastle/crypto/params/Ed448PrivateKeyParameters", Super = "org/bouncycastle/crypto/params/AsymmetricKeyParameter")]
+	static class Ed448PrivateKeyParameters {
+		static BcP.Ed448PrivateKeyParameters Of (JavaObject o) => Bc.State<BcP.Ed448PrivateKeyParameters> (o, "Ed448PrivateKeyParameters");
+		[JavaMethod ("<init>", "([B)V")] static void Init8606 (JavaCall c) => c.Self.Value = Bc.Run (() => new BcP.Ed448PrivateKeyParameters (c.Bytes (0)!));
+		[JavaMethod ("<init>", "([BI)V")] static void Init2951 (JavaCall c) => c.Self.Value = Bc.Run (() => new BcP.Ed448PrivateKeyParameters (c.Bytes (0)!, c.Int (1)));
+		[JavaMethod ("getEncoded", "()[B")] static object? GetEncoded150 (JavaCall c) => Of (c.Self).GetEncoded ();
+		[JavaMethod ("encode", "([BI)V")] static void Encode951 (JavaCall c) => Of (c.Self).Encode (c.Bytes (0)!, c.Int (1));
+		[JavaMethod ("generatePublicKey", "()Lorg/bouncycastle/crypto/params/Ed448PublicKeyParameters;")] static object? GeneratePublicKey893 (JavaCall c) => Bc.WrapParams (Of (c.Self).GeneratePublicKey ());
+	}
+}

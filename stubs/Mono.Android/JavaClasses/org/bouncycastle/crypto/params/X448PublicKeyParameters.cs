@@ -1,0 +1,16 @@
+// Stand-in Java class org/bouncycastle/crypto/params/X448PublicKeyParameters (BouncyCastle): an X448 public key: BouncyCastle.Cryptography's X448PublicKeyParameters as Value.
+using Java.Interop;
+using BcCrypto = Org.BouncyCastle.Crypto;
+using BcP = Org.BouncyCastle.Crypto.Parameters;
+using JavaClasses.Org.Bouncycastle.Math.EC;
+
+namespace JavaClasses.Org.Bouncycastle.Crypto.Params {
+	[JavaClass ("org/bouncycastle/crypto/params/X448PublicKeyParameters", Super = "org/bouncycastle/crypto/params/AsymmetricKeyParameter")]
+	static class X448PublicKeyParameters {
+		static BcP.X448PublicKeyParameters Of (JavaObject o) => Bc.State<BcP.X448PublicKeyParameters> (o, "X448PublicKeyParameters");
+		[JavaMethod ("<init>", "([B)V")] static void Init8606 (JavaCall c) => c.Self.Value = Bc.Run (() => new BcP.X448PublicKeyParameters (c.Bytes (0)!));
+		[JavaMethod ("<init>", "([BI)V")] static void Init2951 (JavaCall c) => c.Self.Value = Bc.Run (() => new BcP.X448PublicKeyParameters (c.Bytes (0)!, c.Int (1)));
+		[JavaMethod ("getEncoded", "()[B")] static object? GetEncoded150 (JavaCall c) => Of (c.Self).GetEncoded ();
+		[JavaMethod ("encode", "([BI)V")] static void Encode951 (JavaCall c) => Of (c.Self).Encode (c.Bytes (0)!, c.Int (1));
+	}
+}
