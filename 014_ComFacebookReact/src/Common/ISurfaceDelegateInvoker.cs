@@ -160,6 +160,7 @@ namespace Com.Facebook.React.Common {
 #pragma warning restore 0169
 
 		IntPtr id_isContentViewReady;
+
 		static Delegate? cb_isShowing;
 #pragma warning disable 0169
 		static Delegate GetIsShowingHandler ()
@@ -178,6 +179,7 @@ namespace Com.Facebook.React.Common {
 #pragma warning restore 0169
 
 		IntPtr id_isShowing;
+
 		static Delegate? cb_show;
 #pragma warning disable 0169
 		static Delegate GetShowHandler ()

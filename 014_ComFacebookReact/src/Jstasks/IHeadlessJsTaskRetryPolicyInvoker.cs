@@ -135,6 +135,7 @@ namespace Com.Facebook.React.Jstasks {
 #pragma warning restore 0169
 
 		IntPtr id_getDelay;
+
 		static Delegate? cb_update;
 #pragma warning disable 0169
 		static Delegate GetUpdateHandler ()

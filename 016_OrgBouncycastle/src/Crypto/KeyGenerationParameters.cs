@@ -35,7 +35,7 @@ namespace Org.Bouncycastle.Crypto {
 		}
 
 		[Register (".ctor", "(Ljava/security/SecureRandom;I)V", "")]
-		public unsafe KeyGenerationParameters (global::Java.Security.SecureRandom? random, int? strength) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe KeyGenerationParameters (global::Java.Security.SecureRandom? random, int strength) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(Ljava/security/SecureRandom;I)V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)

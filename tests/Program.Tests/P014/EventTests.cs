@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 using Com.Facebook.React.Uimanager.Events;
 using Java.Interop;
@@ -63,6 +64,26 @@ namespace Program.Tests.P014 {
 			dispatcher.DispatchAllEvents ();
 			Assert.Equal ((1, 1, 1), (first.Disposed, second.Disposed, other.Disposed));
 			Assert.True (second.UniqueID > first.UniqueID);
+		}
+
+		[Fact] // J014-4: pointer events take their surface from the pointer state; only moves coalesce
+		public void PointerEventsCarryTheirTargetAndSurface ()
+		{
+			var dispatcher = NewDispatcher ();
+			var listener = new Listener ();
+			dispatcher.AddListener (listener);
+			var state = Java.Lang.Object.GetObject<PointerEvent.PointerEventState> (Jvm.New ("com/facebook/react/uimanager/events/PointerEvent$PointerEventState",
+				"(IIIILjava/util/Map;Ljava/util/Map;Ljava/util/Map;Ljava/util/Map;Ljava/util/Set;)V", 1, 1, 0, 11, null, null, null, null, null).Handle, JniHandleOwnership.DoNotTransfer)!;
+			var motion = Java.Lang.Object.GetObject<Android.Views.MotionEvent> (((JavaObject) Jvm.CallStatic ("android/view/MotionEvent", "obtain", "(JJIFFI)Landroid/view/MotionEvent;", 100L, 120L, 2, 5f, 6f, 0)!).Handle, JniHandleOwnership.DoNotTransfer);
+
+			var move = PointerEvent.Obtain ("topPointerMove", 42, state, motion)!;
+			var down = PointerEvent.Obtain ("topPointerDown", 42, state, motion, 3)!;
+			dispatcher.DispatchEvent (move);
+			dispatcher.DispatchEvent (down);
+
+			Assert.Equal (new [] { (42, "topPointerMove"), (42, "topPointerDown") }, listener.Seen.Select (x => (x.Tag, x.Name)));
+			Assert.Equal ((11, 120L, 11), (move.SurfaceId, move.TimestampMs, state.SurfaceId));
+			Assert.Equal ((true, false, (short) 3), (move.CanCoalesce (), down.CanCoalesce (), down.CoalescingKey));
 		}
 	}
 }

@@ -85,6 +85,7 @@ namespace Com.Facebook.React.Bridge.Queue {
 #pragma warning restore 0169
 
 		IntPtr id_isOnThread;
+
 		static Delegate? cb_getPerfStats;
 #pragma warning disable 0169
 		static Delegate GetGetPerfStatsHandler ()
@@ -103,6 +104,7 @@ namespace Com.Facebook.React.Bridge.Queue {
 #pragma warning restore 0169
 
 		IntPtr id_getPerfStats;
+
 		static Delegate? cb_assertIsOnThread;
 #pragma warning disable 0169
 		static Delegate GetAssertIsOnThreadHandler ()

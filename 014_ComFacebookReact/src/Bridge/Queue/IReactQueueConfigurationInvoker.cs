@@ -83,6 +83,7 @@ namespace Com.Facebook.React.Bridge.Queue {
 #pragma warning restore 0169
 
 		IntPtr id_getJSQueueThread;
+
 		static Delegate? cb_getNativeModulesQueueThread;
 #pragma warning disable 0169
 		static Delegate GetGetNativeModulesQueueThreadHandler ()
@@ -101,6 +102,7 @@ namespace Com.Facebook.React.Bridge.Queue {
 #pragma warning restore 0169
 
 		IntPtr id_getNativeModulesQueueThread;
+
 		static Delegate? cb_getUIQueueThread;
 #pragma warning disable 0169
 		static Delegate GetGetUIQueueThreadHandler ()
@@ -119,6 +121,7 @@ namespace Com.Facebook.React.Bridge.Queue {
 #pragma warning restore 0169
 
 		IntPtr id_getUIQueueThread;
+
 		static Delegate? cb_destroy;
 #pragma warning disable 0169
 		static Delegate GetDestroyHandler ()

@@ -83,6 +83,7 @@ namespace Com.Facebook.React.Devsupport.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_isReportEnabled;
+
 		static Delegate? cb_handleRedbox_Ljava_lang_String_arrayLcom_facebook_react_devsupport_interfaces_StackFrame_Lcom_facebook_react_devsupport_interfaces_ErrorType_;
 #pragma warning disable 0169
 		static Delegate GetHandleRedbox_Ljava_lang_String_arrayLcom_facebook_react_devsupport_interfaces_StackFrame_Lcom_facebook_react_devsupport_interfaces_ErrorType_Handler ()

@@ -83,6 +83,7 @@ namespace Com.Facebook.React.Devsupport.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_getColumn;
+
 		static Delegate? cb_getFile;
 #pragma warning disable 0169
 		static Delegate GetGetFileHandler ()
@@ -101,6 +102,7 @@ namespace Com.Facebook.React.Devsupport.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_getFile;
+
 		static Delegate? cb_getFileName;
 #pragma warning disable 0169
 		static Delegate GetGetFileNameHandler ()
@@ -119,6 +121,7 @@ namespace Com.Facebook.React.Devsupport.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_getFileName;
+
 		static Delegate? cb_isCollapsed;
 #pragma warning disable 0169
 		static Delegate GetIsCollapsedHandler ()
@@ -137,6 +140,7 @@ namespace Com.Facebook.React.Devsupport.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_isCollapsed;
+
 		static Delegate? cb_getLine;
 #pragma warning disable 0169
 		static Delegate GetGetLineHandler ()
@@ -155,6 +159,7 @@ namespace Com.Facebook.React.Devsupport.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_getLine;
+
 		static Delegate? cb_getMethod;
 #pragma warning disable 0169
 		static Delegate GetGetMethodHandler ()
@@ -173,6 +178,7 @@ namespace Com.Facebook.React.Devsupport.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_getMethod;
+
 		static Delegate? cb_toJSON;
 #pragma warning disable 0169
 		static Delegate GetToJSONHandler ()

@@ -109,6 +109,7 @@ namespace Com.Facebook.React.Module.Annotations {
 #pragma warning restore 0169
 
 		IntPtr id_hasConstants;
+
 		static Delegate? cb_isCxxModule;
 #pragma warning disable 0169
 		static Delegate GetIsCxxModuleHandler ()
@@ -127,6 +128,7 @@ namespace Com.Facebook.React.Module.Annotations {
 #pragma warning restore 0169
 
 		IntPtr id_isCxxModule;
+
 		static Delegate? cb_name;
 #pragma warning disable 0169
 		static Delegate GetNameHandler ()

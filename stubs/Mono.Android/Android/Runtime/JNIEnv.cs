@@ -185,7 +185,7 @@ namespace Android.Runtime {
 		{
 			var a = Jvm.ToManagedArray (Jvm.Get (src), typeof (T));
 			if (a != null && dest != null)
-				Array.Copy (a, dest, Math.Min (a.Length, dest.Length));
+				Array.Copy (a, dest, System.Math.Min (a.Length, dest.Length));
 		}
 
 		public static void CopyArray<T> (T[] src, IntPtr dest)
@@ -199,7 +199,7 @@ namespace Android.Runtime {
 		{
 			var a = Jvm.ToManagedArray (Jvm.Get (src), elementType ?? dest.GetType ().GetElementType ()!);
 			if (a != null)
-				Array.Copy (a, dest, Math.Min (a.Length, dest.Length));
+				Array.Copy (a, dest, System.Math.Min (a.Length, dest.Length));
 		}
 
 		public static void CopyArray (Array src, Type elementType, IntPtr dest)

@@ -13,7 +13,7 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal long j;
 		[FieldOffset (0)] internal float f;
 		[FieldOffset (0)] internal double d;
-		[FieldOffset (0)] internal IntPtr l;
+		[FieldOffset (0)] public IntPtr l;
 
 		public static JValue Zero = new JValue (IntPtr.Zero);
 

@@ -13,7 +13,7 @@ namespace Java.Interop {
 		[FieldOffset (0)] internal long j;
 		[FieldOffset (0)] internal float f;
 		[FieldOffset (0)] internal double d;
-		[FieldOffset (0)] internal IntPtr l;
+		[FieldOffset (0)] public IntPtr l;
 
 		public JniArgumentValue (bool value) { this = default; z = value; }
 		public JniArgumentValue (sbyte value) { this = default; b = value; }

@@ -189,11 +189,11 @@ namespace Java.Interop {
 		public static void CopyToJava (Array values, JavaObject array)
 		{
 			if (array.Value is JavaObject? [] items) {
-				for (int i = 0; i < Math.Min (values.Length, items.Length); i++)
+				for (int i = 0; i < System.Math.Min (values.Length, items.Length); i++)
 					items [i] = ToJava (values.GetValue (i));
 			} else if (array.Value is Array prim) {
 				var copy = PrimitiveCopy (values, prim.GetType ().GetElementType ()!);
-				Array.Copy (copy, prim, Math.Min (copy.Length, prim.Length));
+				Array.Copy (copy, prim, System.Math.Min (copy.Length, prim.Length));
 			}
 		}
 
@@ -371,6 +371,9 @@ namespace Java.Interop {
 				for (var k = c; k != null; k = k.Super)
 					if (k.StaticFields.TryGetValue (name, out var v))
 						return v;
+				for (var k = c; k != null; k = k.Super)
+					if (InterfaceStaticField (k, name, out var v))
+						return v;
 				if (type == "L" + c.Name + ";") {
 					var o = Alloc (c);
 					o.Fields ["name"] = NewString (name);
@@ -380,6 +383,21 @@ namespace Java.Interop {
 				}
 				return null;
 			}
+		}
+
+		/// <summary>A static field declared on one of the class's superinterfaces (a Java constant).</summary>
+		static bool InterfaceStaticField (JavaClass c, string name, out object? value)
+		{
+			foreach (var i in c.Interfaces) {
+				EnsureInitialized (i);
+				lock (i)
+					if (i.StaticFields.TryGetValue (name, out value))
+						return true;
+				if (InterfaceStaticField (i, name, out value))
+					return true;
+			}
+			value = null;
+			return false;
 		}
 
 		public static void SetStaticField (JavaClass c, string name, object? value)

@@ -80,6 +80,8 @@ namespace Java.Lang {
 			return (bool) Jvm.Call (o, "equals", "(Ljava/lang/Object;)Z", Jvm.Get (j.Handle))!;
 		}
 
+		public virtual bool Equals (Object? obj) => Equals ((object?) obj);
+
 		public override int GetHashCode ()
 		{
 			var o = Jvm.Get (handle);

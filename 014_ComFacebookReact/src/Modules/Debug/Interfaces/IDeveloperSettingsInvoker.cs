@@ -112,6 +112,7 @@ namespace Com.Facebook.React.Modules.Debug.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_isAnimationFpsDebugEnabled;
+
 		static Delegate? cb_isDeviceDebugEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsDeviceDebugEnabledHandler ()
@@ -130,6 +131,7 @@ namespace Com.Facebook.React.Modules.Debug.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_isDeviceDebugEnabled;
+
 		static Delegate? cb_isElementInspectorEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsElementInspectorEnabledHandler ()
@@ -148,6 +150,7 @@ namespace Com.Facebook.React.Modules.Debug.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_isElementInspectorEnabled;
+
 		static Delegate? cb_isFpsDebugEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsFpsDebugEnabledHandler ()
@@ -166,6 +169,7 @@ namespace Com.Facebook.React.Modules.Debug.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_isFpsDebugEnabled;
+
 		static Delegate? cb_isJSDevModeEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsJSDevModeEnabledHandler ()
@@ -184,6 +188,7 @@ namespace Com.Facebook.React.Modules.Debug.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_isJSDevModeEnabled;
+
 		static Delegate? cb_isJSMinifyEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsJSMinifyEnabledHandler ()
@@ -202,6 +207,7 @@ namespace Com.Facebook.React.Modules.Debug.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_isJSMinifyEnabled;
+
 		static Delegate? cb_isRemoteJSDebugEnabled;
 #pragma warning disable 0169
 		static Delegate GetIsRemoteJSDebugEnabledHandler ()
@@ -220,6 +226,7 @@ namespace Com.Facebook.React.Modules.Debug.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_isRemoteJSDebugEnabled;
+
 		static Delegate? cb_setRemoteJSDebugEnabled_Z;
 #pragma warning disable 0169
 		static Delegate GetSetRemoteJSDebugEnabled_ZHandler ()
@@ -237,6 +244,7 @@ namespace Com.Facebook.React.Modules.Debug.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_setRemoteJSDebugEnabled_Z;
+
 		static Delegate? cb_isStartSamplingProfilerOnInit;
 #pragma warning disable 0169
 		static Delegate GetIsStartSamplingProfilerOnInitHandler ()

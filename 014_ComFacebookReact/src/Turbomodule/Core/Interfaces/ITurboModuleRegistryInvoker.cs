@@ -85,6 +85,7 @@ namespace Com.Facebook.React.Turbomodule.Core.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_getEagerInitModuleNames;
+
 		static Delegate? cb_getModules;
 #pragma warning disable 0169
 		static Delegate GetGetModulesHandler ()
@@ -103,6 +104,7 @@ namespace Com.Facebook.React.Turbomodule.Core.Interfaces {
 #pragma warning restore 0169
 
 		IntPtr id_getModules;
+
 		static Delegate? cb_getModule_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetModule_Ljava_lang_String_Handler ()

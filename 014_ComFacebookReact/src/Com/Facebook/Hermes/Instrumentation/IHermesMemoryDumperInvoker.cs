@@ -83,6 +83,7 @@ namespace Com.Facebook.Hermes.Instrumentation {
 #pragma warning restore 0169
 
 		IntPtr id_getId;
+
 		static Delegate? cb_getInternalStorage;
 #pragma warning disable 0169
 		static Delegate GetGetInternalStorageHandler ()
@@ -101,6 +102,7 @@ namespace Com.Facebook.Hermes.Instrumentation {
 #pragma warning restore 0169
 
 		IntPtr id_getInternalStorage;
+
 		static Delegate? cb_setMetaData_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetMetaData_Ljava_lang_String_Handler ()

@@ -85,6 +85,53 @@ namespace JavaClasses.Org.Bouncycastle.Crypto {
 		public static char [] Chars (JavaObject? o)
 			=> o?.Value as char [] ?? throw Jvm.Throw ("java/lang/NullPointerException", "password is null");
 
+		/// <summary>All bytes of a java/io/InputStream argument (a .NET Stream Value, else read through Java calls).</summary>
+		public static byte [] ReadAll (JavaObject? o)
+		{
+			if (o == null)
+				throw Jvm.Throw ("java/lang/NullPointerException", "input stream");
+			var ms = new System.IO.MemoryStream ();
+			if (o.Value is System.IO.Stream s) {
+				s.CopyTo (ms);
+				return ms.ToArray ();
+			}
+			var buf = Jvm.ToJava (new byte [4096])!;
+			for (;;) {
+				int n = (int) Jvm.Call (o, "read", "([BII)I", buf, 0, 4096)!;
+				if (n < 0)
+					return ms.ToArray ();
+				ms.Write ((byte []) buf.Value!, 0, n);
+			}
+		}
+
+		/// <summary>The items of a java/util/Collection (through its iterator, as Java would).</summary>
+		public static System.Collections.Generic.List<JavaObject?> Items (JavaObject? collection)
+		{
+			var r = new System.Collections.Generic.List<JavaObject?> ();
+			if (collection == null)
+				return r;
+			var it = (JavaObject) Jvm.Call (collection, "iterator", "()Ljava/util/Iterator;")!;
+			while ((bool) Jvm.Call (it, "hasNext", "()Z")!)
+				r.Add (Jvm.Call (it, "next", "()Ljava/lang/Object;") as JavaObject);
+			return r;
+		}
+
+		/// <summary>A new java/util/ArrayList holding the items.</summary>
+		public static JavaObject NewList (System.Collections.Generic.IEnumerable<JavaObject?> items)
+		{
+			var list = Jvm.New ("java/util/ArrayList");
+			foreach (var i in items)
+				Jvm.Call (list, "add", "(Ljava/lang/Object;)Z", i);
+			return list;
+		}
+
+		/// <summary>The instant of a java/util/Date, and a new java/util/Date for an instant.</summary>
+		public static System.DateTime Date (JavaObject? o)
+			=> o != null && o.Fields.TryGetValue ("fastTime", out var t) && t is long ms ? System.DateTimeOffset.FromUnixTimeMilliseconds (ms).UtcDateTime
+				: throw Jvm.Throw ("java/lang/IllegalArgumentException", "date required");
+
+		public static JavaObject Date (System.DateTime d) => Jvm.New ("java/util/Date", "(J)V", new System.DateTimeOffset (System.DateTime.SpecifyKind (d, System.DateTimeKind.Utc)).ToUnixTimeMilliseconds ());
+
 		// ---- exceptions ----
 
 		/// <summary>Runs the package's work, throwing the Java exception that matches its failure.</summary>

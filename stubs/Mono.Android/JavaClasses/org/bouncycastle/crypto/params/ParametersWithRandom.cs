@@ -11,6 +11,6 @@ namespace JavaClasses.Org.Bouncycastle.Crypto.Params {
 		[JavaMethod ("<init>", "(Lorg/bouncycastle/crypto/CipherParameters;)V")] static void Init5417 (JavaCall c) => c.Self.Value = new BcP.ParametersWithRandom (Bc.Params (c.Obj (0)));
 		[JavaMethod ("<init>", "(Lorg/bouncycastle/crypto/CipherParameters;Ljava/security/SecureRandom;)V")] static void Init5520 (JavaCall c) => c.Self.Value = new BcP.ParametersWithRandom (Bc.Params (c.Obj (0)), Bc.Random (c.Obj (1)));
 		[JavaMethod ("getParameters", "()Lorg/bouncycastle/crypto/CipherParameters;")] static object? GetParameters712 (JavaCall c) => Bc.WrapParams (Of (c.Self).Parameters);
-		[JavaMethod ("getRandom", "()Ljava/security/SecureRandom;")] static object? GetRandom179 (JavaCall c) => JavaClasses.Java.Security.SecureRandom.Make ();
+		[JavaMethod ("getRandom", "()Ljava/security/SecureRandom;")] static object? GetRandom179 (JavaCall c) => Jvm.New ("java/security/SecureRandom");
 	}
 }

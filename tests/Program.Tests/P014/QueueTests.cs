@@ -1,0 +1,79 @@
+using System;
+using System.Threading;
+using Android.Runtime;
+using Com.Facebook.React;
+using Com.Facebook.React.Bridge.Queue;
+using Java.Interop;
+using Xunit;
+
+namespace Program.Tests.P014 {
+	public class QueueTests {
+		sealed class Runnable : Java.Lang.Object, Java.Lang.IRunnable {
+			readonly Action run;
+			public Runnable (Action run) { this.run = run; }
+			public void Run () => run ();
+		}
+
+		sealed class ExceptionHandler : Java.Lang.Object, IQueueThreadExceptionHandler {
+			public Java.Lang.Exception? Handled;
+			public readonly ManualResetEventSlim Done = new ManualResetEventSlim ();
+			public void HandleException (Java.Lang.Exception p0)
+			{
+				Handled = p0;
+				Done.Set ();
+			}
+		}
+
+		sealed class App : Java.Lang.Object, IReactApplication {
+			public ReactNativeHost ReactNativeHost { get; } = Java.Lang.Object.GetObject<ReactNativeHost> (Jvm.Alloc ("com/facebook/react/ReactNativeHost").Handle, JniHandleOwnership.DoNotTransfer)!;
+		}
+
+		sealed class PackageLogger : Java.Lang.Object, IReactPackageLogger {
+			public string Log = "";
+			public void StartProcessPackage () => Log += "start;";
+			public void EndProcessPackage () => Log += "end;";
+		}
+
+		static IMessageQueueThread NewQueue (string name, IQueueThreadExceptionHandler handler)
+		{
+			var spec = Jvm.CallStatic ("com/facebook/react/bridge/queue/MessageQueueThreadSpec", "newBackgroundThreadSpec", "(Ljava/lang/String;)Lcom/facebook/react/bridge/queue/MessageQueueThreadSpec;", name);
+			var queue = (JavaObject) Jvm.CallStatic ("com/facebook/react/bridge/queue/MessageQueueThreadImpl", "create",
+				"(Lcom/facebook/react/bridge/queue/MessageQueueThreadSpec;Lcom/facebook/react/bridge/queue/QueueThreadExceptionHandler;)Lcom/facebook/react/bridge/queue/MessageQueueThreadImpl;", spec, handler)!;
+			return Java.Lang.Object.GetObject<IMessageQueueThread> (queue.Handle, JniHandleOwnership.DoNotTransfer)!;
+		}
+
+		[Fact] // J014-6
+		public void MessageQueueThreadRunsWhatItIsGiven ()
+		{
+			var handler = new ExceptionHandler ();
+			var queue = NewQueue ("js", handler);
+			bool? onThread = null;
+			var ran = new ManualResetEventSlim ();
+			Assert.True (queue.RunOnQueue (new Runnable (() => { onThread = queue.IsOnThread; queue.AssertIsOnThread (); ran.Set (); })));
+			Assert.True (ran.Wait (5000));
+			Assert.True (onThread);
+			Assert.False (queue.IsOnThread);
+			Assert.ThrowsAny<Java.Lang.RuntimeException> (() => queue.AssertIsOnThread ("from the test"));
+
+			Assert.True (queue.RunOnQueue (new Runnable (() => throw Jvm.Throw ("java/lang/IllegalStateException", "boom"))));
+			Assert.True (handler.Done.Wait (5000));
+			Assert.Equal ("boom", handler.Handled!.Message);
+
+			queue.QuitSynchronous ();
+			Assert.False (queue.RunOnQueue (new Runnable (() => { })));
+		}
+
+		[Fact] // J014-6: the app contracts, called by the host through their connectors
+		public void HostReachesAppContracts ()
+		{
+			var app = new App ();
+			var host = (JavaObject) Jvm.Call (Jvm.Of (app)!, "getReactNativeHost", "()Lcom/facebook/react/ReactNativeHost;")!;
+			Assert.Equal (app.ReactNativeHost.Handle, host.Handle);
+
+			var logger = new PackageLogger ();
+			Jvm.Call (Jvm.Of (logger)!, "startProcessPackage", "()V");
+			Jvm.Call (Jvm.Of (logger)!, "endProcessPackage", "()V");
+			Assert.Equal ("start;end;", logger.Log);
+		}
+	}
+}
