@@ -11,8 +11,35 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 	public static class OidTable {
 		static string Key (string name) => new string (name.Where (char.IsLetterOrDigit).Select (char.ToLowerInvariant).ToArray ());
 
-		/// <summary>Sets each Java field of the class (named by the [Register] of the binding's static
-		/// properties) to the identifier of the same name in the BouncyCastle.Cryptography class.</summary>
+		static string []? javaNames;
+
+		/// <summary>The Java names of the object identifier constants that the loaded bindings read (the
+		/// [Register] names of their static ASN1ObjectIdentifier properties).</summary>
+		static string [] JavaNames ()
+		{
+			if (javaNames != null)
+				return javaNames;
+			var names = new System.Collections.Generic.HashSet<string> ();
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+				if (asm.IsDynamic || !asm.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))
+					continue;
+				Type? [] types;
+				try {
+					types = asm.GetTypes ();
+				} catch (ReflectionTypeLoadException e) {
+					types = e.Types;
+				}
+				foreach (var t in types)
+					if (t != null)
+						foreach (var p in t.GetProperties (BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly))
+							if (p.PropertyType.Name == "ASN1ObjectIdentifier" && p.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r && r.Signature == null)
+								names.Add (r.Name);
+			}
+			return javaNames = names.ToArray ();
+		}
+
+		/// <summary>Sets each Java field of the class (named as the bindings' static
+		/// properties' [Register] name them) to the identifier of the same name in the BouncyCastle.Cryptography class.</summary>
 		public static void Fill (JavaClass c, string source)
 		{
 			var t = typeof (BcAsn1.DerObjectIdentifier).Assembly.GetType (source);
@@ -29,23 +56,9 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 					.Where (p => typeof (BcAsn1.DerObjectIdentifier).IsAssignableFrom (p.PropertyType))
 					.Select (p => (Key (p.Name), (BcAsn1.DerObjectIdentifier?) p.GetValue (null))))
 				.GroupBy (x => x.Item1).ToDictionary (g => g.Key, g => g.First ().Item2);
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
-				Type? [] types;
-				try {
-					types = asm.GetTypes ();
-				} catch (ReflectionTypeLoadException e) {
-					types = e.Types;
-				}
-				foreach (var t in types) {
-					if (t == null || t.GetCustomAttribute<RegisterAttribute> (false)?.Name != c.Name)
-						continue;
-					foreach (var p in t.GetProperties (BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)) {
-						var java = p.GetCustomAttribute<RegisterAttribute> (false)?.Name;
-						if (java != null && !c.StaticFields.ContainsKey (java) && values.TryGetValue (Key (java), out var oid))
-							c.StaticFields [java] = ASN1Object.Wrap (oid);
-					}
-				}
-			}
+			foreach (var java in JavaNames ())
+				if (!c.StaticFields.ContainsKey (java) && values.TryGetValue (Key (java), out var oid))
+					c.StaticFields [java] = ASN1Object.Wrap (oid);
 		}
 	}
 }

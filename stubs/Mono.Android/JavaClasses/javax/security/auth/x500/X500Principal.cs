@@ -11,7 +11,7 @@ namespace JavaClasses.Javax.Security.Auth.X500 {
 		public static BcX509.X509Name Of (JavaObject? o) => Bc.State<BcX509.X509Name> (o, "X.500 name");
 
 		[JavaMethod ("<init>", "(Ljava/lang/String;)V")]
-		static void Init (JavaCall c) => c.Self.Value = Bc.Run (() => new BcX509.X509Name (c.Str (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "provided null name")));
+		static void Init (JavaCall c) => c.Self.Value = Bc.Run (() => new BcX509.X509Name (true, c.Str (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "provided null name")));
 
 		[JavaMethod ("<init>", "([B)V")]
 		static void InitDer (JavaCall c) => c.Self.Value = Bc.Run (() => BcX509.X509Name.GetInstance (global::Org.BouncyCastle.Asn1.Asn1Object.FromByteArray (c.Bytes (0)!)));

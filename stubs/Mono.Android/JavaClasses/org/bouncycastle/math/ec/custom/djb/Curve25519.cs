@@ -7,6 +7,9 @@ using BcEC = Org.BouncyCastle.Math.EC;
 namespace JavaClasses.Org.Bouncycastle.Math.EC.Custom.Djb {
 	[JavaClass ("org/bouncycastle/math/ec/custom/djb/Curve25519", Super = "org/bouncycastle/math/ec/ECCurve$AbstractFp")]
 	static class Curve25519 {
+		[JavaMethod ("<clinit>", "()V")]
+		static void Clinit (JavaCall c) => c.Class.StaticFields ["q"] = Bc.Big (global::Org.BouncyCastle.Crypto.EC.CustomNamedCurves.GetByName ("curve25519").Curve.Field.Characteristic);
+
 		[JavaMethod ("<init>", "()V")] static void Init (JavaCall c) => c.Self.Value = global::Org.BouncyCastle.Crypto.EC.CustomNamedCurves.GetByName ("curve25519").Curve;
 		[JavaMethod ("getQ", "()Ljava/math/BigInteger;")] static object? GetQ (JavaCall c) => Bc.Big (Bc.State<BcEC.ECCurve> (c.Self, "curve").Field.Characteristic);
 	}

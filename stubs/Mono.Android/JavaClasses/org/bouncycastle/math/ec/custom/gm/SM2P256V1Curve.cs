@@ -7,6 +7,9 @@ using BcEC = Org.BouncyCastle.Math.EC;
 namespace JavaClasses.Org.Bouncycastle.Math.EC.Custom.GM {
 	[JavaClass ("org/bouncycastle/math/ec/custom/gm/SM2P256V1Curve", Super = "org/bouncycastle/math/ec/ECCurve$AbstractFp")]
 	static class SM2P256V1Curve {
+		[JavaMethod ("<clinit>", "()V")]
+		static void Clinit (JavaCall c) => c.Class.StaticFields ["q"] = Bc.Big (global::Org.BouncyCastle.Crypto.EC.CustomNamedCurves.GetByName ("sm2p256v1").Curve.Field.Characteristic);
+
 		[JavaMethod ("<init>", "()V")] static void Init (JavaCall c) => c.Self.Value = global::Org.BouncyCastle.Crypto.EC.CustomNamedCurves.GetByName ("sm2p256v1").Curve;
 		[JavaMethod ("getQ", "()Ljava/math/BigInteger;")] static object? GetQ (JavaCall c) => Bc.Big (Bc.State<BcEC.ECCurve> (c.Self, "curve").Field.Characteristic);
 	}

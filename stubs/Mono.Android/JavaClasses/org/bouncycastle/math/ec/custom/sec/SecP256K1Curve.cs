@@ -7,6 +7,9 @@ using BcEC = Org.BouncyCastle.Math.EC;
 namespace JavaClasses.Org.Bouncycastle.Math.EC.Custom.Sec {
 	[JavaClass ("org/bouncycastle/math/ec/custom/sec/SecP256K1Curve", Super = "org/bouncycastle/math/ec/ECCurve$AbstractFp")]
 	static class SecP256K1Curve {
+		[JavaMethod ("<clinit>", "()V")]
+		static void Clinit (JavaCall c) => c.Class.StaticFields ["q"] = Bc.Big (global::Org.BouncyCastle.Crypto.EC.CustomNamedCurves.GetByName ("secp256k1").Curve.Field.Characteristic);
+
 		[JavaMethod ("<init>", "()V")] static void Init (JavaCall c) => c.Self.Value = global::Org.BouncyCastle.Crypto.EC.CustomNamedCurves.GetByName ("secp256k1").Curve;
 		[JavaMethod ("getQ", "()Ljava/math/BigInteger;")] static object? GetQ (JavaCall c) => Bc.Big (Bc.State<BcEC.ECCurve> (c.Self, "curve").Field.Characteristic);
 	}

@@ -1,0 +1,27 @@
+// Stand-in Java classes com/facebook/imagepipeline/producers/FetchState and BaseNetworkFetcher (Fresco):
+// the state of one network fetch (its consumer and producer context), and the network fetcher base whose
+// defaults propagate every result, keep no extra map and do nothing on completion.
+using Java.Interop;
+
+namespace JavaClasses.Com.Facebook.Imagepipeline.Producers {
+	[JavaClass ("com/facebook/imagepipeline/producers/FetchState")]
+	static class FetchState {
+		[JavaMethod ("<init>", "(Lcom/facebook/imagepipeline/producers/Consumer;Lcom/facebook/imagepipeline/producers/ProducerContext;)V")]
+		static void Init (JavaCall c)
+		{
+			c.Self.Fields ["consumer"] = c.Obj (0);
+			c.Self.Fields ["context"] = c.Obj (1);
+		}
+
+		[JavaMethod ("getConsumer", "()Lcom/facebook/imagepipeline/producers/Consumer;")] static object? GetConsumer (JavaCall c) => c.Self.Fields ["consumer"];
+		[JavaMethod ("getContext", "()Lcom/facebook/imagepipeline/producers/ProducerContext;")] static object? GetContext (JavaCall c) => c.Self.Fields ["context"];
+		[JavaMethod ("getId", "()Ljava/lang/String;")] static object? GetId (JavaCall c) => c.Self.Fields ["context"] is JavaObject ctx ? Jvm.Call (ctx, "getId", "()Ljava/lang/String;") : null;
+	}
+
+	[JavaClass ("com/facebook/imagepipeline/producers/BaseNetworkFetcher", Interfaces = new [] { "com/facebook/imagepipeline/producers/NetworkFetcher" })]
+	static class BaseNetworkFetcher {
+		[JavaMethod ("shouldPropagate", "(Lcom/facebook/imagepipeline/producers/FetchState;)Z")] static object? ShouldPropagate (JavaCall c) => true;
+		[JavaMethod ("onFetchCompletion", "(Lcom/facebook/imagepipeline/producers/FetchState;I)V")] static void OnFetchCompletion (JavaCall c) { }
+		[JavaMethod ("getExtraMap", "(Lcom/facebook/imagepipeline/producers/FetchState;I)Ljava/util/Map;")] static object? GetExtraMap (JavaCall c) => null;
+	}
+}

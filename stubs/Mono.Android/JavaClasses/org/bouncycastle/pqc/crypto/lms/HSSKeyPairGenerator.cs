@@ -1,0 +1,11 @@
+// Stand-in Java class org/bouncycastle/pqc/crypto/lms/HSSKeyPairGenerator (BouncyCastle): made over BouncyCastle.Cryptography's
+// HssKeyPairGenerator; the AsymmetricCipherKeyPairGenerator stand-in runs it.
+using Java.Interop;
+using BcLms = Org.BouncyCastle.Pqc.Crypto.Lms;
+
+namespace JavaClasses.Org.Bouncycastle.Pqc.Crypto.Lms {
+	[JavaClass ("org/bouncycastle/pqc/crypto/lms/HSSKeyPairGenerator", Interfaces = new [] { "org/bouncycastle/crypto/AsymmetricCipherKeyPairGenerator" })]
+	static class HSSKeyPairGenerator {
+		[JavaMethod ("<init>", "()V")] static void Init (JavaCall c) => c.Self.Value = new BcLms.HssKeyPairGenerator ();
+	}
+}
