@@ -69,10 +69,13 @@ namespace Program.Tests.P009 {
 			var entry = storage.Entries.Single ();
 			Assert.Equal (("photo-1", (long) bytes.Length), (entry.Id, entry.Size));
 
+			Assert.True (storage.Touch ("photo-1", null!));
+			Assert.False (storage.Touch ("photo-2", null!));
 			Assert.Equal (bytes.Length, storage.Remove ("photo-1"));
 			Assert.False (storage.Contains ("photo-1", null!));
 			Assert.Null (storage.GetResource ("photo-1", null!));
 			Assert.Equal (0, storage.Remove ("photo-1"));
+			Directory.Delete (dir.Path, true);
 		}
 
 		[Fact]

@@ -17,6 +17,36 @@ namespace Program.Tests.P009 {
 			}
 		}
 
+		class Verifier : global::Java.Lang.Object, Com.Facebook.Callercontext.ICallerContextVerifier {
+			public string? Verified;
+			public void VerifyCallerContext (global::Java.Lang.Object? callerContext, bool isPrefetch) => Verified = callerContext + ":" + isPrefetch;
+		}
+
+		class Executors : global::Java.Lang.Object, Com.Facebook.Imagepipeline.Core.IExecutorSupplier {
+			public class Executor : global::Java.Lang.Object, global::Java.Util.Concurrent.IExecutor { }
+			public readonly Executor Decode = new Executor (), Background = new Executor ();
+			public global::Java.Util.Concurrent.IExecutor? ForBackgroundTasks () => Background;
+			public global::Java.Util.Concurrent.IExecutor? ForDecode () => Decode;
+			public global::Java.Util.Concurrent.IExecutor? ForLightweightBackgroundTasks () => Background;
+			public global::Java.Util.Concurrent.IExecutor? ForLocalStorageRead () => Background;
+			public global::Java.Util.Concurrent.IExecutor? ForLocalStorageWrite () => Background;
+			public global::Java.Util.Concurrent.IExecutor? ForThumbnailProducer () => Background;
+			public global::Java.Util.Concurrent.IScheduledExecutorService? ScheduledExecutorServiceForBackgroundTasks () => null;
+		}
+
+		[Fact]
+		public void JavaReachesTheCSharpVerifierAndExecutors ()
+		{
+			// J009-5
+			var verifier = new Verifier ();
+			Jvm.Call (Jvm.Of (verifier)!, "verifyCallerContext", "(Ljava/lang/Object;Z)V", "screen", true);
+			Assert.Equal ("screen:True", verifier.Verified);
+
+			var executors = new Executors ();
+			Assert.Equal (executors.Decode.Handle, ((JavaObject) Jvm.Call (Jvm.Of (executors)!, "forDecode", "()Ljava/util/concurrent/Executor;")!).Handle);
+			Assert.Equal (executors.Background.Handle, ((JavaObject) Jvm.Call (Jvm.Of (executors)!, "forLocalStorageRead", "()Ljava/util/concurrent/Executor;")!).Handle);
+		}
+
 		[Fact]
 		public void JavaReachesTheCSharpImageDecoder ()
 		{

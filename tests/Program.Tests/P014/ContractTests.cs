@@ -55,6 +55,8 @@ namespace Program.Tests.P014 {
 			Assert.Equal ("Boom", handler.Title);
 			Assert.Same (frames [0], handler.Frames!.Single ());
 			Assert.Equal ("JS", handler.Type!.Name ());
+			Assert.Equal (12, (int) Call (frames [0], "getLine", "()I")!);
+			Assert.Equal ("render", Jvm.Str (Call (frames [0], "getMethod", "()Ljava/lang/String;")));
 
 			var listener = new DownloadListener ();
 			Call (listener, "onProgress", "(Ljava/lang/String;Ljava/lang/Integer;Ljava/lang/Integer;)V", "Loading", Jvm.Box (3), Jvm.Box (10));
@@ -94,6 +96,9 @@ namespace Program.Tests.P014 {
 			var package = new Package ();
 			var provider = (JavaObject) Call (package, "getReactModuleInfoProvider", "()Lcom/facebook/react/module/model/ReactModuleInfoProvider;")!;
 			Assert.Same (package.Provider, provider.Peer);
+			var infos = (JavaObject) Jvm.Call (provider, "getReactModuleInfos", "()Ljava/util/Map;")!;
+			Assert.Equal (1, (int) Jvm.Call (infos, "size", "()I")!);
+			Assert.Same (package.Provider.ReactModuleInfos! ["Clipboard"], Jvm.Peer<ReactModuleInfo> ((JavaObject?) Jvm.Call (infos, "get", "(Ljava/lang/Object;)Ljava/lang/Object;", "Clipboard")));
 			Assert.Empty (LazyReactPackage.GetReactModuleInfoProviderViaReflection (package)!.ReactModuleInfos!);
 
 			var registry = new Registry ();

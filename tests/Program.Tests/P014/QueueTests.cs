@@ -34,6 +34,14 @@ namespace Program.Tests.P014 {
 			public void EndProcessPackage () => Log += "end;";
 		}
 
+		sealed class QueueConfiguration : Java.Lang.Object, IReactQueueConfiguration {
+			public IMessageQueueThread JSQueueThread { get; init; } = null!;
+			public IMessageQueueThread NativeModulesQueueThread { get; init; } = null!;
+			public IMessageQueueThread UIQueueThread { get; init; } = null!;
+			public int Destroyed;
+			public void Destroy () => Destroyed++;
+		}
+
 		static IMessageQueueThread NewQueue (string name, IQueueThreadExceptionHandler handler)
 		{
 			var spec = Jvm.CallStatic ("com/facebook/react/bridge/queue/MessageQueueThreadSpec", "newBackgroundThreadSpec", "(Ljava/lang/String;)Lcom/facebook/react/bridge/queue/MessageQueueThreadSpec;", name);
@@ -74,6 +82,16 @@ namespace Program.Tests.P014 {
 			Jvm.Call (Jvm.Of (logger)!, "startProcessPackage", "()V");
 			Jvm.Call (Jvm.Of (logger)!, "endProcessPackage", "()V");
 			Assert.Equal ("start;end;", logger.Log);
+
+			var js = NewQueue ("js", new ExceptionHandler ());
+			var config = new QueueConfiguration { JSQueueThread = js, NativeModulesQueueThread = js, UIQueueThread = js };
+			var jsQueue = (JavaObject) Jvm.Call (Jvm.Of (config)!, "getJSQueueThread", "()Lcom/facebook/react/bridge/queue/MessageQueueThread;")!;
+			var ran = new ManualResetEventSlim ();
+			Assert.True ((bool) Jvm.Call (jsQueue, "runOnQueue", "(Ljava/lang/Runnable;)Z", new Runnable (ran.Set))!);
+			Assert.True (ran.Wait (5000));
+			Jvm.Call (Jvm.Of (config)!, "destroy", "()V");
+			Assert.Equal (1, config.Destroyed);
+			js.QuitSynchronous ();
 		}
 	}
 }

@@ -92,6 +92,28 @@ namespace Program.Tests.P015 {
 		}
 
 		[Fact]
+		public void MultiplexProducersJoinRequestsForTheSameImage ()
+		{
+			// J015-1 (the keys and clones the multiplex producers share results by)
+			var (_, keys) = CacheAndKeys ();
+			var bitmapMultiplex = Make<BitmapMemoryCacheKeyMultiplexProducer> ("com/facebook/imagepipeline/producers/BitmapMemoryCacheKeyMultiplexProducer", "(Lcom/facebook/imagepipeline/cache/CacheKeyFactory;Lcom/facebook/imagepipeline/producers/Producer;)V", keys, new DecodeProducer ());
+			var key = bitmapMultiplex.rawGetKey (Context ("https://x/m.png", null))!;
+			Assert.True (key.Equals (bitmapMultiplex.rawGetKey (Context ("https://x/m.png", null))));
+			Assert.False (key.Equals (bitmapMultiplex.rawGetKey (Context ("https://x/n.png", null))));
+
+			var original = CloseableReference.Of (Bitmap.CreateBitmap (3, 3, Bitmap.Config.Argb8888))!;
+			var clone = bitmapMultiplex.rawCloneOrNull (original)!;
+			clone.Close ();
+			Assert.True (original.IsValid);
+			Assert.Equal (3, ((Bitmap) original.Get ()!).Width);
+			original.Close ();
+			Assert.Null (bitmapMultiplex.rawCloneOrNull (original));
+
+			var encodedMultiplex = Make<EncodedCacheKeyMultiplexProducer> ("com/facebook/imagepipeline/producers/EncodedCacheKeyMultiplexProducer", "(Lcom/facebook/imagepipeline/cache/CacheKeyFactory;Lcom/facebook/imagepipeline/producers/Producer;)V", keys, null);
+			Assert.False (key.Equals (encodedMultiplex.rawGetKey (Context ("https://x/m.png", null))));
+		}
+
+		[Fact]
 		public void ContextCarriesListenerCallbacksAndExtras ()
 		{
 			// J015-2

@@ -618,7 +618,7 @@ namespace Java.Interop {
 						if (b == m)
 							continue;
 						for (var cur = m; cur != null;) {
-							var ra = cur.GetCustomAttribute<RegisterAttribute> (false);
+							var ra = RegisterOf (cur);
 							if (ra != null && !string.IsNullOrEmpty (ra.Connector) && ra.Signature != null) {
 								map.TryAdd (ra.Name + "." + ra.Signature, (cur.DeclaringType!, ra.Connector!));
 								break;
@@ -636,7 +636,7 @@ namespace Java.Interop {
 							var impl = im.TargetMethods [k];
 							if (impl.DeclaringType == null || IsBindingType (impl.DeclaringType) || impl.DeclaringType.IsInterface)
 								continue;
-							var ra = im.InterfaceMethods [k].GetCustomAttribute<RegisterAttribute> (false);
+							var ra = RegisterOf (im.InterfaceMethods [k]);
 							if (ra != null && !string.IsNullOrEmpty (ra.Connector) && ra.Signature != null)
 								map.TryAdd (ra.Name + "." + ra.Signature, (i, ra.Connector!));
 						}
@@ -644,6 +644,18 @@ namespace Java.Interop {
 				}
 				return map;
 			});
+
+		/// <summary>The [Register] of a method, or for a property getter the one on its property.</summary>
+		static RegisterAttribute? RegisterOf (MethodInfo m)
+		{
+			var ra = m.GetCustomAttribute<RegisterAttribute> (false);
+			if (ra != null || !m.IsSpecialName || !m.Name.StartsWith ("get_") || m.DeclaringType == null)
+				return ra;
+			foreach (var p in m.DeclaringType.GetProperties (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				if (p.GetMethod == m)
+					return p.GetCustomAttribute<RegisterAttribute> (false);
+			return null;
+		}
 
 		static MethodInfo? BaseMethod (MethodInfo m)
 		{

@@ -37,6 +37,10 @@ namespace JavaClasses.Com.Facebook.Common.References {
 		[JavaMethod ("of", "(Ljava/io/Closeable;)Lcom/facebook/common/references/CloseableReference;")]
 		static object? OfCloseable (JavaCall c) => c.Obj (0) == null ? null : Of (c.Obj (0)!);
 
+		[JavaMethod ("cloneOrNull", "(Lcom/facebook/common/references/CloseableReference;)Lcom/facebook/common/references/CloseableReference;")]
+		static object? CloneOrNull (JavaCall c)
+			=> c.Obj (0) is JavaObject r && !(bool) r.Fields ["closed"]! ? Of ((JavaObject) r.Fields ["value"]!) : null;
+
 		[JavaMethod ("get", "()Ljava/lang/Object;")]
 		static object? Get (JavaCall c) => ValueOf (c.Self);
 

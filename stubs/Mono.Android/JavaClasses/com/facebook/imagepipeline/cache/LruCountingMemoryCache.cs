@@ -1,9 +1,8 @@
-// Stand-in Java classes com/facebook/imagepipeline/cache/CountingLruBitmapMemoryCacheFactory and
-// LruCountingMemoryCache (Fresco): a counting LRU memory cache. Each entry counts the client references
-// handed out; entries no client holds wait in LRU order in the eviction queue, which is trimmed to the
-// limits of the MemoryCacheParams that the supplier gives (entry count and byte size of the cache and of
-// the queue, largest entry size) and by the trim strategy's ratio on trim(). A value's size is a
-// bitmap's byte count, else its getSizeInBytes().
+// Stand-in Java class com/facebook/imagepipeline/cache/LruCountingMemoryCache (Fresco): a counting LRU
+// memory cache. Each entry counts the client references handed out; entries no client holds wait in LRU
+// order in the eviction queue, which is trimmed to the limits of the MemoryCacheParams that the supplier
+// gives (entry count and byte size of the cache and of the queue, largest entry size) and by the trim
+// strategy's ratio on trim(). A value's size is a bitmap's byte count, else its getSizeInBytes().
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,23 +10,6 @@ using Java.Interop;
 using CloseableRef = JavaClasses.Com.Facebook.Common.References.CloseableReference;
 
 namespace JavaClasses.Com.Facebook.Imagepipeline.Cache {
-	[JavaClass ("com/facebook/imagepipeline/cache/CountingLruBitmapMemoryCacheFactory", Interfaces = new [] { "com/facebook/imagepipeline/cache/BitmapMemoryCacheFactory" })]
-	static class CountingLruBitmapMemoryCacheFactory {
-		[JavaMethod ("create", "(Lcom/facebook/common/internal/Supplier;Lcom/facebook/common/memory/MemoryTrimmableRegistry;Lcom/facebook/imagepipeline/cache/MemoryCache$CacheTrimStrategy;Lcom/facebook/imagepipeline/cache/CountingMemoryCache$EntryStateObserver;)Lcom/facebook/imagepipeline/cache/CountingMemoryCache;")]
-		static object? Create (JavaCall c)
-		{
-			var cache = Jvm.Alloc ("com/facebook/imagepipeline/cache/LruCountingMemoryCache");
-			var s = cache.State<LruCountingMemoryCache.CacheState> ();
-			s.ParamsSupplier = c.Obj (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "memoryCacheParamsSupplier");
-			s.TrimStrategy = c.Obj (2);
-			s.Observer = c.Obj (3);
-			s.Self = cache;
-			if (c.Obj (1) is JavaObject registry)
-				Jvm.Call (registry, "registerMemoryTrimmable", "(Lcom/facebook/common/memory/MemoryTrimmable;)V", cache);
-			return cache;
-		}
-	}
-
 	[JavaClass ("com/facebook/imagepipeline/cache/LruCountingMemoryCache", Interfaces = new [] { "com/facebook/imagepipeline/cache/CountingMemoryCache", "com/facebook/imagepipeline/cache/MemoryCache", "com/facebook/common/memory/MemoryTrimmable", "com/facebook/cache/common/HasDebugData" })]
 	static class LruCountingMemoryCache {
 		internal sealed class Entry {

@@ -1,8 +1,7 @@
-// Stand-in Java classes com/facebook/imagepipeline/memory/BucketsBitmapPool and DummyBitmapPool (Fresco):
-// the buckets pool hands out bitmaps of a requested byte size, reusing a released one of the same size
-// when it has one, keeps released bitmaps for reuse and frees them all on trim, telling its stats tracker
-// of each allocation, reuse, release and free; the dummy pool makes a new bitmap each time and recycles
-// what is released. A pool bitmap of n bytes is 1 x ceil(n / 2) pixels of RGB_565.
+// Stand-in Java class com/facebook/imagepipeline/memory/BucketsBitmapPool (Fresco): hands out bitmaps of
+// a requested byte size, reusing a released one of the same size when it has one, keeps released bitmaps
+// for reuse and frees them all on trim, telling its stats tracker of each allocation, reuse, release and
+// free. A pool bitmap of n bytes is 1 x ceil(n / 2) pixels of RGB_565.
 using System;
 using System.Collections.Generic;
 using Java.Interop;
@@ -101,19 +100,5 @@ namespace JavaClasses.Com.Facebook.Imagepipeline.Memory {
 				Track (c, "onFree", BitmapClass.ByteCount (b));
 			}
 		}
-	}
-
-	[JavaClass ("com/facebook/imagepipeline/memory/DummyBitmapPool", Interfaces = new [] { "com/facebook/imagepipeline/memory/BitmapPool", "com/facebook/common/memory/Pool" })]
-	static class DummyBitmapPool {
-		[JavaMethod ("get", "(I)Landroid/graphics/Bitmap;")]
-		[JavaMethod ("get", "(I)Ljava/lang/Object;")]
-		static object? Get (JavaCall c) => BucketsBitmapPool.NewBitmap (c.Int (0));
-
-		[JavaMethod ("release", "(Landroid/graphics/Bitmap;)V")]
-		[JavaMethod ("release", "(Ljava/lang/Object;)V")]
-		static void Release (JavaCall c) => (c.Obj (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "value")).Fields ["recycled"] = true;
-
-		[JavaMethod ("trim", "(Lcom/facebook/common/memory/MemoryTrimType;)V")]
-		static void Trim (JavaCall c) { }
 	}
 }

@@ -1,9 +1,8 @@
-// Stand-in Java classes com/facebook/imagepipeline/producers/BitmapMemoryCacheProducer and
-// BitmapMemoryCacheGetProducer (Fresco): look the request's bitmap cache key up in the memory cache; a
-// hit goes straight to the consumer as the last result; a miss goes to the input producer (the get-only
-// producer has none and gives null), whose results are cached on their way to the consumer. The
-// request's producer listener hears the start, the finish (with "cached_value_found") and, on a hit,
-// that this was the ultimate producer.
+// Stand-in Java class com/facebook/imagepipeline/producers/BitmapMemoryCacheProducer (Fresco): looks the
+// request's bitmap cache key up in the memory cache; a hit goes straight to the consumer as the last
+// result; a miss goes to the input producer (none: null), whose results its caching consumer caches on
+// their way to the consumer. The request's producer listener hears the start, the finish (with
+// "cached_value_found") and, on a hit, that this was the ultimate producer.
 using System.Collections.Generic;
 using Java.Interop;
 
@@ -84,10 +83,6 @@ namespace JavaClasses.Com.Facebook.Imagepipeline.Producers {
 			wrapped.Fields ["memoryCache"] = c.Self.Fields ["memoryCache"];
 			return wrapped;
 		}
-	}
-
-	[JavaClass ("com/facebook/imagepipeline/producers/BitmapMemoryCacheGetProducer", Super = "com/facebook/imagepipeline/producers/BitmapMemoryCacheProducer")]
-	static class BitmapMemoryCacheGetProducer {
 	}
 
 	[JavaClass ("com/facebook/imagepipeline/producers/BitmapMemoryCacheProducer$CachingConsumer", Super = "com/facebook/imagepipeline/producers/DelegatingConsumer", Interfaces = new [] { "com/facebook/imagepipeline/producers/Consumer" })]

@@ -1,6 +1,5 @@
-// Stand-in Java classes com/facebook/imagepipeline/producers/FetchState and BaseNetworkFetcher (Fresco):
-// the state of one network fetch (its consumer and producer context), and the network fetcher base whose
-// defaults propagate every result, keep no extra map and do nothing on completion.
+// Stand-in Java class com/facebook/imagepipeline/producers/FetchState (Fresco): the state of one network
+// fetch: its consumer and producer context.
 using Java.Interop;
 
 namespace JavaClasses.Com.Facebook.Imagepipeline.Producers {
@@ -16,12 +15,5 @@ namespace JavaClasses.Com.Facebook.Imagepipeline.Producers {
 		[JavaMethod ("getConsumer", "()Lcom/facebook/imagepipeline/producers/Consumer;")] static object? GetConsumer (JavaCall c) => c.Self.Fields ["consumer"];
 		[JavaMethod ("getContext", "()Lcom/facebook/imagepipeline/producers/ProducerContext;")] static object? GetContext (JavaCall c) => c.Self.Fields ["context"];
 		[JavaMethod ("getId", "()Ljava/lang/String;")] static object? GetId (JavaCall c) => c.Self.Fields ["context"] is JavaObject ctx ? Jvm.Call (ctx, "getId", "()Ljava/lang/String;") : null;
-	}
-
-	[JavaClass ("com/facebook/imagepipeline/producers/BaseNetworkFetcher", Interfaces = new [] { "com/facebook/imagepipeline/producers/NetworkFetcher" })]
-	static class BaseNetworkFetcher {
-		[JavaMethod ("shouldPropagate", "(Lcom/facebook/imagepipeline/producers/FetchState;)Z")] static object? ShouldPropagate (JavaCall c) => true;
-		[JavaMethod ("onFetchCompletion", "(Lcom/facebook/imagepipeline/producers/FetchState;I)V")] static void OnFetchCompletion (JavaCall c) { }
-		[JavaMethod ("getExtraMap", "(Lcom/facebook/imagepipeline/producers/FetchState;I)Ljava/util/Map;")] static object? GetExtraMap (JavaCall c) => null;
 	}
 }
