@@ -11,7 +11,6 @@ namespace Java.Interop {
 				return null;
 			if (instance is TResult r)
 				return r;
-			var o = Jvm.Get (instance.Handle);
 			return (TResult?) Jvm.PeerOf (instance.Handle, typeof (TResult));
 		}
 

@@ -333,7 +333,7 @@ namespace Java.Interop {
 								c.Methods [ma.Name + "." + ma.Signature] = MakeMember (m);
 					}
 				if (name != "java/lang/Object" && !c.IsInterface)
-					c.Super = FindClass (super ?? (name.StartsWith ("[") ? "java/lang/Object" : "java/lang/Object"));
+					c.Super = FindClass (super ?? "java/lang/Object");
 				return c;
 			}
 		}
@@ -452,7 +452,7 @@ namespace Java.Interop {
 					}
 					// classes made before this assembly was seen learn its types and members
 					foreach (var c in classes.Values.ToList ())
-						if ((registered.ContainsKey (c.Name) || standIns.ContainsKey (c.Name)))
+						if (registered.ContainsKey (c.Name) || standIns.ContainsKey (c.Name))
 							Refresh (c);
 				}
 			}
