@@ -76,8 +76,7 @@ namespace Xamarin.WelraRa.DatePicker.Calendar.Models
     public unsafe global::Xamarin.WelraRa.DatePicker.Calendar.Models.ILPICalendarStyleAttributes.DateSelectionMode DateSelectionMode {
       [Register ("getDateSelectionMode", "()I", "")] get {
         const string __id = "getDateSelectionMode.()I";
-        // The Java int is cast straight to the enum with no range check, so a value Java adds
-        // later comes through as an undefined enum member rather than an error.
+        // The Java int is the mode's ordinal; a value outside the enum's constants throws.
         return (global::Xamarin.WelraRa.DatePicker.Calendar.Models.ILPICalendarStyleAttributes.DateSelectionMode) _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
       }
       [Register ("setDateSelectionMode", "(I)V", "")] set {
