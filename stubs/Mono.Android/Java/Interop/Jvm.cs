@@ -294,46 +294,7 @@ namespace Java.Interop {
 				classes [name] = c;
 				c.ClassObject = new JavaObject ((IntPtr) Interlocked.Add (ref nextHandle, 8), name == "java/lang/Class" ? c : FindClass ("java/lang/Class")) { Value = c };
 				objects [c.ClassObject.Handle] = c.ClassObject;
-				string? super = null;
-				if (registered.TryGetValue (name, out var types)) {
-					c.ManagedTypes.AddRange (types);
-					foreach (var t in types) {
-						if (t.IsInterface) {
-							c.IsInterface = true;
-							foreach (var i in t.GetInterfaces ())
-								if (i.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute ir && ir.Name != name)
-									AddInterface (c, ir.Name);
-							continue;
-						}
-						if (super == null && t.BaseType != null && typeof (IJavaObject).IsAssignableFrom (t.BaseType) && !t.Name.EndsWith ("Invoker") && JniNameOf (t.BaseType) != name)
-							super = JniNameOf (t.BaseType);
-						foreach (var i in t.GetInterfaces ())
-							if (i.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute ir)
-								AddInterface (c, ir.Name);
-					}
-					if (super == null)
-						foreach (var t in types)
-							if (!t.IsInterface && t.BaseType != null && typeof (IJavaObject).IsAssignableFrom (t.BaseType) && JniNameOf (t.BaseType) != name) {
-								super = JniNameOf (t.BaseType);
-								break;
-							}
-				}
-				if (standIns.TryGetValue (name, out var sts))
-					foreach (var st in sts) {
-						foreach (var a in st.GetCustomAttributes<JavaClassAttribute> (false).Where (a => a.Name == name)) {
-							if (a.Super != null)
-								super = a.Super;
-							if (a.IsInterface)
-								c.IsInterface = true;
-							foreach (var i in a.Interfaces ?? Array.Empty<string> ())
-								AddInterface (c, i);
-						}
-						foreach (var m in st.GetMethods (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-							foreach (var ma in m.GetCustomAttributes<JavaMethodAttribute> (false))
-								c.Methods [ma.Name + "." + ma.Signature] = MakeMember (m);
-					}
-				if (name != "java/lang/Object" && !c.IsInterface)
-					c.Super = FindClass (super ?? "java/lang/Object");
+				Learn (c);
 				return c;
 			}
 		}
@@ -453,7 +414,7 @@ namespace Java.Interop {
 					// classes made before this assembly was seen learn its types and members
 					foreach (var c in classes.Values.ToList ())
 						if (registered.ContainsKey (c.Name) || standIns.ContainsKey (c.Name))
-							Refresh (c);
+							Learn (c);
 				}
 			}
 		}
@@ -466,25 +427,31 @@ namespace Java.Interop {
 				l.Add (t);
 		}
 
-		static void Refresh (JavaClass c)
+		/// <summary>Learns a class from the managed types whose [Register] names it (superclass from the
+		/// bound type's base, interfaces) and from its stand-in Java classes (which may name the superclass,
+		/// and give the members); run when the class is made and again when a new assembly is seen.</summary>
+		static void Learn (JavaClass c)
 		{
 			if (registered.TryGetValue (c.Name, out var types))
-				foreach (var t in types)
-					if (!c.ManagedTypes.Contains (t)) {
-						c.ManagedTypes.Add (t);
-						if (t.IsInterface)
-							c.IsInterface = true;
-						foreach (var i in t.GetInterfaces ())
-							if (i.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute ir && ir.Name != c.Name)
-								AddInterface (c, ir.Name);
-						if (!t.IsInterface && !c.IsInterface && (c.Super == null || c.Super.Name == "java/lang/Object") && t.BaseType != null && typeof (IJavaObject).IsAssignableFrom (t.BaseType) && c.Name != "java/lang/Object" && JniNameOf (t.BaseType) != c.Name)
-							c.Super = FindClass (JniNameOf (t.BaseType));
-					}
+				foreach (var t in types) {
+					if (c.ManagedTypes.Contains (t))
+						continue;
+					c.ManagedTypes.Add (t);
+					if (t.IsInterface)
+						c.IsInterface = true;
+					foreach (var i in t.GetInterfaces ())
+						if (i.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute ir)
+							AddInterface (c, ir.Name);
+					if (!t.IsInterface && (c.Super == null || c.Super.Name == "java/lang/Object") && t.BaseType != null && typeof (IJavaObject).IsAssignableFrom (t.BaseType) && JniNameOf (t.BaseType) != c.Name)
+						c.Super = FindClass (JniNameOf (t.BaseType));
+				}
 			if (standIns.TryGetValue (c.Name, out var sts))
 				foreach (var st in sts) {
 					foreach (var a in st.GetCustomAttributes<JavaClassAttribute> (false).Where (a => a.Name == c.Name)) {
 						if (a.Super != null)
 							c.Super = FindClass (a.Super);
+						if (a.IsInterface)
+							c.IsInterface = true;
 						foreach (var i in a.Interfaces ?? Array.Empty<string> ())
 							AddInterface (c, i);
 					}
@@ -493,6 +460,10 @@ namespace Java.Interop {
 							if (!c.Methods.ContainsKey (ma.Name + "." + ma.Signature))
 								c.Methods [ma.Name + "." + ma.Signature] = MakeMember (m);
 				}
+			if (c.IsInterface || c.Name == "java/lang/Object")
+				c.Super = null;
+			else
+				c.Super ??= FindClass ("java/lang/Object");
 		}
 
 		// ---- calls ----

@@ -24,45 +24,16 @@ namespace JavaClasses.Bravavel.Mobile.Framework.Storage.SecureStorage {
 		static Dictionary<string, string> Entries (JavaCall c)
 			=> ((JavaObject) c.Self.Fields ["vault"]!).State<Dictionary<string, string>> ();
 
-		static string Key (JavaCall c) => c.Str (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "key");
-
 		[JavaMethod ("getString", "(" + S + C + ")" + O)]
-		static object? GetString (JavaCall c)
-		{
-			var e = Entries (c);
-			lock (e)
-				return e.TryGetValue (Key (c), out var v) ? v : null;
-		}
+		static object? GetString (JavaCall c) => StringEntries.Get (Entries (c), c);
 
 		[JavaMethod ("saveString", "(" + S + S + C + ")" + O)]
-		static object? SaveString (JavaCall c)
-		{
-			var e = Entries (c);
-			lock (e) {
-				if (c.Str (1) is string v)
-					e [Key (c)] = v;
-				else
-					e.Remove (Key (c));
-			}
-			return null;
-		}
+		static object? SaveString (JavaCall c) => StringEntries.Save (Entries (c), c);
 
 		[JavaMethod ("deleteItem", "(" + S + C + ")" + O)]
-		static object? DeleteItem (JavaCall c)
-		{
-			var e = Entries (c);
-			lock (e)
-				e.Remove (Key (c));
-			return null;
-		}
+		static object? DeleteItem (JavaCall c) => StringEntries.Delete (Entries (c), c);
 
 		[JavaMethod ("clear", "(" + C + ")" + O)]
-		static object? Clear (JavaCall c)
-		{
-			var e = Entries (c);
-			lock (e)
-				e.Clear ();
-			return null;
-		}
+		static object? Clear (JavaCall c) => StringEntries.Clear (Entries (c));
 	}
 }
