@@ -35,6 +35,19 @@ namespace Program.Tests.P016 {
 			Assert.Equal (new byte [] { 9 }, HKDFParameters.SkipExtractParameters (ikm, new byte [] { 9 }).GetInfo ());
 		}
 
+		[Fact] // J016-10
+		public void DhKekGeneratorDerivesThePackagesKey ()
+		{
+			byte [] z = { 1, 2, 3, 4, 5, 6, 7, 8 }, info = { 9, 9 }, key = new byte [24], expected = new byte [24];
+			var kek = new Org.Bouncycastle.Crypto.Agreement.Kdf.DHKEKGenerator (new SHA1Digest ());
+			kek.Init (new Org.Bouncycastle.Crypto.Agreement.Kdf.DHKDFParameters (new Org.Bouncycastle.Asn1.ASN1ObjectIdentifier ("1.2.840.113549.1.9.16.3.6"), 192, z, info));
+			kek.GenerateBytes (key, 0, key.Length);
+			var reference = new Org.BouncyCastle.Crypto.Agreement.Kdf.DHKekGenerator (new Org.BouncyCastle.Crypto.Digests.Sha1Digest ());
+			reference.Init (new Org.BouncyCastle.Crypto.Agreement.Kdf.DHKdfParameters (new Org.BouncyCastle.Asn1.DerObjectIdentifier ("1.2.840.113549.1.9.16.3.6"), 192, z, info));
+			reference.GenerateBytes (expected, 0, expected.Length);
+			Assert.Equal (expected, key);
+		}
+
 		// Entropy handed in from managed code; the DRBG stand-in asks it through the Java interface.
 		sealed class FixedEntropy : Java.Lang.Object, IEntropySource {
 			readonly byte seed;

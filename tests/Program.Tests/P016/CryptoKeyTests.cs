@@ -32,8 +32,11 @@ namespace Program.Tests.P016 {
 		[Fact] // J016-7
 		public void GeneratorsMakeKeysOfTheirKind ()
 		{
+			var random = new Java.Security.SecureRandom ();
+			var settings = new KeyGenerationParameters (random, 128);
+			Assert.Same (random, settings.Random);
 			var keys = new CipherKeyGenerator ();
-			keys.Init (KeyGen ("org/bouncycastle/crypto/KeyGenerationParameters", "(Ljava/security/SecureRandom;I)V", new Java.Security.SecureRandom (), 128));
+			keys.Init (settings);
 			var k1 = keys.GenerateKey ();
 			Assert.Equal (16, k1.Length);
 			Assert.NotEqual (k1, keys.GenerateKey ());
@@ -115,6 +118,27 @@ namespace Program.Tests.P016 {
 			a.ValidateRound2PayloadReceived (b2);
 			b.ValidateRound2PayloadReceived (a2);
 			return (a, b);
+		}
+
+		[Fact] // J016-9
+		public void Srp6ClientAndTheReferenceServerAgreeThroughTheGeneratedVerifier ()
+		{
+			var group = Org.BouncyCastle.Crypto.Agreement.Srp.Srp6StandardGroups.rfc5054_1024;
+			var n = new Java.Math.BigInteger (group.N.ToString (16), 16);
+			var g = new Java.Math.BigInteger (group.G.ToString (16), 16);
+			byte [] salt = { 1, 2, 3, 4 }, id = Encoding.UTF8.GetBytes ("alice"), password = Encoding.UTF8.GetBytes ("password123");
+			var generator = new Org.Bouncycastle.Crypto.Agreement.Srp.SRP6VerifierGenerator ();
+			generator.Init (n, g, new Org.Bouncycastle.Crypto.Digests.SHA1Digest ());
+			var verifier = new Org.BouncyCastle.Math.BigInteger (generator.GenerateVerifier (salt, id, password).ToString (16), 16);
+
+			var client = new Org.Bouncycastle.Crypto.Agreement.Srp.SRP6Client ();
+			client.Init (n, g, new Org.Bouncycastle.Crypto.Digests.SHA1Digest (), new Java.Security.SecureRandom ());
+			var a = client.GenerateClientCredentials (salt, id, password)!;
+			var server = new Org.BouncyCastle.Crypto.Agreement.Srp.Srp6Server ();
+			server.Init (group, verifier, new Org.BouncyCastle.Crypto.Digests.Sha1Digest (), new Org.BouncyCastle.Security.SecureRandom ());
+			var b = server.GenerateServerCredentials ();
+			var serverSecret = server.CalculateSecret (new Org.BouncyCastle.Math.BigInteger (a.ToString (16), 16));
+			Assert.Equal (serverSecret.ToString (16), client.CalculateSecret (new Java.Math.BigInteger (b.ToString (16), 16))!.ToString (16));
 		}
 
 		[Fact] // J016-9

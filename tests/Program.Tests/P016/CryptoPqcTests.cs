@@ -9,15 +9,11 @@ using static Program.Tests.P016.CryptoJava;
 
 namespace Program.Tests.P016 {
 	public class CryptoPqcTests {
-		// LMS parameters as the Java side names them: LMSigParameters.lms_sha256_n32_h5, LMOtsParameters.sha256_n32_w4.
-		static Org.Bouncycastle.Crypto.KeyGenerationParameters HssParameters ()
+		// Two HSS levels of the LMS parameters lms_sha256_n32_h5 / sha256_n32_w4.
+		static HSSKeyGenerationParameters HssParameters ()
 		{
-			object? Field (string cls, string name) => Jvm.GetStaticField (Jvm.FindClass (cls), name, "L" + cls + ";");
-			var lms = Jvm.New ("org/bouncycastle/pqc/crypto/lms/LMSParameters", "(Lorg/bouncycastle/pqc/crypto/lms/LMSigParameters;Lorg/bouncycastle/pqc/crypto/lms/LMOtsParameters;)V",
-				Field ("org/bouncycastle/pqc/crypto/lms/LMSigParameters", "lms_sha256_n32_h5"), Field ("org/bouncycastle/pqc/crypto/lms/LMOtsParameters", "sha256_n32_w4"));
-			var levels = Jvm.Alloc ("[Lorg/bouncycastle/pqc/crypto/lms/LMSParameters;");
-			levels.Value = new JavaObject? [] { lms };
-			return KeyGen ("org/bouncycastle/pqc/crypto/lms/HSSKeyGenerationParameters", "([Lorg/bouncycastle/pqc/crypto/lms/LMSParameters;Ljava/security/SecureRandom;)V", levels, new Java.Security.SecureRandom ());
+			var lms = new LMSParameters (LMSigParameters.LmsSha256N32H5, LMOtsParameters.Sha256N32W4);
+			return new HSSKeyGenerationParameters (new [] { lms, lms }, new Java.Security.SecureRandom ());
 		}
 
 		[Fact] // J016-16
@@ -33,6 +29,9 @@ namespace Program.Tests.P016 {
 			signer.Init (false, Public (pair));
 			Assert.True (signer.VerifySignature (msg, sig));
 			Assert.False (signer.VerifySignature (Encoding.UTF8.GetBytes ("firmware v3"), sig));
+			var reference = new Org.BouncyCastle.Pqc.Crypto.Lms.HssSigner ();
+			reference.Init (false, (Org.BouncyCastle.Pqc.Crypto.Lms.HssPublicKeyParameters) Jvm.Of (Public (pair))!.Value!);
+			Assert.True (reference.VerifySignature (msg, sig));
 			Assert.Equal ("org/bouncycastle/pqc/crypto/lms/HSSPublicKeyParameters", Jvm.Of (Public (pair))!.ClassName);
 		}
 

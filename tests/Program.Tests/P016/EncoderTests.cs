@@ -29,6 +29,10 @@ namespace Program.Tests.P016 {
 			Assert.Equal ("65281", n.ToString ());
 			Assert.Equal (new byte [] { 0, 0, 0xff, 0x01 }, Org.Bouncycastle.Util.BigIntegers.AsUnsignedByteArray (4, n));
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => Org.Bouncycastle.Util.BigIntegers.AsUnsignedByteArray (1, n));
+			for (int i = 0; i < 20; i++) {
+				var r = int.Parse (Org.Bouncycastle.Util.BigIntegers.CreateRandomInRange (Java.Math.BigInteger.Ten!, new Java.Math.BigInteger ("20"), new Java.Security.SecureRandom ()).ToString ());
+				Assert.InRange (r, 10, 20);
+			}
 		}
 	}
 }

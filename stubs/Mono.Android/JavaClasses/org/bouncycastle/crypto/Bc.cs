@@ -79,8 +79,20 @@ namespace JavaClasses.Org.Bouncycastle.Crypto {
 		public static JavaObject? Big (BcBig? b)
 			=> b == null ? null : JavaClasses.Java.Math.BigInteger.Make (new N (b.ToByteArray (), isUnsigned: false, isBigEndian: true));
 
-		/// <summary>The package's SecureRandom for a java/security/SecureRandom argument (the platform generator).</summary>
-		public static BcSecurity.SecureRandom Random (JavaObject? o) => new BcSecurity.SecureRandom ();
+		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<BcSecurity.SecureRandom, JavaObject> randoms = new ();
+
+		/// <summary>The package's SecureRandom for a java/security/SecureRandom argument (the platform generator),
+		/// remembered with the Java object it was made for.</summary>
+		public static BcSecurity.SecureRandom Random (JavaObject? o)
+		{
+			var r = new BcSecurity.SecureRandom ();
+			if (o != null)
+				randoms.Add (r, o);
+			return r;
+		}
+
+		/// <summary>The java/security/SecureRandom argument a package SecureRandom was made for (null where none was given).</summary>
+		public static JavaObject? JavaRandom (BcSecurity.SecureRandom? r) => r != null && randoms.TryGetValue (r, out var o) ? o : null;
 
 		public static char [] Chars (JavaObject? o)
 			=> o?.Value as char [] ?? throw Jvm.Throw ("java/lang/NullPointerException", "password is null");

@@ -12,6 +12,6 @@ namespace JavaClasses.Org.Bouncycastle.Crypto {
 		static void Init (JavaCall c) => c.Self.Value = Bc.Run (() => new BcCrypto.KeyGenerationParameters (Bc.Random (c.Obj (0)), c.Int (1)));
 
 		[JavaMethod ("getStrength", "()I")] static object? GetStrength (JavaCall c) => Of (c.Self).Strength;
-		[JavaMethod ("getRandom", "()Ljava/security/SecureRandom;")] static object? GetRandom (JavaCall c) => Jvm.New ("java/security/SecureRandom");
+		[JavaMethod ("getRandom", "()Ljava/security/SecureRandom;")] static object? GetRandom (JavaCall c) => Bc.JavaRandom (Of (c.Self).Random);
 	}
 }

@@ -1,9 +1,10 @@
 // Stand-in Java class org/bouncycastle/util/BigIntegers (BouncyCastle): unsigned byte-array conversions of
-// java/math/BigInteger values.
+// java/math/BigInteger values, and random values in a range.
 using System;
 using Java.Interop;
 using N = System.Numerics.BigInteger;
 using JBig = JavaClasses.Java.Math.BigInteger;
+using BcUtil = Org.BouncyCastle.Utilities;
 
 namespace JavaClasses.Org.Bouncycastle.Util {
 	[JavaClass ("org/bouncycastle/util/BigIntegers")]
@@ -70,5 +71,9 @@ namespace JavaClasses.Org.Bouncycastle.Util {
 			var v = JBig.Of (c.Obj (0));
 			return v >= long.MinValue && v <= long.MaxValue ? (long) v : throw Jvm.Throw ("java/lang/ArithmeticException", "BigInteger out of long range");
 		}
+
+		[JavaMethod ("createRandomInRange", "(Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/security/SecureRandom;)Ljava/math/BigInteger;")]
+		static object? CreateRandomInRange (JavaCall c)
+			=> Crypto.Bc.Run (() => Crypto.Bc.Big (BcUtil.BigIntegers.CreateRandomInRange (Crypto.Bc.Big (c.Obj (0)), Crypto.Bc.Big (c.Obj (1)), Crypto.Bc.Random (c.Obj (2)))));
 	}
 }
