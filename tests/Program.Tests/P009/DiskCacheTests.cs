@@ -22,6 +22,16 @@ namespace Program.Tests.P009 {
 			public void Write (Stream os) => os.Write (bytes, 0, bytes.Length);
 		}
 
+		class FailingWriter : Java.Lang.Object, IWriterCallback {
+			public void Write (Stream os) => throw new Java.IO.IOException ("disk full");
+		}
+
+		class ErrorLogger : Java.Lang.Object, ICacheErrorLogger {
+			public readonly List<string> Logged = new List<string> ();
+			public void LogError (ICacheErrorLogger.CacheErrorCategory category, Java.Lang.Class clazz, string message, Java.Lang.Throwable throwable)
+				=> Logged.Add ($"{category.Name ()}:{clazz.Name}:{message}:{throwable.Message}");
+		}
+
 		class Listener : Java.Lang.Object, ICacheEventListener {
 			public readonly List<string> Heard = new List<string> ();
 			void Add (string what, ICacheEvent e) => Heard.Add (what + ":" + e.CacheKey?.UriString + ":" + e.ResourceId?.Length);
@@ -31,7 +41,7 @@ namespace Program.Tests.P009 {
 			public void OnMiss (ICacheEvent cacheEvent) => Add ("miss", cacheEvent);
 			public void OnReadException (ICacheEvent cacheEvent) => Add ("readException", cacheEvent);
 			public void OnWriteAttempt (ICacheEvent cacheEvent) => Add ("writeAttempt", cacheEvent);
-			public void OnWriteException (ICacheEvent cacheEvent) => Add ("writeException", cacheEvent);
+			public void OnWriteException (ICacheEvent cacheEvent) => Add ("writeException:" + cacheEvent.Exception.Message, cacheEvent);
 			public void OnWriteSuccess (ICacheEvent cacheEvent) => Add ("writeSuccess", cacheEvent);
 		}
 
@@ -48,6 +58,11 @@ namespace Program.Tests.P009 {
 		static DynamicDefaultDiskStorage Storage (BaseDirectory dir)
 			=> Java.Lang.Object.GetObject<DynamicDefaultDiskStorage> (Jvm.New ("com/facebook/cache/disk/DynamicDefaultDiskStorage",
 				"(ILcom/facebook/common/internal/Supplier;Ljava/lang/String;Lcom/facebook/cache/common/CacheErrorLogger;)V", 1, dir, "images", null).Handle, JniHandleOwnership.DoNotTransfer)!;
+
+		static JavaObject Cache (DynamicDefaultDiskStorage storage, Listener? listener, ErrorLogger? logger)
+			=> Jvm.New ("com/facebook/cache/disk/DiskStorageCache",
+				"(Lcom/facebook/cache/disk/DiskStorage;Lcom/facebook/cache/disk/EntryEvictionComparatorSupplier;Lcom/facebook/cache/disk/DiskStorageCache$Params;Lcom/facebook/cache/common/CacheEventListener;Lcom/facebook/cache/common/CacheErrorLogger;Lcom/facebook/common/disk/DiskTrimmableRegistry;Ljava/util/concurrent/Executor;Z)V",
+				storage, null, null, listener, logger, null, null, false);
 
 		[Fact]
 		public void ResourceInsertedIsFoundReadBackAndRemoved ()
@@ -83,9 +98,7 @@ namespace Program.Tests.P009 {
 		{
 			// J009-2 (the disk storage cache over DynamicDefaultDiskStorage reports to the C# listener)
 			var listener = new Listener ();
-			var cache = Jvm.New ("com/facebook/cache/disk/DiskStorageCache",
-				"(Lcom/facebook/cache/disk/DiskStorage;Lcom/facebook/cache/disk/EntryEvictionComparatorSupplier;Lcom/facebook/cache/disk/DiskStorageCache$Params;Lcom/facebook/cache/common/CacheEventListener;Lcom/facebook/cache/common/CacheErrorLogger;Lcom/facebook/common/disk/DiskTrimmableRegistry;Ljava/util/concurrent/Executor;Z)V",
-				Storage (new BaseDirectory ()), null, null, listener, null, null, null, false);
+			var cache = Cache (Storage (new BaseDirectory ()), listener, null);
 			const string sig = "(Lcom/facebook/cache/common/CacheKey;)Lcom/facebook/binaryresource/BinaryResource;";
 
 			Assert.Null (Jvm.Call (cache, "getResource", sig, new UriKey ("https://a/1.jpg")));
@@ -96,13 +109,26 @@ namespace Program.Tests.P009 {
 		}
 
 		[Fact]
+		public void FailedWriteIsHeardLoggedAndThrown ()
+		{
+			// J009-2 (a writer that throws: the listener hears it, the C# error logger logs it, the caller gets it)
+			var listener = new Listener ();
+			var logger = new ErrorLogger ();
+			var cache = Cache (Storage (new BaseDirectory ()), listener, logger);
+
+			var e = Assert.Throws<Java.IO.IOException> (() => Jvm.Call (cache, "insert", "(Lcom/facebook/cache/common/CacheKey;Lcom/facebook/cache/common/WriterCallback;)Lcom/facebook/binaryresource/BinaryResource;", new UriKey ("https://a/4.jpg"), new FailingWriter ()));
+			Assert.Equal ("disk full", e.Message);
+			Assert.Equal (new [] { "writeAttempt:https://a/4.jpg:27", "writeException:disk full:https://a/4.jpg:27" }, listener.Heard);
+			Assert.Equal (new [] { "WRITE_CALLBACK_ERROR:com.facebook.cache.disk.DiskStorageCache:insert:disk full" }, logger.Logged);
+			Assert.False ((bool) Jvm.Call (cache, "hasKey", "(Lcom/facebook/cache/common/CacheKey;)Z", new UriKey ("https://a/4.jpg"))!);
+		}
+
+		[Fact]
 		public void CacheKeyUriGivesTheResourceId ()
 		{
 			// J009-4
 			var storage = Storage (new BaseDirectory ());
-			var cache = Jvm.New ("com/facebook/cache/disk/DiskStorageCache",
-				"(Lcom/facebook/cache/disk/DiskStorage;Lcom/facebook/cache/disk/EntryEvictionComparatorSupplier;Lcom/facebook/cache/disk/DiskStorageCache$Params;Lcom/facebook/cache/common/CacheEventListener;Lcom/facebook/cache/common/CacheErrorLogger;Lcom/facebook/common/disk/DiskTrimmableRegistry;Ljava/util/concurrent/Executor;Z)V",
-				storage, null, null, null, null, null, null, false);
+			var cache = Cache (storage, null, null);
 			var key = new UriKey ("https://a/2.png");
 			Jvm.Call (cache, "insert", "(Lcom/facebook/cache/common/CacheKey;Lcom/facebook/cache/common/WriterCallback;)Lcom/facebook/binaryresource/BinaryResource;", key, new Writer (new byte [] { 4, 2 }));
 			Assert.True (key.UriReads > 0);

@@ -18,6 +18,11 @@ namespace Program.Tests.P009 {
 			}
 		}
 
+		class Observer : global::Java.Lang.Object, ICountingMemoryCache.IEntryStateObserver {
+			public readonly System.Collections.Generic.List<string> Heard = new System.Collections.Generic.List<string> ();
+			public void OnExclusivityChanged (global::Java.Lang.Object? key, bool isExclusive) => Heard.Add (key + ":" + isExclusive);
+		}
+
 		static T Make<T> (string className, string sig = "()V", params object?[] args) where T : class, IJavaObject
 			=> global::Java.Lang.Object.GetObject<T> (Jvm.New (className, sig, args).Handle, JniHandleOwnership.DoNotTransfer)!;
 
@@ -29,8 +34,9 @@ namespace Program.Tests.P009 {
 			// J009-3
 			var supplier = new ParamsSupplier ();
 			var trimStrategy = Make<BitmapMemoryCacheTrimStrategy> ("com/facebook/imagepipeline/cache/BitmapMemoryCacheTrimStrategy");
+			var observer = new Observer ();
 			var cache = Make<CountingLruBitmapMemoryCacheFactory> ("com/facebook/imagepipeline/cache/CountingLruBitmapMemoryCacheFactory")
-				.Create (supplier, null, trimStrategy, null);
+				.Create (supplier, null, trimStrategy, observer);
 			var k1 = new global::Java.Lang.String ("k1");
 			var k2 = new global::Java.Lang.String ("k2");
 			var k3 = new global::Java.Lang.String ("k3");
@@ -57,6 +63,9 @@ namespace Program.Tests.P009 {
 			cache.Trim (MemoryTrimType.OnSystemLowMemoryWhileAppInBackground);
 			Assert.False (cache.Contains (k1));
 			Assert.True (cache.Contains (k3));
+
+			// the factory's observer hears each entry of the two-argument cache go free, be taken and be evicted
+			Assert.Equal (new [] { "k1:True", "k2:True", "k1:False", "k1:True", "k2:False", "k1:False" }, observer.Heard);
 		}
 
 		[Fact]

@@ -1,6 +1,9 @@
 // Stand-in Java class com/facebook/cache/disk/DiskStorageCache (Fresco): the file cache over a disk
 // storage; a key's resource id is the URL-safe base64 SHA-1 of its URI string, and each lookup and
-// write is reported to the cache event listener (hit, miss, write attempt, write success).
+// write is reported to the cache event listener (hit, miss, write attempt, write success). A write that
+// fails with an IOException (the storage's inserter or the writer callback throws) sets the exception on the
+// cache event, is reported as a write exception, is logged to the cache error logger as WRITE_CALLBACK_ERROR
+// and goes on to the caller.
 using System;
 using System.Security.Cryptography;
 using System.Text;
@@ -10,12 +13,14 @@ namespace JavaClasses.Com.Facebook.Cache.Disk {
 	[JavaClass ("com/facebook/cache/disk/DiskStorageCache", Interfaces = new [] { "com/facebook/cache/disk/FileCache" })]
 	static class DiskStorageCache {
 		const string KeySig = "Lcom/facebook/cache/common/CacheKey;";
+		const string Category = "com/facebook/cache/common/CacheErrorLogger$CacheErrorCategory";
 
 		[JavaMethod ("<init>", "(Lcom/facebook/cache/disk/DiskStorage;Lcom/facebook/cache/disk/EntryEvictionComparatorSupplier;Lcom/facebook/cache/disk/DiskStorageCache$Params;Lcom/facebook/cache/common/CacheEventListener;Lcom/facebook/cache/common/CacheErrorLogger;Lcom/facebook/common/disk/DiskTrimmableRegistry;Ljava/util/concurrent/Executor;Z)V")]
 		static void Init (JavaCall c)
 		{
 			c.Self.Fields ["storage"] = c.Obj (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "diskStorage");
 			c.Self.Fields ["cacheEventListener"] = c.Obj (3);
+			c.Self.Fields ["cacheErrorLogger"] = c.Obj (4);
 		}
 
 		internal static string ResourceId (JavaObject key)
@@ -60,15 +65,24 @@ namespace JavaClasses.Com.Facebook.Cache.Disk {
 			cacheEvent.Fields ["cacheKey"] = key;
 			cacheEvent.Fields ["resourceId"] = Jvm.NewString (id);
 			Report (c, "onWriteAttempt", cacheEvent);
-			var inserter = (JavaObject) Jvm.Call (Storage (c), "insert", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/facebook/cache/disk/DiskStorage$Inserter;", id, key)!;
 			try {
-				Jvm.Call (inserter, "writeData", "(Lcom/facebook/cache/common/WriterCallback;Ljava/lang/Object;)V", c.Obj (1), key);
-				var resource = (JavaObject) Jvm.Call (inserter, "commit", "(Ljava/lang/Object;)Lcom/facebook/binaryresource/BinaryResource;", key)!;
-				cacheEvent.Fields ["itemSize"] = (long) Jvm.Call (resource, "size", "()J")!;
-				Report (c, "onWriteSuccess", cacheEvent);
-				return resource;
-			} finally {
-				Jvm.Call (inserter, "cleanUp", "()Z");
+				var inserter = (JavaObject) Jvm.Call (Storage (c), "insert", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/facebook/cache/disk/DiskStorage$Inserter;", id, key)!;
+				try {
+					Jvm.Call (inserter, "writeData", "(Lcom/facebook/cache/common/WriterCallback;Ljava/lang/Object;)V", c.Obj (1), key);
+					var resource = (JavaObject) Jvm.Call (inserter, "commit", "(Ljava/lang/Object;)Lcom/facebook/binaryresource/BinaryResource;", key)!;
+					cacheEvent.Fields ["itemSize"] = (long) Jvm.Call (resource, "size", "()J")!;
+					Report (c, "onWriteSuccess", cacheEvent);
+					return resource;
+				} finally {
+					Jvm.Call (inserter, "cleanUp", "()Z");
+				}
+			} catch (global::Java.Lang.Throwable e) when (Jvm.Get (e.Handle) is JavaObject exception && exception.Class.IsAssignableTo (Jvm.FindClass ("java/io/IOException"))) {
+				cacheEvent.Fields ["exception"] = exception;
+				Report (c, "onWriteException", cacheEvent);
+				if (c.Self.Fields ["cacheErrorLogger"] is JavaObject logger)
+					Jvm.Call (logger, "logError", "(Lcom/facebook/cache/common/CacheErrorLogger$CacheErrorCategory;Ljava/lang/Class;Ljava/lang/String;Ljava/lang/Throwable;)V",
+						Jvm.GetStaticField (Jvm.FindClass (Category), "WRITE_CALLBACK_ERROR", "L" + Category + ";"), c.Self.Class.ClassObject, "insert", exception);
+				throw;
 			}
 		}
 

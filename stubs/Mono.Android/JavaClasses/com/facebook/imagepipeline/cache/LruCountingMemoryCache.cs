@@ -2,7 +2,8 @@
 // memory cache. Each entry counts the client references handed out; entries no client holds wait in LRU
 // order in the eviction queue, which is trimmed to the limits of the MemoryCacheParams that the supplier
 // gives (entry count and byte size of the cache and of the queue, largest entry size) and by the trim
-// strategy's ratio on trim(). A value's size is a bitmap's byte count, else its getSizeInBytes().
+// strategy's ratio on trim(). A value's size is a bitmap's byte count, else its getSizeInBytes(). An entry's
+// entry-state observer (the one given to cache, else the cache's own) hears its exclusivity changes.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -118,7 +119,7 @@ namespace JavaClasses.Com.Facebook.Imagepipeline.Cache {
 		}
 
 		[JavaMethod ("cache", "(Ljava/lang/Object;Lcom/facebook/common/references/CloseableReference;)Lcom/facebook/common/references/CloseableReference;")]
-		static object? Cache (JavaCall c) => CacheValue (c, null);
+		static object? Cache (JavaCall c) => CacheValue (c, S (c).Observer);
 
 		[JavaMethod ("cache", "(Ljava/lang/Object;Lcom/facebook/common/references/CloseableReference;Lcom/facebook/imagepipeline/cache/CountingMemoryCache$EntryStateObserver;)Lcom/facebook/common/references/CloseableReference;")]
 		static object? CacheObserved (JavaCall c) => CacheValue (c, c.Obj (2) ?? S (c).Observer);
