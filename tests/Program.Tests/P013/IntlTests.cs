@@ -10,6 +10,7 @@ namespace Program.Tests.P013 {
 	public class IntlTests {
 		// 2021-01-02T15:04:05Z as a JS time value
 		static readonly double Time = new DateTimeOffset (2021, 1, 2, 15, 4, 5, TimeSpan.Zero).ToUnixTimeMilliseconds ();
+		static readonly double July14 = new DateTimeOffset (2023, 7, 14, 12, 0, 0, TimeSpan.Zero).ToUnixTimeMilliseconds ();
 
 		static JavaObject JList (params string [] items) => JavaCollections.NewList (items);
 
@@ -65,6 +66,10 @@ namespace Program.Tests.P013 {
 			var de = Make<DateTimeFormat> ("DateTimeFormat", new [] { "de-DE" }, ("timeZone", "utc"), ("year", "numeric"), ("month", "long"), ("day", "numeric"));
 			Assert.Equal ("2. Januar 2021", de.Format (Time));
 			Assert.Equal ("UTC", Str (de.ResolvedOptions ()! ["timeZone"]));
+			var thai = Make<DateTimeFormat> ("DateTimeFormat", new [] { "th-TH" }, ("timeZone", "UTC"));
+			Assert.Equal (("14/7/2566", "buddhist"), (thai.Format (July14), Str (thai.ResolvedOptions ()! ["calendar"])));
+			var gregorian = Make<DateTimeFormat> ("DateTimeFormat", new [] { "th-TH-u-ca-gregory" }, ("timeZone", "UTC"));
+			Assert.Equal (("14/7/2023", "gregory", "th-TH-u-ca-gregory"), (gregorian.Format (July14), Str (gregorian.ResolvedOptions ()! ["calendar"]), Str (gregorian.ResolvedOptions ()! ["locale"])));
 
 			var time = Make<DateTimeFormat> ("DateTimeFormat", new [] { "en-US" }, ("timeZone", "America/New_York"), ("hour", "numeric"), ("minute", "2-digit"));
 			var parts = Parts (time.FormatToParts (Time)!);
@@ -84,6 +89,10 @@ namespace Program.Tests.P013 {
 			Assert.Equal ("1.234,5", Make<NumberFormat> ("NumberFormat", new [] { "de-DE" }).Format (1234.5));
 			Assert.Equal ("1.234,50\u00a0€", Make<NumberFormat> ("NumberFormat", new [] { "de-DE" }, ("style", "currency"), ("currency", "EUR")).Format (1234.5));
 			Assert.Equal ("25%", Make<NumberFormat> ("NumberFormat", new [] { "en-US" }, ("style", "percent")).Format (0.25));
+			var arabic = Make<NumberFormat> ("NumberFormat", new [] { "ar-EG" });
+			Assert.Equal (("١٬٢٣٤٫٥", "arab"), (arabic.Format (1234.5), Str (arabic.ResolvedOptions () ["numberingSystem"])));
+			var latin = Make<NumberFormat> ("NumberFormat", new [] { "ar-EG-u-nu-latn" });
+			Assert.Equal (("1,234.5", "latn"), (latin.Format (1234.5), Str (latin.ResolvedOptions () ["numberingSystem"])));
 
 			Assert.Equal (new [] { ("minusSign", "-"), ("integer", "1"), ("group", "."), ("integer", "234"), ("decimal", ","), ("fraction", "5") },
 				Parts (Make<NumberFormat> ("NumberFormat", new [] { "de-DE" }).FormatToParts (-1234.5)));
@@ -146,6 +155,16 @@ namespace Program.Tests.P013 {
 		static T Platform<T> (string cls) where T : class, IJavaObject
 			=> Java.Lang.Object.GetObject<T> (Jvm.New ("com/facebook/hermes/intl/" + cls).Handle, JniHandleOwnership.DoNotTransfer)!;
 
+		// The field of each run of a formatToParts iterator, as fieldToString names it.
+		static List<string> Fields (Java.Text.IAttributedCharacterIterator it, Func<Java.Text.AttributedCharacterIteratorAttribute, string?> fieldToString)
+		{
+			var r = new List<string> ();
+			for (it.First (); it.Index < it.EndIndex; it.SetIndex (it.RunLimit))
+				foreach (var a in it.Attributes!)
+					r.Add (fieldToString (a.Key)!);
+			return r;
+		}
+
 		[Fact] // J013-6
 		public void PlatformBackEnds ()
 		{
@@ -160,16 +179,30 @@ namespace Program.Tests.P013 {
 				.Configure (LocaleObjectICU.CreateFromLocaleId ("de-DE"), "latn", IPlatformNumberFormatter.Style.Decimal, IPlatformNumberFormatter.CurrencySign.Standard, IPlatformNumberFormatter.Notation.Standard, IPlatformNumberFormatter.CompactDisplay.Short)!
 				.SetFractionDigits (IPlatformNumberFormatter.RoundingType.FractionDigits, 2, 2)!;
 			Assert.Equal ("1.234,50", numbers.Format (1234.5));
+			numbers.SetFractionDigits (IPlatformNumberFormatter.RoundingType.FractionDigits, 0, 3);
+			Assert.Equal (new [] { "minusSign", "integer", "group", "integer", "decimal", "fraction" }, Fields (numbers.FormatToParts (-1234.5)!, a => numbers.FieldToString (a, -1234.5)));
+			var arabic = Platform<IPlatformNumberFormatter> ("PlatformNumberFormatterICU");
+			Assert.Equal ("arab", arabic.GetDefaultNumberingSystem (LocaleObjectICU.CreateFromLocaleId ("ar-EG")));
+			Assert.Equal ("latn", arabic.GetDefaultNumberingSystem (LocaleObjectICU.CreateFromLocaleId ("ar-EG-u-nu-latn")));
+			arabic.Configure (LocaleObjectICU.CreateFromLocaleId ("ar-EG"), "", IPlatformNumberFormatter.Style.Decimal, IPlatformNumberFormatter.CurrencySign.Standard, IPlatformNumberFormatter.Notation.Standard, IPlatformNumberFormatter.CompactDisplay.Short);
+			Assert.Equal ("١٬٢٣٤٫٥", arabic.Format (1234.5));
 			Assert.Equal (0, PlatformNumberFormatterICU.GetCurrencyDigits ("JPY"));
 
 			var dates = Platform<IPlatformDateTimeFormatter> ("PlatformDateTimeFormatterICU");
 			var locale = new FixedLocale ("en-GB");
 			var U = IPlatformDateTimeFormatter.Hour.Undefined;
-			dates.Configure (locale, "gregory", "latn", IPlatformDateTimeFormatter.FormatMatcher.Bestfit, IPlatformDateTimeFormatter.WeekDay.Undefined, IPlatformDateTimeFormatter.Era.Undefined,
-				IPlatformDateTimeFormatter.Year.Numeric, IPlatformDateTimeFormatter.Month.Digit2, IPlatformDateTimeFormatter.Day.Digit2, U, IPlatformDateTimeFormatter.Minute.Undefined,
-				IPlatformDateTimeFormatter.Second.Undefined, IPlatformDateTimeFormatter.TimeZoneName.Undefined, IPlatformDateTimeFormatter.HourCycle.Undefined, new Java.Lang.String ("UTC"));
+			void Configure (ILocaleObject l, IPlatformDateTimeFormatter.Month month, IPlatformDateTimeFormatter.Day day)
+				=> dates.Configure (l, "gregory", "latn", IPlatformDateTimeFormatter.FormatMatcher.Bestfit, IPlatformDateTimeFormatter.WeekDay.Undefined, IPlatformDateTimeFormatter.Era.Undefined,
+					IPlatformDateTimeFormatter.Year.Numeric, month, day, U, IPlatformDateTimeFormatter.Minute.Undefined,
+					IPlatformDateTimeFormatter.Second.Undefined, IPlatformDateTimeFormatter.TimeZoneName.Undefined, IPlatformDateTimeFormatter.HourCycle.Undefined, new Java.Lang.String ("UTC"));
+			Configure (locale, IPlatformDateTimeFormatter.Month.Digit2, IPlatformDateTimeFormatter.Day.Digit2);
 			Assert.Equal ("02/01/2021", dates.Format (Time));
 			Assert.Equal ("H23", dates.GetDefaultHourCycle (locale)!.Name ());
+			Configure (new FixedLocale ("en-US"), IPlatformDateTimeFormatter.Month.Numeric, IPlatformDateTimeFormatter.Day.Numeric);
+			Assert.Equal (new [] { "month", "literal", "day", "literal", "year" }, Fields (dates.FormatToParts (July14)!, a => dates.FieldToString (a, null)));
+			Assert.Equal ("buddhist", dates.GetDefaultCalendarName (new FixedLocale ("th-TH")));
+			Assert.Equal ("gregory", dates.GetDefaultCalendarName (new FixedLocale ("th-TH-u-ca-gregory")));
+			Assert.Equal ("arab", dates.GetDefaultNumberingSystem (new FixedLocale ("ar-EG")));
 		}
 
 		[Fact] // J013-7

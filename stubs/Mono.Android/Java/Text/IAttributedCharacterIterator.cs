@@ -1,9 +1,13 @@
 // Stand-in for Java.Text.IAttributedCharacterIterator (Mono.Android): the java.text.AttributedCharacterIterator
-// interface; the parts only pass it through (formatToParts results), they call none of its members.
+// interface (the parts' formatToParts results), with the members that read a run's limit and attributes.
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Java.Text {
 	[Register ("java/text/AttributedCharacterIterator", "", "Java.Text.IAttributedCharacterIteratorInvoker")]
-	public partial interface IAttributedCharacterIterator : IJavaObject, Java.Interop.IJavaPeerable {
+	public partial interface IAttributedCharacterIterator : ICharacterIterator {
+		IDictionary<AttributedCharacterIteratorAttribute, Java.Lang.Object>? Attributes { [Register ("getAttributes", "()Ljava/util/Map;", "")] get; }
+
+		int RunLimit { [Register ("getRunLimit", "()I", "")] get; }
 	}
 }

@@ -1,7 +1,8 @@
 // Stand-in Java class com/facebook/hermes/intl/DateTimeFormat (Hermes Intl): Intl.DateTimeFormat,
 // created by the engine from a locale list and an options map (ECMA-402 InitializeDateTimeFormat);
 // formats a JS time value with the resolved locale's .NET (ICU) patterns and names, in the time zone
-// asked for (TimeZoneInfo, IANA ids).
+// asked for (TimeZoneInfo, IANA ids), in the calendar and digits of its -u-ca-/-u-nu- keywords where they
+// are supported, else the locale's own (see IntlSystems).
 using System.Collections.Generic;
 using System.Linq;
 using Java.Interop;
@@ -20,8 +21,8 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 			var hourCycle = IntlSupport.GetStringOption (o, "hourCycle", new [] { "h11", "h12", "h23", "h24" }, null);
 			s.Locale = IntlSupport.Resolve (requested, new [] { "ca", "nu", "hc" });
 			hourCycle ??= s.Locale.Keyword ("hc");
-			s.Locale.Keywords.Remove ("ca");
-			s.Locale.Keywords.Remove ("nu");
+			s.Calendar = IntlSystems.Resolve (s.Locale, "ca", null);
+			s.NumberingSystem = IntlSystems.Resolve (s.Locale, "nu", null);
 			s.Locale.Keywords.Remove ("hc");
 			var tz = IntlSupport.GetStringOption (o, "timeZone", null, null);
 			if (tz != null)
@@ -67,8 +68,8 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 			var s = c.Self.State<DateSpec> ();
 			var r = new Dictionary<string, object?> {
 				["locale"] = s.Locale.ToTag (),
-				["calendar"] = "gregory",
-				["numberingSystem"] = "latn",
+				["calendar"] = s.CalendarName,
+				["numberingSystem"] = s.NumberingName,
 				["timeZone"] = s.TimeZone,
 			};
 			if (s.Hour != null) {

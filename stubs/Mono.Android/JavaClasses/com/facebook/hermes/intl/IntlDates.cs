@@ -1,6 +1,7 @@
 // Shared date formatting of the Hermes Intl stand-ins (DateTimeFormat, PlatformDateTimeFormatter*):
 // ECMA-402 component options turned into a pattern from the locale's .NET (ICU) date and time
-// patterns, then formatted field by field into {type, value} parts, in a time zone of TimeZoneInfo.
+// patterns, then formatted field by field into {type, value} parts, in a time zone of TimeZoneInfo, in the
+// calendar and with the digits of IntlSystems.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -12,9 +13,13 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 		public LocaleId Locale = LocaleId.Parse ("en-US");
 		public string? Weekday, Era, Year, Month, Day, Hour, Minute, Second, TimeZoneName;
 		public string? HourCycle;
+		/// <summary>The calendar and numbering system configured; null for the locale's own (see IntlSystems).</summary>
+		public string? Calendar, NumberingSystem;
 		public string TimeZone = DefaultTimeZone ();
 
 		CultureInfo Culture => IntlSupport.Culture (Locale);
+		public string CalendarName => Calendar ?? IntlSystems.CalendarOf (Locale);
+		public string NumberingName => NumberingSystem ?? IntlSystems.NumberingOf (Locale);
 
 		/// <summary>ToDateTimeOptions: with no date or time component asked for, year, month and day are numeric.</summary>
 		public void ApplyDefaults ()
@@ -58,14 +63,14 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 			var zone = TimeZone == "UTC" ? TimeZoneInfo.Utc : TimeZoneInfo.FindSystemTimeZoneById (TimeZone);
 			var utc = DateTimeOffset.FromUnixTimeMilliseconds ((long) Math.Floor (ms));
 			var local = TimeZoneInfo.ConvertTime (utc, zone);
-			var dtf = Culture.DateTimeFormat;
+			var (dtf, calendar) = IntlSystems.DateFormat (Culture, CalendarName);
 			var parts = new List<KeyValuePair<string, string>> ();
 			foreach (var (type, token) in Pattern (dtf)) {
-				var value = type == "literal" ? token : Field (type, token, local, dtf, zone);
+				var value = type == "literal" ? token : Field (type, token, local, dtf, calendar, zone);
 				if (value.Length > 0)
 					parts.Add (new KeyValuePair<string, string> (type, value));
 			}
-			return parts;
+			return IntlSystems.Localize (parts, IntlSystems.NumberCulture (Locale, NumberingName));
 		}
 
 		string HourCycleInUse () => HourCycle ?? DefaultHourCycle ();
@@ -165,21 +170,23 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 			return r;
 		}
 
-		string Field (string type, string width, DateTimeOffset t, DateTimeFormatInfo dtf, TimeZoneInfo zone)
+		string Field (string type, string width, DateTimeOffset t, DateTimeFormatInfo dtf, Calendar calendar, TimeZoneInfo zone)
 		{
 			string Num (int v) => width == "2-digit" ? (v % 100).ToString ("00", CultureInfo.InvariantCulture) : v.ToString (CultureInfo.InvariantCulture);
 			switch (type) {
 			case "year":
-				return Num (t.Year);
-			case "month":
+				return Num (calendar.GetYear (t.DateTime));
+			case "month": {
+				int m = calendar.GetMonth (t.DateTime);
 				return width switch {
-					"long" => Day != null ? dtf.MonthGenitiveNames [t.Month - 1] : dtf.MonthNames [t.Month - 1],
-					"short" => Day != null ? dtf.AbbreviatedMonthGenitiveNames [t.Month - 1] : dtf.AbbreviatedMonthNames [t.Month - 1],
-					"narrow" => dtf.MonthNames [t.Month - 1].Substring (0, 1).ToUpper (Culture),
-					_ => Num (t.Month),
+					"long" => Day != null ? dtf.MonthGenitiveNames [m - 1] : dtf.MonthNames [m - 1],
+					"short" => Day != null ? dtf.AbbreviatedMonthGenitiveNames [m - 1] : dtf.AbbreviatedMonthNames [m - 1],
+					"narrow" => dtf.MonthNames [m - 1].Substring (0, 1).ToUpper (Culture),
+					_ => Num (m),
 				};
+			}
 			case "day":
-				return Num (t.Day);
+				return Num (calendar.GetDayOfMonth (t.DateTime));
 			case "weekday":
 				return width switch {
 					"short" => dtf.AbbreviatedDayNames [(int) t.DayOfWeek],
@@ -187,7 +194,7 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 					_ => dtf.DayNames [(int) t.DayOfWeek],
 				};
 			case "era":
-				return width == "long" ? dtf.GetEraName (1) : dtf.GetAbbreviatedEraName (1);
+				return width == "long" ? dtf.GetEraName (dtf.Calendar.GetEra (t.DateTime)) : dtf.GetAbbreviatedEraName (dtf.Calendar.GetEra (t.DateTime));
 			case "hour": {
 				int h = t.Hour;
 				switch (HourCycleInUse ()) {

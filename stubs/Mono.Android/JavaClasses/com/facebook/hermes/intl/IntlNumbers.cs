@@ -1,6 +1,7 @@
 // Shared number formatting of the Hermes Intl stand-ins (NumberFormat, PlatformNumberFormatterICU):
 // ECMA-402 digit options, grouping, sign display, percent/currency/unit styles and notations, done
-// with the separators, group sizes and patterns of .NET globalization (ICU), as {type, value} parts.
+// with the separators, group sizes and patterns of .NET globalization (ICU), as {type, value} parts,
+// in the digits of the numbering system (see IntlSystems).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -25,8 +26,11 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 		public int? MaximumSignificantDigits;
 		public bool UseGrouping = true;
 		public string SignDisplay = "auto";
+		/// <summary>The numbering system configured; null for the locale's own (see IntlSystems).</summary>
+		public string? NumberingSystem;
 
-		CultureInfo Culture => IntlSupport.Culture (Locale);
+		public string NumberingName => NumberingSystem ?? IntlSystems.NumberingOf (Locale);
+		CultureInfo Culture => IntlSystems.NumberCulture (Locale, NumberingName);
 
 		public string Format (double x) => string.Concat (Parts (x).Select (p => p.Value));
 
@@ -142,7 +146,7 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 				if (sign != null) Add (signType, sign);
 				parts.AddRange (number);
 			}
-			return parts;
+			return IntlSystems.Localize (parts, Culture);
 		}
 
 		/// <summary>The rounded absolute value as plain digits with a '.' (fraction or significant digits).</summary>

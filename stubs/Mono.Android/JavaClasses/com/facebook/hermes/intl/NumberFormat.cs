@@ -1,6 +1,7 @@
 // Stand-in Java class com/facebook/hermes/intl/NumberFormat (Hermes Intl): Intl.NumberFormat, created
 // by the engine from a locale list and an options map (ECMA-402 InitializeNumberFormat); formats with
-// the separators and patterns of the resolved locale in .NET globalization (ICU).
+// the separators and patterns of the resolved locale in .NET globalization (ICU), in the numbering system
+// of its numberingSystem option or -u-nu- keyword (see IntlSystems).
 using System.Collections.Generic;
 using System.Linq;
 using Java.Interop;
@@ -19,7 +20,7 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 			if (nu != null && (nu.Length < 3 || nu.Length > 8 || !nu.All (char.IsLetterOrDigit)))
 				throw IntlSupport.RangeError ("Invalid numberingSystem: " + nu);
 			s.Locale = IntlSupport.Resolve (requested, new [] { "nu" });
-			s.Locale.Keywords.Remove ("nu");
+			s.NumberingSystem = IntlSystems.Resolve (s.Locale, "nu", nu);
 			s.Style = IntlSupport.GetStringOption (o, "style", new [] { "decimal", "percent", "currency", "unit" }, "decimal")!;
 			var currency = IntlSupport.GetStringOption (o, "currency", null, null);
 			if (currency != null && !NumberSpec.IsWellFormedCurrency (currency))
@@ -80,7 +81,7 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 			var s = c.Self.State<NumberSpec> ();
 			var r = new Dictionary<string, object?> {
 				["locale"] = s.Locale.ToTag (),
-				["numberingSystem"] = "latn",
+				["numberingSystem"] = s.NumberingName,
 				["style"] = s.Style,
 			};
 			if (s.Style == "currency") {

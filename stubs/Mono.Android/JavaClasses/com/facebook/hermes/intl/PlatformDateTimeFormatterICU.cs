@@ -1,7 +1,9 @@
 // Stand-in Java classes com/facebook/hermes/intl/PlatformDateTimeFormatterICU and
 // PlatformDateTimeFormatterAndroid (Hermes Intl): the IPlatformDateTimeFormatter back ends, both
-// formatting a JS time value with the configured locale's .NET (ICU) patterns (see IntlDates) and
-// answering the locale defaults (calendar, hour cycle, numbering system, time zone).
+// formatting a JS time value with the configured locale's .NET (ICU) patterns (see IntlDates), also as
+// the parts of an AttributedCharacterIterator (see IntlParts), and answering the locale defaults
+// (calendar, hour cycle, numbering system, time zone). The configured calendar and numbering system win
+// over the locale's -u-ca-/-u-nu- keywords where they are supported (see IntlSystems).
 using Java.Interop;
 
 namespace JavaClasses.Com.Facebook.Hermes.Intl {
@@ -16,6 +18,8 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 		{
 			var s = c.Self.State<DateSpec> ();
 			s.Locale = IntlLocaleArgs.Of (c.Obj (0));
+			s.Calendar = IntlSystems.Resolve (s.Locale, "ca", c.Str (1));
+			s.NumberingSystem = IntlSystems.Resolve (s.Locale, "nu", c.Str (2));
 			s.Weekday = IntlLocaleArgs.Option (c.Obj (4));
 			s.Era = IntlLocaleArgs.Option (c.Obj (5));
 			s.Year = IntlLocaleArgs.Option (c.Obj (6));
@@ -34,20 +38,24 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 		[JavaMethod ("format", "(D)Ljava/lang/String;")]
 		static object? Format (JavaCall c) => c.Self.State<DateSpec> ().Format (c.Double (0));
 
+		[JavaMethod ("formatToParts", "(D)Ljava/text/AttributedCharacterIterator;")]
+		static object? FormatToParts (JavaCall c) => IntlParts.Iterator (c.Self.State<DateSpec> ().Parts (c.Double (0)));
+
+		[JavaMethod ("fieldToString", "(Ljava/text/AttributedCharacterIterator$Attribute;Ljava/lang/String;)Ljava/lang/String;")]
+		static object? FieldToString (JavaCall c) => IntlParts.FieldToString (c.Obj (0));
+
 		[JavaMethod ("getAvailableLocales", "()[Ljava/lang/String;")]
 		static object? GetAvailableLocales (JavaCall c) => IntlSupport.AvailableTags ();
 
-		// Only the Gregorian calendar is formatted here.
 		[JavaMethod ("getDefaultCalendarName", "(Lcom/facebook/hermes/intl/ILocaleObject;)Ljava/lang/String;")]
-		static object? GetDefaultCalendarName (JavaCall c) { IntlLocaleArgs.Of (c.Obj (0)); return "gregory"; }
+		static object? GetDefaultCalendarName (JavaCall c) => IntlSystems.CalendarOf (IntlLocaleArgs.Of (c.Obj (0)));
 
 		[JavaMethod ("getDefaultHourCycle", "(Lcom/facebook/hermes/intl/ILocaleObject;)Lcom/facebook/hermes/intl/IPlatformDateTimeFormatter$HourCycle;")]
 		static object? GetDefaultHourCycle (JavaCall c)
 			=> IntlSupport.EnumConstant ("com/facebook/hermes/intl/IPlatformDateTimeFormatter$HourCycle", new DateSpec { Locale = IntlLocaleArgs.Of (c.Obj (0)) }.DefaultHourCycle ().ToUpperInvariant ());
 
-		// Digits are formatted as Latin digits here.
 		[JavaMethod ("getDefaultNumberingSystem", "(Lcom/facebook/hermes/intl/ILocaleObject;)Ljava/lang/String;")]
-		static object? GetDefaultNumberingSystem (JavaCall c) { IntlLocaleArgs.Of (c.Obj (0)); return "latn"; }
+		static object? GetDefaultNumberingSystem (JavaCall c) => IntlSystems.NumberingOf (IntlLocaleArgs.Of (c.Obj (0)));
 
 		[JavaMethod ("getDefaultTimeZone", "(Lcom/facebook/hermes/intl/ILocaleObject;)Ljava/lang/String;")]
 		static object? GetDefaultTimeZone (JavaCall c) => DateSpec.DefaultTimeZone ();

@@ -1,6 +1,8 @@
 // Stand-in Java class com/facebook/hermes/intl/PlatformNumberFormatterICU (Hermes Intl): the
 // IPlatformNumberFormatter back end; its setters fill a number spec and format uses the configured
-// locale's .NET (ICU) separators and patterns (see IntlNumbers).
+// locale's .NET (ICU) separators and patterns (see IntlNumbers), also as the parts of an
+// AttributedCharacterIterator (see IntlParts), in the configured numbering system where it is supported,
+// else the locale's (see IntlSystems).
 using Java.Interop;
 
 namespace JavaClasses.Com.Facebook.Hermes.Intl {
@@ -16,6 +18,7 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 		{
 			var s = c.Self.State<NumberSpec> ();
 			s.Locale = IntlLocaleArgs.Of (c.Obj (0));
+			s.NumberingSystem = IntlSystems.Resolve (s.Locale, "nu", c.Str (1));
 			s.Style = IntlLocaleArgs.Option (c.Obj (2)) ?? "decimal";
 			s.CurrencySign = IntlLocaleArgs.Option (c.Obj (3)) ?? "standard";
 			s.Notation = IntlLocaleArgs.Option (c.Obj (4)) ?? "standard";
@@ -76,8 +79,14 @@ namespace JavaClasses.Com.Facebook.Hermes.Intl {
 		[JavaMethod ("format", "(D)Ljava/lang/String;")]
 		static object? Format (JavaCall c) => c.Self.State<NumberSpec> ().Format (c.Double (0));
 
+		[JavaMethod ("formatToParts", "(D)Ljava/text/AttributedCharacterIterator;")]
+		static object? FormatToParts (JavaCall c) => IntlParts.Iterator (c.Self.State<NumberSpec> ().Parts (c.Double (0)));
+
+		[JavaMethod ("fieldToString", "(Ljava/text/AttributedCharacterIterator$Attribute;D)Ljava/lang/String;")]
+		static object? FieldToString (JavaCall c) => IntlParts.FieldToString (c.Obj (0));
+
 		[JavaMethod ("getDefaultNumberingSystem", "(Lcom/facebook/hermes/intl/ILocaleObject;)Ljava/lang/String;")]
-		static object? GetDefaultNumberingSystem (JavaCall c) { IntlLocaleArgs.Of (c.Obj (0)); return "latn"; }
+		static object? GetDefaultNumberingSystem (JavaCall c) => IntlSystems.NumberingOf (IntlLocaleArgs.Of (c.Obj (0)));
 
 		[JavaMethod ("getAvailableLocales", "()[Ljava/lang/String;")]
 		static object? GetAvailableLocales (JavaCall c) => IntlSupport.AvailableTags ();
