@@ -19,7 +19,8 @@ namespace Program.Tests.P006 {
 		const string Layout = """
 			{ "type": "vertical", "elements": [
 				{ "type": "text", "text": "Hello" },
-				{ "type": "button", "title": "Go", "click": { "actions": [ { "type": "publishText", "text": "Go" } ] } } ] }
+				{ "type": "button", "title": "Go", "click": { "actions": [ { "type": "publishText", "text": "Go" } ] } },
+				{ "type": "image", "url": "https://example.com/cat.png", "caption": "A cat" } ] }
 			""";
 
 		const string QuickReplies = """
@@ -57,6 +58,7 @@ namespace Program.Tests.P006 {
 			Assert.Equal ("Go", go.Text);
 			Assert.True (go.PerformClick ());
 			Assert.Equal (new [] { "PublishTextAction(text=Go)" }, builder.Activated);
+			Assert.Equal ("A cat", Assert.IsType<ImageView> (layout.GetChildAt (2)).ContentDescription);
 			Assert.False (layout.GetChildAt (0)!.PerformClick ());
 			builder.Visit ((Xamarin.WelraRa.StructuredContent.Data.Model.Elements.Basic.TextElement) Parse ("""{ "type": "text", "text": "Solo" }"""));
 			Assert.Equal ("Solo", ((TextView) root.GetChildAt (1)!).Text);

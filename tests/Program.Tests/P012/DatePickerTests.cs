@@ -4,6 +4,7 @@ using Java.Interop;
 using Java.Util;
 using Xamarin.WelraRa.DatePicker.Calendar.Models;
 using Xamarin.WelraRa.DatePicker.Calendar.Views;
+using Xamarin.WelraRa.DatePicker.DataBinding;
 using Xunit;
 
 namespace Program.Tests.P012 {
@@ -85,6 +86,12 @@ namespace Program.Tests.P012 {
 			var click = Assert.Single (clicks.Clicks);
 			Assert.Equal (Millis (2024, 6, 10), click.Date);
 			Assert.Equal (day.Handle, click.View!.Handle);
+			var text = LpLayoutCalendarDayBinding.Bind (view.GetChildAt (9)!).DayOfMonthText;
+			var serif = Android.Graphics.Typeface.Create ("serif", Android.Graphics.TypefaceStyle.Bold)!;
+			day.SetTypeface (serif);
+			day.SelectedDateColor = 0x123456;
+			day.RefreshLayout ();
+			Assert.Equal (("10", 0x123456, serif.Handle), (text.Text, text.CurrentTextColor, text.Typeface!.Handle));
 			Assert.Same (ILPIDateView.DateState.Start, ILPIDateView.DateState.ValueOf ("START"));
 			Assert.Equal (ILPICalendarDateRangeManager.DateSelectionState.LastDate!.Ordinal (), ILPICalendarDateRangeManager.DateSelectionState.ValueOf ("LAST_DATE").Ordinal ());
 			Assert.Equal ("yyyyMMddHHmm", ILPICalendarDateRangeManager.DateFormat);

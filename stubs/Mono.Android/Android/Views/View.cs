@@ -1,4 +1,4 @@
-// Stand-in for Android.Views.View (Mono.Android): the managed peer of an android.view.View (its parent and tag are kept by the stand-in Java class).
+// Stand-in for Android.Views.View (Mono.Android): the managed peer of an android.view.View (its parent, tag and content description are kept by the stand-in Java class).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -32,6 +32,15 @@ namespace Android.Views {
 				const string __id = "getContext.()Landroid/content/Context;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 				return Java.Lang.Object.GetObject<Android.Content.Context> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe string? ContentDescription {
+			[Register ("getContentDescription", "()Ljava/lang/CharSequence;", "")]
+			get {
+				const string __id = "getContentDescription.()Ljava/lang/CharSequence;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

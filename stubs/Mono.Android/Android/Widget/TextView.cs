@@ -1,4 +1,4 @@
-// Stand-in for Android.Widget.TextView (Mono.Android): a view showing text (kept on the Java side,
+// Stand-in for Android.Widget.TextView (Mono.Android): a view showing text in a typeface and colour (kept on the Java side,
 // JavaClasses/android/widget/TextView.cs).
 using System;
 using Android.Runtime;
@@ -30,6 +30,19 @@ namespace Android.Widget {
 				__args [0] = new JniArgumentValue (native_value);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			}
+		}
+
+		public unsafe Android.Graphics.Typeface? Typeface {
+			[Register ("getTypeface", "()Landroid/graphics/Typeface;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTypeface.()Landroid/graphics/Typeface;", this, null);
+				return Java.Lang.Object.GetObject<Android.Graphics.Typeface> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe int CurrentTextColor {
+			[Register ("getCurrentTextColor", "()I", "")]
+			get => _members.InstanceMethods.InvokeNonvirtualInt32Method ("getCurrentTextColor.()I", this, null);
 		}
 	}
 }

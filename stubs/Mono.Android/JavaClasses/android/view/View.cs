@@ -1,5 +1,5 @@
 // Stand-in Java class android/view/View (Android framework): a view keeps its context (mContext), its id
-// (mID) and its parent (mParent); findViewById finds itself or, in a ViewGroup, a child (mChildren); a
+// (mID), its parent (mParent) and its content description (mContentDescription); findViewById finds itself or, in a ViewGroup, a child (mChildren); a
 // click (performClick) tells the click listener set on it (mOnClickListener).
 using System.Collections.Generic;
 using Java.Interop;
@@ -32,6 +32,16 @@ namespace JavaClasses.Android.View {
 
 		[JavaMethod ("getParent", "()Landroid/view/ViewParent;")]
 		static object? GetParent (JavaCall c) => c.Self.Fields.TryGetValue ("mParent", out var v) ? v : null;
+
+		[JavaMethod ("setContentDescription", "(Ljava/lang/CharSequence;)V")]
+		static object? SetContentDescription (JavaCall c)
+		{
+			c.Self.Fields ["mContentDescription"] = c.Obj (0);
+			return null;
+		}
+
+		[JavaMethod ("getContentDescription", "()Ljava/lang/CharSequence;")]
+		static object? GetContentDescription (JavaCall c) => c.Self.Fields.TryGetValue ("mContentDescription", out var v) ? v : null;
 
 		[JavaMethod ("findViewById", "(I)Landroid/view/View;")]
 		static object? FindViewById (JavaCall c) => c.Int (0) == NoId ? null : Find (c.Self, c.Int (0));

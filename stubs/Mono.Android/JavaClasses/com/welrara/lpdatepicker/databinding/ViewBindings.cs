@@ -56,9 +56,15 @@ namespace JavaClasses.Com.Welrara.Lpdatepicker.Databinding {
 		{
 			if (inflater == null)
 				throw Jvm.Throw ("java/lang/NullPointerException", "inflater");
+			return Make (binding, Context (inflater), attach ? parent : null);
+		}
+
+		/// <summary>Makes a binding's views with a context, under a parent where one is given, and binds them.</summary>
+		internal static JavaObject Make (JavaClass binding, JavaObject? context, JavaObject? parent)
+		{
 			Jvm.EnsureInitialized (binding);
-			var root = Build (RootOf (binding.Name), ViewsOf (binding.Name), Context (inflater));
-			if (attach && parent != null)
+			var root = Build (RootOf (binding.Name), ViewsOf (binding.Name), context);
+			if (parent != null)
 				Jvm.Call (parent, "addView", "(Landroid/view/View;)V", root);
 			return Bind (binding, root);
 		}

@@ -1,6 +1,7 @@
 // Stand-in Java class com/welrara/lp_structured_content/ui/visitor/ViewBuilderVisitor (structured content
 // library): builds views for the elements it visits under its view group (a LinearLayout made with the
-// visitor): a TextView for a text element, a Button for a button, an ImageView for an image or a map, a
+// visitor): a TextView for a text element, a Button for a button (both show the element's text), an
+// ImageView for an image (its caption becomes the view's content description) or a map, a
 // LinearLayout for a layout or the quick replies (whose buttons are quick replies), a CustomViewPager for a
 // carousel. A complex element's view becomes the container of its children's views (the elements visit
 // in order, parent first). An element with actions gets a click listener that activates them.
@@ -29,14 +30,14 @@ namespace JavaClasses.Com.Welrara.LpStructuredContent.UI.Visitor {
 		[JavaMethod ("setCustomViewPageOperation", "(Lcom/welrara/lp_structured_content/ui/viewpager/CustomViewPageOperation;)V")]
 		static void SetCustomViewPageOperation (JavaCall c) => BaseViewBuilderVisitor.Of (c.Self).PageOperation = c.Obj (0);
 
-		static JavaObject Add (JavaCall c, string viewClass, bool clickable)
+		static JavaObject Add (JavaCall c, string viewClass, bool clickable, string textSetter = "setText")
 		{
 			var b = BaseViewBuilderVisitor.Of (c.Self);
 			var element = c.Obj (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "Parameter specified as non-null is null: method visit");
 			var view = Jvm.New (viewClass, "(Landroid/content/Context;)V", b.Context);
 			var e = SimpleElement.Of (element);
 			if (e.Text != null)
-				Jvm.Call (view, "setText", "(Ljava/lang/CharSequence;)V", e.Text);
+				Jvm.Call (view, textSetter, "(Ljava/lang/CharSequence;)V", e.Text);
 			if (clickable && e.Actions != null && JavaCollections.Items (e.Actions).Count > 0)
 				Jvm.Call (view, "setOnClickListener", "(Landroid/view/View$OnClickListener;)V", BaseViewBuilderVisitor_ElementClickListener.New (c.Self, element));
 			var container = b.ContainerOf.TryGetValue (element, out var parent) ? parent : b.Root!;
@@ -54,7 +55,7 @@ namespace JavaClasses.Com.Welrara.LpStructuredContent.UI.Visitor {
 
 		[JavaMethod ("visit", "(" + Elements + "basic/ImageElement;)V")]
 		[JavaMethod ("visit", "(" + Elements + "basic/MapElement;)V")]
-		static void VisitImage (JavaCall c) => Add (c, "android/widget/ImageView", true);
+		static void VisitImage (JavaCall c) => Add (c, "android/widget/ImageView", true, "setContentDescription");
 
 		[JavaMethod ("visit", "(" + Elements + "complex/LayoutElement;)V")]
 		static void VisitLayout (JavaCall c) => Add (c, "android/widget/LinearLayout", false);
