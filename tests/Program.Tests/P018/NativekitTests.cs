@@ -23,10 +23,7 @@ namespace Program.Tests.P018 {
 
 		static T Wrap<T> (JavaObject o) where T : class, Android.Runtime.IJavaObject => Jvm.Peer<T> (o)!;
 
-		static MediaDeviceType DeviceType (string name)
-			=> Wrap<MediaDeviceType> ((JavaObject) Jvm.GetStaticField (Jvm.FindClass ("com/dralalor/nativekit/reactmodules/audioDeviceManager/MediaDeviceType"), name, "Lcom/dralalor/nativekit/reactmodules/audioDeviceManager/MediaDeviceType;")!);
-
-		static string TypeOf (MediaDevice d) => Jvm.Str (((JavaObject) Jvm.Get (d.Handle)!.Fields ["type"]!).Fields ["name"])!;
+		static string TypeOf (MediaDevice d) => d.Type.Name ();
 
 		class Observer : Java.Lang.Object, IDeviceChangeObserver {
 			public readonly List<List<string>> Heard = new List<List<string>> ();
@@ -47,12 +44,12 @@ namespace Program.Tests.P018 {
 			Assert.Equal (new [] { "EARPIECE", "SPEAKER" }, m.ListAudioDevices ()!.Select (TypeOf));
 			Assert.Equal ("EARPIECE", TypeOf (m.ActiveAudioDevice!));
 
-			m.SetupAudioDevice (DeviceType ("SPEAKER"));
-			Assert.Equal ("SPEAKER", TypeOf (m.ActiveAudioDevice!));
+			m.SetupAudioDevice (MediaDeviceType.Speaker);
+			Assert.Equal (("SPEAKER", "Speaker"), (TypeOf (m.ActiveAudioDevice!), m.ActiveAudioDevice!.Name));
 			Assert.True ((bool) Jvm.Call (am, "isSpeakerphoneOn", "()Z")!);
 
 			// a device that is not there is not set up
-			m.SetupAudioDevice (DeviceType ("BLUETOOTH"));
+			m.SetupAudioDevice (MediaDeviceType.Bluetooth);
 			Assert.Equal ("SPEAKER", TypeOf (m.ActiveAudioDevice!));
 		}
 
@@ -66,6 +63,7 @@ namespace Program.Tests.P018 {
 			Jvm.Call (am, "setWiredHeadsetOn", "(Z)V", true);
 			m.NotifyAudioDeviceChange ();
 			Assert.Equal (new [] { "EARPIECE", "SPEAKER", "WIRED_HEADSET" }, o.Heard.Single ());
+			Assert.Equal (o.Heard.Single (), m.ListAudioDevices ()!.Select (TypeOf));
 			Assert.Equal ("WIRED_HEADSET", TypeOf (m.ActiveAudioDevice!));
 
 			m.RemoveDeviceChangeObserver (o);
@@ -124,6 +122,9 @@ namespace Program.Tests.P018 {
 			Assert.True (Util.IsValidURI ("https://example.org/update.zip"));
 			Assert.False (Util.IsValidURI ("not a uri"));
 			Assert.False (Util.IsValidURI ("https://"));
+			Assert.False (Util.IsValidURI ("/data/no-scheme.zip"));
+			Assert.True (Util.IsValidURI ("http://example.org:8080/update.zip"));
+			Assert.True (Util.IsValidURI ("file:///data/update.zip"));
 		}
 
 		class DoubleDensityArc : DRALALORAnimatedArc {

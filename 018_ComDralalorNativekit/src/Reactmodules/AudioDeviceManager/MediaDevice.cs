@@ -34,5 +34,25 @@ namespace Com.Dralalor.Nativekit.Reactmodules.AudioDeviceManager {
 		internal MediaDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dralalor/nativekit/reactmodules/audioDeviceManager/MediaDevice", typeof (MediaDevice));
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dralalor.nativekit.reactmodules.audioDeviceManager']/class[@name='MediaDevice']/method[@name='getName' and count(parameter)=0]"
+		public unsafe string Name {
+			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getName.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dralalor.nativekit.reactmodules.audioDeviceManager']/class[@name='MediaDevice']/method[@name='getType' and count(parameter)=0]"
+		public unsafe global::Com.Dralalor.Nativekit.Reactmodules.AudioDeviceManager.MediaDeviceType Type {
+			[global::Android.Runtime.Register ("getType", "()Lcom/dralalor/nativekit/reactmodules/audioDeviceManager/MediaDeviceType;", "")]
+			get {
+				const string __id = "getType.()Lcom/dralalor/nativekit/reactmodules/audioDeviceManager/MediaDeviceType;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Dralalor.Nativekit.Reactmodules.AudioDeviceManager.MediaDeviceType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
 	}
 }

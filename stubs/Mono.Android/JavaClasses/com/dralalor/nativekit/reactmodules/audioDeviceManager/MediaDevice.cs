@@ -1,5 +1,5 @@
 // Stand-in Java class com/dralalor/nativekit/reactmodules/audioDeviceManager/MediaDevice (native kit):
-// one audio output: its type (MediaDeviceType) and its name.
+// one audio output: its type (MediaDeviceType) and its name, as getType and getName read them.
 using Java.Interop;
 
 namespace JavaClasses.Com.Dralalor.Nativekit.Reactmodules.AudioDeviceManager {
@@ -12,6 +12,12 @@ namespace JavaClasses.Com.Dralalor.Nativekit.Reactmodules.AudioDeviceManager {
 			o.Fields ["name"] = Jvm.NewString (name);
 			return o;
 		}
+
+		[JavaMethod ("getType", "()Lcom/dralalor/nativekit/reactmodules/audioDeviceManager/MediaDeviceType;")]
+		static object? GetDeviceType (JavaCall c) => c.Self.Fields ["type"];
+
+		[JavaMethod ("getName", "()Ljava/lang/String;")]
+		static object? GetName (JavaCall c) => c.Self.Fields ["name"];
 
 		[JavaMethod ("toString", "()Ljava/lang/String;")]
 		static object? ToJavaString (JavaCall c)

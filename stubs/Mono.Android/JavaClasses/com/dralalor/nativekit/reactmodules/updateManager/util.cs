@@ -1,6 +1,8 @@
 // Stand-in Java class com/dralalor/nativekit/reactmodules/updateManager/util (native kit): tells whether a
-// string is a usable absolute URI (a scheme, and a host for network schemes).
+// string is a usable absolute URI: it begins with a scheme of two or more characters and a colon
+// (`scheme:`, RFC 3986), and has a host for network schemes.
 using System;
+using System.Text.RegularExpressions;
 using Java.Interop;
 
 namespace JavaClasses.Com.Dralalor.Nativekit.Reactmodules.UpdateManager {
@@ -8,8 +10,8 @@ namespace JavaClasses.Com.Dralalor.Nativekit.Reactmodules.UpdateManager {
 	static class Util {
 		[JavaMethod ("isValidURI", "(Ljava/lang/String;)Z")]
 		static object? IsValidURI (JavaCall c)
-			=> System.Uri.TryCreate (c.Str (0), UriKind.Absolute, out var u)
-				&& (u.IsFile || u.Scheme is not ("http" or "https" or "ftp") || u.Host.Length > 0)
-				&& u.Scheme.Length > 1;
+			=> c.Str (0) is string text && Regex.IsMatch (text, "^[A-Za-z][A-Za-z0-9+.-]+:")
+				&& System.Uri.TryCreate (text, UriKind.Absolute, out var u)
+				&& (u.IsFile || u.Scheme is not ("http" or "https" or "ftp") || u.Host.Length > 0);
 	}
 }
