@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Android.Graphics;
 using Android.Runtime;
 using Com.Facebook.Common.Memory;
@@ -19,6 +20,11 @@ namespace Program.Tests.P015 {
 			public void OnValueRelease (int sizeInBytes) => Heard.Add ("release:" + sizeInBytes);
 			public void OnValueReuse (int bucketedSize) => Heard.Add ("reuse:" + bucketedSize);
 			public void SetBasePool (BasePool? basePool) => Pool = basePool;
+		}
+
+		class WidthBackend : LruBucketsPoolBackend {
+			public WidthBackend () : base (JNIEnv.StartCreateInstance (typeof (WidthBackend), "()V"), JniHandleOwnership.TransferLocalRef) { }
+			public override int GetSize (global::Java.Lang.Object? item) => ((Bitmap) item!).Width;
 		}
 
 		static T Make<T> (string className, string sig = "()V", params object?[] args) where T : class, IJavaObject
@@ -52,6 +58,31 @@ namespace Program.Tests.P015 {
 		}
 
 		[Fact]
+		public void LruPoolsHandBackBySizeAndGiveUpTheLeastRecentlyUsed ()
+		{
+			// J015-4 (LRU pools)
+			var stats = new Stats ();
+			IBitmapPool pool = Make<LruBitmapPool> ("com/facebook/imagepipeline/memory/LruBitmapPool",
+				"(IILcom/facebook/imagepipeline/memory/PoolStatsTracker;Lcom/facebook/common/memory/MemoryTrimmableRegistry;)V", 10000, 1000, stats, null);
+			var first = (Bitmap) pool.Get (400)!;
+			pool.Release (first);
+			Assert.Equal (first.Handle, ((Bitmap) pool.Get (400)!).Handle);
+			pool.Release (first);
+			pool.Trim (MemoryTrimType.OnSystemLowMemoryWhileAppInBackground);
+			Assert.NotEqual (first.Handle, ((Bitmap) pool.Get (400)!).Handle);
+			Assert.Equal (new [] { "alloc:400", "release:400", "reuse:400", "release:400", "free:400", "alloc:400" }, stats.Heard);
+
+			var backend = new WidthBackend ();
+			var bitmaps = new [] { 1, 2, 3 }.Select (w => Bitmap.CreateBitmap (w, 1, Bitmap.Config.Argb8888)!).ToArray ();
+			foreach (var b in bitmaps)
+				backend.Put (b);
+			Assert.Equal (bitmaps [0].Handle, backend.Get (1)!.Handle);
+			backend.Put (bitmaps [0]);
+			Assert.Equal (bitmaps [1].Handle, backend.Pop ()!.Handle);
+			Assert.Null (backend.Get (2));
+		}
+
+		[Fact]
 		public void PooledByteBuffersHoldWhatWasWritten ()
 		{
 			// J015-5
@@ -71,7 +102,7 @@ namespace Program.Tests.P015 {
 			var fromStream = factory.NewByteBuffer (new MemoryStream (new byte [] { 9, 8, 7, 6, 5 }))!;
 			Assert.Equal (5, fromStream.Size ());
 			var two = new byte [2];
-			Assert.Equal (2, fromStream.Read (3, two, 0, 2));
+			Assert.Equal (2, fromStream.Read (3, two, 0, 5));
 			Assert.Equal (new byte [] { 6, 5 }, two);
 			Assert.Equal (16, factory.NewByteBuffer (16)!.Size ());
 		}

@@ -2,8 +2,11 @@ using System.Collections.Generic;
 using Android.Graphics;
 using Android.Runtime;
 using Com.Facebook.Common.Internal;
+using Com.Facebook.Common.Memory;
 using Com.Facebook.Common.References;
 using Com.Facebook.Imagepipeline.Cache;
+using Com.Facebook.Imagepipeline.Image;
+using Com.Facebook.Imagepipeline.Memory;
 using Com.Facebook.Imagepipeline.Producers;
 using Java.Interop;
 using Xunit;
@@ -17,7 +20,7 @@ namespace Program.Tests.P015 {
 		class Collect : global::Java.Lang.Object, IConsumer {
 			public readonly List<string> Results = new List<string> ();
 			public void OnNewResult (global::Java.Lang.Object? newResult, int status)
-				=> Results.Add ($"{((newResult as CloseableReference)?.Get () as Bitmap)?.Width}/{status}");
+				=> Results.Add ($"{(newResult is EncodedImage ? "encoded" : ((newResult as CloseableReference)?.Get () as Bitmap)?.Width.ToString ())}/{status}");
 			public void OnFailure (global::Java.Lang.Throwable? t) => Results.Add ("failure");
 			public void OnCancellation () => Results.Add ("cancellation");
 		}
@@ -29,6 +32,11 @@ namespace Program.Tests.P015 {
 				Calls++;
 				consumer.OnNewResult (CloseableReference.Of (Bitmap.CreateBitmap (12, 12, Bitmap.Config.Argb8888)), 1);
 			}
+		}
+
+		class HeldProducer : global::Java.Lang.Object, IProducer {
+			public readonly List<IConsumer> Consumers = new List<IConsumer> ();
+			public void ProduceResults (IConsumer consumer, IProducerContext? context) => Consumers.Add (consumer);
 		}
 
 		class Listener : global::Java.Lang.Object, IProducerListener2 {
@@ -86,9 +94,11 @@ namespace Program.Tests.P015 {
 			// the get-only producer answers from the cache and gives null for what is not there
 			var getOnly = Make<BitmapMemoryCacheGetProducer> ("com/facebook/imagepipeline/producers/BitmapMemoryCacheGetProducer", CacheProducerSig, cache, keys, null);
 			var third = new Collect ();
-			getOnly.ProduceResults (third, Context ("https://x/a.png", null));
+			var hit = Context ("https://x/a.png", null);
+			getOnly.ProduceResults (third, hit);
 			getOnly.ProduceResults (third, Context ("https://x/b.png", null));
 			Assert.Equal (new [] { "12/1", "/1" }, third.Results);
+			Assert.Equal ("pipe_ui", hit.GetExtra ("origin_sub").ToString ());
 		}
 
 		[Fact]
@@ -109,8 +119,47 @@ namespace Program.Tests.P015 {
 			original.Close ();
 			Assert.Null (bitmapMultiplex.rawCloneOrNull (original));
 
-			var encodedMultiplex = Make<EncodedCacheKeyMultiplexProducer> ("com/facebook/imagepipeline/producers/EncodedCacheKeyMultiplexProducer", "(Lcom/facebook/imagepipeline/cache/CacheKeyFactory;Lcom/facebook/imagepipeline/producers/Producer;)V", keys, null);
+			var below = new HeldProducer ();
+			var encodedMultiplex = Make<EncodedCacheKeyMultiplexProducer> ("com/facebook/imagepipeline/producers/EncodedCacheKeyMultiplexProducer", "(Lcom/facebook/imagepipeline/cache/CacheKeyFactory;Lcom/facebook/imagepipeline/producers/Producer;)V", keys, below);
 			Assert.False (key.Equals (encodedMultiplex.rawGetKey (Context ("https://x/m.png", null))));
+
+			// two consumers of one key make one request below, and each gets the result; the last one ends it
+			var bytes = CloseableReference.Of ((global::Java.Lang.Object) ((IPooledByteBufferFactory) Make<MemoryPooledByteBufferFactory> ("com/facebook/imagepipeline/memory/MemoryPooledByteBufferFactory", "()V")).NewByteBuffer (4)!)!;
+			foreach (var (multiplex, result, seen) in new (MultiplexProducer, global::Java.Lang.Object, string) [] {
+				(Make<BitmapMemoryCacheKeyMultiplexProducer> ("com/facebook/imagepipeline/producers/BitmapMemoryCacheKeyMultiplexProducer", "(Lcom/facebook/imagepipeline/cache/CacheKeyFactory;Lcom/facebook/imagepipeline/producers/Producer;)V", keys, below),
+					CloseableReference.Of (Bitmap.CreateBitmap (5, 5, Bitmap.Config.Argb8888))!, "5/1"),
+				(encodedMultiplex, new EncodedImage (bytes), "encoded/1") }) {
+				var (a, b) = (new Collect (), new Collect ());
+				multiplex.ProduceResults (a, Context ("https://x/j.png", null));
+				multiplex.ProduceResults (b, Context ("https://x/j.png", null));
+				Assert.Single (below.Consumers);
+				below.Consumers [0].OnNewResult (result, 1);
+				Assert.Equal (new [] { seen }, a.Results);
+				Assert.Equal (new [] { seen }, b.Results);
+				multiplex.ProduceResults (new Collect (), Context ("https://x/j.png", null));
+				Assert.Equal (2, below.Consumers.Count);
+				below.Consumers.Clear ();
+			}
+			Assert.True (bytes.IsValid);
+		}
+
+		[Fact]
+		public void PassingProducersHandOnTheResultsOfTheProducerBelow ()
+		{
+			// J015-1 (the producers that do their own step and pass the results on)
+			var (_, keys) = CacheAndKeys ();
+			var decode = new DecodeProducer ();
+			var history = Make<BoundedLinkedHashSet> ("com/facebook/imagepipeline/cache/BoundedLinkedHashSet", "(I)V", 4);
+			foreach (var producer in new IProducer [] {
+				Make<BitmapPrepareProducer> ("com/facebook/imagepipeline/producers/BitmapPrepareProducer", "(Lcom/facebook/imagepipeline/producers/Producer;IIZ)V", decode, 0, 1000, false),
+				Make<AddImageTransformMetaDataProducer> ("com/facebook/imagepipeline/producers/AddImageTransformMetaDataProducer", "(Lcom/facebook/imagepipeline/producers/Producer;)V", decode),
+				Make<BitmapProbeProducer> ("com/facebook/imagepipeline/producers/BitmapProbeProducer", "(Lcom/facebook/imagepipeline/cache/MemoryCache;Lcom/facebook/imagepipeline/cache/BufferedDiskCache;Lcom/facebook/imagepipeline/cache/BufferedDiskCache;Lcom/facebook/imagepipeline/cache/CacheKeyFactory;Lcom/facebook/imagepipeline/producers/Producer;Lcom/facebook/imagepipeline/cache/BoundedLinkedHashSet;Lcom/facebook/imagepipeline/cache/BoundedLinkedHashSet;)V",
+					null, null, null, keys, decode, history, history) }) {
+				var consumer = new Collect ();
+				producer.ProduceResults (consumer, Context ("https://x/p.png", null));
+				Assert.Equal (new [] { "12/1" }, consumer.Results);
+			}
+			Assert.Equal (3, decode.Calls);
 		}
 
 		[Fact]

@@ -1,5 +1,6 @@
 // Stand-in Java class android/graphics/Bitmap (Android): a bitmap of a size and config; its pixels are
-// not kept, its byte count is width x height x bytes per pixel of its config.
+// not kept, its byte count is width x height x bytes per pixel of its config; being prepared to draw is
+// a flag it keeps.
 using System.Collections.Generic;
 using Java.Interop;
 
@@ -35,5 +36,6 @@ namespace JavaClasses.Android.Graphics {
 		[JavaMethod ("getConfig", "()Landroid/graphics/Bitmap$Config;")] static object? GetConfig (JavaCall c) => c.Self.Fields ["config"];
 		[JavaMethod ("recycle", "()V")] static void Recycle (JavaCall c) => c.Self.Fields ["recycled"] = true;
 		[JavaMethod ("isRecycled", "()Z")] static object? IsRecycled (JavaCall c) => c.Self.Fields ["recycled"];
+		[JavaMethod ("prepareToDraw", "()V")] static void PrepareToDraw (JavaCall c) => c.Self.Fields ["preparedToDraw"] = true;
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in Java class com/facebook/imagepipeline/memory/MemoryPooledByteBuffer (Fresco): a pooled byte
-// buffer over a byte array (the object's Value) holding size bytes; reads fail once it is closed.
+// buffer over a byte array (the object's Value) holding size bytes; a read past size reads the bytes
+// there are, and reads fail once it is closed.
 using System;
 using Java.Interop;
 
@@ -43,10 +44,11 @@ namespace JavaClasses.Com.Facebook.Imagepipeline.Memory {
 			var bytes = Bytes (c);
 			int offset = c.Int (0), bufferOffset = c.Int (2), length = c.Int (3);
 			var buffer = c.Bytes (1)!;
-			if (offset < 0 || bufferOffset < 0 || length < 0 || bufferOffset + length > buffer.Length)
-				throw Jvm.Throw ("java/lang/IllegalArgumentException", "read out of range");
 			int n = Math.Max (0, Math.Min (length, Size (c.Self) - offset));
-			Array.Copy (bytes, offset, buffer, bufferOffset, n);
+			if (offset < 0 || bufferOffset < 0 || length < 0 || bufferOffset + n > buffer.Length)
+				throw Jvm.Throw ("java/lang/IllegalArgumentException", "read out of range");
+			if (n > 0)
+				Array.Copy (bytes, offset, buffer, bufferOffset, n);
 			return n;
 		}
 

@@ -1,7 +1,7 @@
 // Stand-in Java class com/facebook/imagepipeline/producers/BitmapMemoryCacheKeyMultiplexProducer (Fresco):
 // the key that joins requests for the same image (the pair of the request's bitmap cache key and its
 // lowest permitted request level), and the clone of a result that each joined consumer gets (a new
-// reference to the same value; null for a closed one).
+// reference to the same value; null for a closed one); MultiplexProducer joins the requests.
 using Java.Interop;
 using CloseableRef = JavaClasses.Com.Facebook.Common.References.CloseableReference;
 
@@ -29,6 +29,7 @@ namespace JavaClasses.Com.Facebook.Imagepipeline.Producers {
 		}
 
 		[JavaMethod ("cloneOrNull", "(Lcom/facebook/common/references/CloseableReference;)Lcom/facebook/common/references/CloseableReference;")]
+		[JavaMethod ("cloneOrNull", MultiplexProducer.CloneSig)]
 		static object? CloneOrNullRef (JavaCall c)
 			=> c.Obj (0) is JavaObject r && !(bool) r.Fields ["closed"]! ? CloseableRef.Of ((JavaObject) r.Fields ["value"]!) : null;
 	}

@@ -106,11 +106,5 @@ namespace JavaClasses.Com.Facebook.Imagepipeline.Producers {
 					Jvm.Call (cachedRef, "close", "()V");
 			}
 		}
-
-		[JavaMethod ("onFailure", "(Ljava/lang/Throwable;)V")]
-		static void OnFailure (JavaCall c) => Jvm.Call (Next (c), "onFailure", "(Ljava/lang/Throwable;)V", c.Obj (0));
-
-		[JavaMethod ("onCancellation", "()V")]
-		static void OnCancellation (JavaCall c) => Jvm.Call (Next (c), "onCancellation", "()V");
 	}
 }

@@ -16,6 +16,7 @@ namespace JavaClasses.Com.Facebook.Imagepipeline.Producers {
 		static object? GetKey (JavaCall c) => BitmapMemoryCacheKeyMultiplexProducer.Key (c, "getEncodedCacheKey");
 
 		[JavaMethod ("cloneOrNull", "(Lcom/facebook/imagepipeline/image/EncodedImage;)Lcom/facebook/imagepipeline/image/EncodedImage;")]
+		[JavaMethod ("cloneOrNull", MultiplexProducer.CloneSig)]
 		static object? CloneOrNullImage (JavaCall c)
 		{
 			if (c.Obj (0) is not JavaObject image || image.Fields ["pooledByteBufferRef"] is not JavaObject r || (bool) r.Fields ["closed"]!)
