@@ -103,6 +103,21 @@ namespace Program.Tests.P016 {
 			Assert.Equal ("TRUSTED", Open (crypto, store, new Remote ()).ValidateFingerprint ("api.example.com", pinned)!.Name ());
 		}
 
+		// J016-24: a certificate is validated by its subject's common name and the SHA-256 of its encoding
+		[Fact]
+		public void ValidateCertificateBySubjectAndEncoding ()
+		{
+			var cert = CryptoPkixTests.CertFor ("CN=api.example.com,O=Example");
+			var pinned = SHA256.HashData ((byte []) CryptoJava.Call (cert, "getEncoded", "()[B")!);
+			var observer = new Observer ();
+			var certStore = Open (new Crypto (), new Store (), new Remote { Body = Fingerprints (("api.example.com", pinned)) });
+			certStore.Update (UpdateMode.Forced, null);
+			certStore.AddValidationObserver (observer);
+			Assert.Equal ("TRUSTED", certStore.ValidateCertificate (cert)!.Name ());
+			Assert.Equal ("UNTRUSTED", certStore.ValidateCertificate (CryptoPkixTests.CertFor ("CN=api.example.com,O=Other"))!.Name ());
+			Assert.Equal (new [] { "trusted api.example.com", "untrusted api.example.com" }, observer.Heard);
+		}
+
 		// J016-24: an entry whose signature fails is refused and nothing is kept
 		[Fact]
 		public void UpdateRefusesABadSignature ()

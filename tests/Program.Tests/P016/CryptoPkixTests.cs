@@ -76,7 +76,7 @@ namespace Program.Tests.P016 {
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => X509Store.GetInstance ("Certificate/LDAP", new X509CollectionStoreParameters (new ArrayList ())));
 		}
 
-		static Java.Security.Cert.X509Certificate CertFor (string subject)
+		internal static Java.Security.Cert.X509Certificate CertFor (string subject)
 		{
 			var gen = new X509V3CertificateGenerator ();
 			gen.SetSerialNumber (new Java.Math.BigInteger ("4242"));

@@ -35,6 +35,17 @@ namespace Program.Tests.P016 {
 			public void TrackScreen (string p0) => Screens.Add (p0);
 		}
 
+		sealed class PushFailures : Java.Lang.Object, ISPRPusherActionsDelegate {
+			public readonly List<string> Heard = new List<string> ();
+			public void HandleNotificationDisplayFailure (DRALALORNotificationErrorTypes p0, string p1) => Heard.Add (p0.Name () + ": " + p1);
+		}
+
+		static int Posted ()
+		{
+			var manager = CryptoJava.Call (app, "getSystemService", "(Ljava/lang/String;)Ljava/lang/Object;", "notification")!;
+			return ((Array) CryptoJava.Call (manager, "getActiveNotifications", "()[Landroid/service/notification/StatusBarNotification;")!).Length;
+		}
+
 		// J016-18: configure and start
 		[Fact]
 		public void TakeOffInitialisesTheMessengerWithTheConfiguration ()
@@ -62,6 +73,24 @@ namespace Program.Tests.P016 {
 			Assert.Null (messenger.Config.User);
 			Assert.Null (messenger.Config.UserContext);
 			Assert.True (messenger.IsMessengerInitialized ().BooleanValue ());
+		}
+
+		// J016-19: the messenger handles the intents of its call notification's actions, no others
+		[Fact]
+		public void CanHandleIntentOfTheCallActionsOnly ()
+		{
+			var messenger = DRALALORMessenger.Shared ();
+			Android.Content.Intent With (string action)
+			{
+				var intent = new Android.Content.Intent ();
+				CryptoJava.Call (intent, "setAction", "(Ljava/lang/String;)Landroid/content/Intent;", action);
+				return intent;
+			}
+			Assert.True (messenger.CanHandleIntent (With (PusherController.AcceptCallAction)));
+			Assert.True (messenger.CanHandleIntent (With (PusherController.RejectCallAction)));
+			Assert.False (messenger.CanHandleIntent (With ("android.intent.action.VIEW")));
+			Assert.False (messenger.CanHandleIntent (new Android.Content.Intent ()));
+			Assert.False (messenger.CanHandleIntent (null!));
 		}
 
 		// J016-20: the messenger's events reach the C# MessengerEvents handler (through the listener's
@@ -108,6 +137,51 @@ namespace Program.Tests.P016 {
 			var prefs = new DRALALORNotificationPreferences ().SetSound (sound)!;
 			Assert.Equal (sound!.Handle, NotificationUtils.GetSoundUri (prefs)!.Handle);
 			Assert.Null (NotificationUtils.GetSoundUri (prefs.SetSoundDisabled (true)));
+		}
+
+		// J016-21: a push is the messenger's when it carries the configured push app id: handling one posts a
+		// notification, or with notifications disabled tells the C# actions delegate; another push is left alone
+		[Fact]
+		public void PushWithTheConfiguredIdIsHandled ()
+		{
+			var messenger = DRALALORMessenger.Shared ();
+			messenger.TakeOff (app, new DRALALORMessengerConfig ().SetAppId ("app-21")!.SetPushAppId ("push-21")!);
+			var mine = new Dictionary<string, string> { ["pushAppId"] = "push-21" };
+			var other = new Dictionary<string, string> { ["pushAppId"] = "push-9" };
+			var controller = PusherController.Instance!;
+			Assert.True (controller.CanHandlePush (mine));
+			Assert.False (controller.CanHandlePush (other));
+
+			var pusher = messenger.Pusher ().SetNotificationEnabled (true);
+			var before = Posted ();
+			pusher.HandlePushEvent (app, mine);
+			pusher.HandlePushEvent (app, other);
+			Assert.Equal (before + 1, Posted ());
+
+			var failures = new PushFailures ();
+			pusher.PusherActionsDelegate = failures;
+			pusher.SetNotificationEnabled (false);
+			var bundle = new Android.OS.Bundle ();
+			CryptoJava.Call (bundle, "putString", "(Ljava/lang/String;Ljava/lang/String;)V", "pushAppId", "push-21");
+			try {
+				controller.HandlePush (app, bundle);
+			} finally {
+				pusher.PusherActionsDelegate = null!;
+			}
+			Assert.Single (failures.Heard);
+			Assert.Equal (before + 1, Posted ());
+		}
+
+		// J016-22: two themes saved one after the other read back the second's colours, through a new context of the app too
+		[Fact]
+		public void SavedThemeColoursReadBack ()
+		{
+			DRALALORUtils.SaveThemeConfig (app, new DRALALORThemeConfig (unchecked ((int) 0xFF112233), unchecked ((int) 0xFF445566)));
+			DRALALORUtils.SaveThemeConfig (app, new DRALALORThemeConfig (unchecked ((int) 0xFF0A0B0C), unchecked ((int) 0xFFD0E0F0)));
+			foreach (var context in new Android.Content.Context [] { app, AppHost.Start ("CysaLia").Application }) {
+				Assert.Equal (unchecked ((int) 0xFF0A0B0C), DRALALORUtils.GetPrimaryThemeColor (context));
+				Assert.Equal (unchecked ((int) 0xFFD0E0F0), DRALALORUtils.GetSecondaryThemeColor (context));
+			}
 		}
 
 		// J016-22: theme and lifecycle helpers: colour lightness; the resumed activity becomes the active one

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using Android.Content;
 using Com.Dralalor.Messengerclient.React.Module.SslPinning.Integration.Custom;
@@ -27,6 +28,30 @@ namespace Program.Tests.P016 {
 			Assert.NotNull (stored);
 			Assert.DoesNotContain ("card 4711", Encoding.UTF8.GetString (Convert.FromBase64String (stored!)));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => keychain.PutString ("x", EncryptedKeychain.EncryptedKeychainModeKey));
+
+			keychain.PutFloat (2.5f, "ratio");
+			keychain.PutStringSet (new [] { "pin-a", "pin-b" }, "pins");
+			Assert.Equal (2.5f, keychain.GetFloat ("ratio", 0f));
+			var pins = new System.Collections.Generic.List<string?> ();
+			foreach (var pin in keychain.GetStringSet ("pins")!)
+				pins.Add (pin);
+			Assert.Equal (new [] { "pin-a", "pin-b" }, pins.OrderBy (x => x));
+			Assert.Equal (-1f, keychain.GetFloat ("none", -1f));
+			Assert.Null (keychain.GetStringSet ("none"));
+			var storedPins = app.GetSharedPreferences ("test.keychain", FileCreationMode.Private)!.GetString ("pins", null)!;
+			Assert.DoesNotContain ("pin-a", Encoding.UTF8.GetString (Convert.FromBase64String (storedPins)));
+		}
+
+		// J016-23: the key info describes the key kept under the provider's alias, and there is none before it is made
+		[Fact]
+		public void SecretKeyInfoDescribesTheStoredKey ()
+		{
+			var provider = Provider ("test.info.key");
+			Assert.Null (provider.GetSecretKeyInfo (app));
+			provider.GetOrCreateSecretKey (app, false);
+			var info = provider.GetSecretKeyInfo (app);
+			Assert.Equal ("test.info.key", CryptoJava.Call (info, "getKeystoreAlias", "()Ljava/lang/String;"));
+			Assert.Equal (256, CryptoJava.Call (info, "getKeySize", "()I"));
 		}
 
 		// J016-23: AES-GCM output is IV + ciphertext + tag; another identifier (associated data) fails the tag

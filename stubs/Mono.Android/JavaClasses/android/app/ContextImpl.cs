@@ -1,5 +1,6 @@
 // Stand-in Java class android/app/ContextImpl (Android framework): the base context the host makes for the
-// app's package (here: the app's assembly name); it holds the package name and the package's Resources.
+// app's package (here: the app's assembly name); it holds the package name and the package's Resources, and
+// serves the package's preferences files and its notification manager.
 using Java.Interop;
 
 namespace JavaClasses.Android.App {
@@ -24,6 +25,22 @@ namespace JavaClasses.Android.App {
 				if (!preferences.TryGetValue (file, out var prefs))
 					preferences [file] = prefs = Jvm.New ("android/app/SharedPreferencesImpl");
 				return prefs;
+			}
+		}
+
+		// the package's system services, by name: one notification manager per package; other names have none here
+		static readonly System.Collections.Generic.Dictionary<string, JavaObject> services = new System.Collections.Generic.Dictionary<string, JavaObject> ();
+
+		[JavaMethod ("getSystemService", "(Ljava/lang/String;)Ljava/lang/Object;")]
+		static object? GetSystemService (JavaCall c)
+		{
+			if (c.Str (0) != "notification")
+				return null;
+			lock (services) {
+				var key = Jvm.Str (c.Self.Fields ["mPackageName"]) + "/notification";
+				if (!services.TryGetValue (key, out var manager))
+					services [key] = manager = Jvm.New ("android/app/NotificationManager");
+				return manager;
 			}
 		}
 

@@ -42,6 +42,9 @@ namespace JavaClasses.Android.Content {
 		[JavaMethod ("getSharedPreferences", "(Ljava/lang/String;I)Landroid/content/SharedPreferences;")]
 		static object? GetSharedPreferences (JavaCall c) => Jvm.Call (Base (c), "getSharedPreferences", "(Ljava/lang/String;I)Landroid/content/SharedPreferences;", c.Obj (0), c.Int (1));
 
+		[JavaMethod ("getSystemService", "(Ljava/lang/String;)Ljava/lang/Object;")]
+		static object? GetSystemService (JavaCall c) => Jvm.Call (Base (c), "getSystemService", "(Ljava/lang/String;)Ljava/lang/Object;", c.Obj (0));
+
 		[JavaMethod ("getPackageName", "()Ljava/lang/String;")]
 		static object? GetPackageName (JavaCall c) => Jvm.Call (Base (c), "getPackageName", "()Ljava/lang/String;");
 	}

@@ -1,5 +1,5 @@
-// Stand-in Java class android/content/Intent (Android framework): keeps its extras by name; typed reads
-// answer the default where the extra is missing or of another type.
+// Stand-in Java class android/content/Intent (Android framework): keeps its action and its extras by name;
+// typed reads answer the default where the extra is missing or of another type.
 using System.Collections.Generic;
 using Java.Interop;
 
@@ -8,12 +8,26 @@ namespace JavaClasses.Android.Content {
 	static class Intent {
 		internal sealed class Extras {
 			public readonly Dictionary<string, object?> Map = new Dictionary<string, object?> ();
+			public string? Action;
 		}
 
 		static Dictionary<string, object?> Map (JavaCall c) => c.Self.State<Extras> ().Map;
 
 		[JavaMethod ("<init>", "()V")]
 		static void Init (JavaCall c) => c.Self.State<Extras> ();
+
+		[JavaMethod ("<init>", "(Ljava/lang/String;)V")]
+		static void InitAction (JavaCall c) => c.Self.State<Extras> ().Action = c.Str (0);
+
+		[JavaMethod ("setAction", "(Ljava/lang/String;)Landroid/content/Intent;")]
+		static object? SetAction (JavaCall c)
+		{
+			c.Self.State<Extras> ().Action = c.Str (0);
+			return c.Self;
+		}
+
+		[JavaMethod ("getAction", "()Ljava/lang/String;")]
+		static object? GetAction (JavaCall c) => c.Self.State<Extras> ().Action;
 
 		[JavaMethod ("putExtra", "(Ljava/lang/String;I)Landroid/content/Intent;")]
 		[JavaMethod ("putExtra", "(Ljava/lang/String;Z)Landroid/content/Intent;")]

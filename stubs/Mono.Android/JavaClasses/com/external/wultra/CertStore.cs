@@ -4,15 +4,17 @@
 // over "name&fingerprint&expires" with its crypto provider against the configured public key, keeps the
 // unexpired entries (of the expected common names, if any) and saves them in its secure data store, telling
 // the update observer how it went. Validation compares a fingerprint with the kept and fallback ones for the
-// common name (TRUSTED, UNTRUSTED, or EMPTY when none is known) and tells the validation observers. The
-// 3-argument constructor's default provider is the REST client, which this host lacks: its updates fail as
-// network errors.
+// common name (TRUSTED, UNTRUSTED, or EMPTY when none is known) and tells the validation observers; certificate
+// data is validated by its SHA-256 (the crypto provider's), a certificate as the data of its encoding under
+// its subject's common name. The 3-argument constructor's default provider is the REST client, which this
+// host lacks: its updates fail as network errors.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Text.Json;
 using Java.Interop;
+using Org.BouncyCastle.Asn1.X509;
 
 namespace JavaClasses.Com.External.Wultra {
 	[JavaClass ("com/external/wultra/CertStore")]
@@ -158,11 +160,20 @@ namespace JavaClasses.Com.External.Wultra {
 		static object? ValidateFingerprint (JavaCall c) => Validate (c.Self.State<State> (), c.Str (0), c.Bytes (1));
 
 		[JavaMethod ("validateCertificateData", "(Ljava/lang/String;[B)Lcom/external/wultra/config/ValidationResult;")]
-		static object? ValidateCertificateData (JavaCall c)
+		static object? ValidateCertificateData (JavaCall c) => ValidateData (c.Self.State<State> (), c.Str (0), c.Obj (1));
+
+		static JavaObject ValidateData (State s, string? commonName, object? certificateData)
+			=> Validate (s, commonName, Jvm.ToNet (Jvm.Call (s.CryptoProvider, "hashSha256", "([B)[B", certificateData)) as byte[]);
+
+		// a certificate: the common name (CN) of its subject and its encoded bytes, validated as certificate data
+		[JavaMethod ("validateCertificate", "(Ljava/security/cert/X509Certificate;)Lcom/external/wultra/config/ValidationResult;")]
+		static object? ValidateCertificate (JavaCall c)
 		{
-			var s = c.Self.State<State> ();
-			var fingerprint = Jvm.ToNet (Jvm.Call (s.CryptoProvider, "hashSha256", "([B)[B", c.Obj (1))) as byte[];
-			return Validate (s, c.Str (0), fingerprint);
+			var certificate = c.Obj (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "certificate");
+			var subject = (JavaObject) Jvm.Call (certificate, "getSubjectX500Principal", "()Ljavax/security/auth/x500/X500Principal;")!;
+			var name = new X509Name (Jvm.Str (Jvm.Call (subject, "getName", "()Ljava/lang/String;")) ?? "");
+			var commonName = name.GetValueList (X509Name.CN).Cast<string> ().FirstOrDefault ();
+			return ValidateData (c.Self.State<State> (), commonName, Jvm.Call (certificate, "getEncoded", "()[B"));
 		}
 
 		static JavaObject Validate (State s, string? commonName, byte[]? fingerprint)

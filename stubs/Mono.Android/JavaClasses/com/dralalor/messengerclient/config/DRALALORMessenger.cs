@@ -4,7 +4,8 @@
 // conversation context, the widgets, the locale, the pusher token, the active activity and its listeners;
 // logout clears the user, the user context and the custom user. It tells
 // its events listener each event as onEvent(event, appId, detail) and answers count requests through its
-// delegate. Before takeOff, starting it tells the listener "messengerNotInitialized" instead.
+// delegate. Before takeOff, starting it tells the listener "messengerNotInitialized" instead. It can handle
+// the intents of its call notification: those with PusherController's accept or reject call action.
 using System.Collections.Generic;
 using Java.Interop;
 
@@ -205,6 +206,11 @@ namespace JavaClasses.Com.Dralalor.Messengerclient.Config {
 			}
 			return null;
 		}
+
+		// the messenger's own intents are its call notification's actions (accept or reject the call)
+		[JavaMethod ("canHandleIntent", "(Landroid/content/Intent;)Z")]
+		static object? CanHandleIntent (JavaCall c)
+			=> c.Obj (0) is JavaObject intent && Jvm.Str (Jvm.Call (intent, "getAction", "()Ljava/lang/String;")) is PusherController.AcceptCallAction or PusherController.RejectCallAction;
 
 		[JavaMethod ("pusher", "()Lcom/dralalor/messengerclient/config/bean/Pusher;")]
 		static object? Pusher (JavaCall c)

@@ -1,6 +1,7 @@
 // Stand-in Java class com/dralalor/messengerclient/react/module/sslPinning/keychain/SymmetricKeyProvider
 // (messenger SDK): hands out the AES key kept under its alias in the (process-wide) key store, making a new
-// random key of its size on first use and telling the OnGenerateKey callback (configureBuilder) when it does.
+// random key of its size on first use and telling the OnGenerateKey callback (configureBuilder) when it does;
+// the key's info (KeyInfo) describes the key kept under the alias.
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using Java.Interop;
@@ -54,6 +55,20 @@ namespace JavaClasses.Com.Dralalor.Messengerclient.React.Module.SslPinning.Keych
 			lock (keyStore)
 				keyStore.Remove (Alias (c));
 			return null;
+		}
+
+		// what the key store holds under the alias: its alias and size; null where no key was made
+		[JavaMethod ("getSecretKeyInfo", "(Landroid/content/Context;)Landroid/security/keystore/KeyInfo;")]
+		static object? GetSecretKeyInfo (JavaCall c)
+		{
+			lock (keyStore) {
+				if (!keyStore.TryGetValue (Alias (c), out var key))
+					return null;
+				var info = Jvm.Alloc ("android/security/keystore/KeyInfo");
+				info.Fields ["keystoreAlias"] = c.Self.Fields ["keyAlias"];
+				info.Fields ["keySize"] = ((byte[]) key.Value!).Length * 8;
+				return info;
+			}
 		}
 
 		[JavaMethod ("getOrCreateSecretKey", "(Landroid/content/Context;Z)Ljavax/crypto/SecretKey;")]

@@ -3,8 +3,12 @@
 // stored encrypted (AesGcmImpl, the identifier as associated data) under the key from its symmetric key
 // provider, as Base64 text; reading decrypts it. The two mode/version keys are reserved.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text;
+using System.Text.Json;
 using Java.Interop;
+using JavaClasses.Org.Bouncycastle.Crypto;
 using Gcm = JavaClasses.Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain.Impl.AesGcmImpl;
 
 namespace JavaClasses.Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain.Impl {
@@ -111,6 +115,30 @@ namespace JavaClasses.Com.Dralalor.Messengerclient.React.Module.SslPinning.Keych
 
 		[JavaMethod ("getLong", "(Ljava/lang/String;J)J")]
 		static object? GetLong (JavaCall c) => Read (c, c.Str (0)) is byte[] b && b.Length == 8 ? BitConverter.ToInt64 (b) : c.Long (1);
+
+		[JavaMethod ("putFloat", "(FLjava/lang/String;)V")]
+		static object? PutFloat (JavaCall c)
+		{
+			Write (c, c.Str (1), BitConverter.GetBytes (c.Float (0)));
+			return null;
+		}
+
+		[JavaMethod ("getFloat", "(Ljava/lang/String;F)F")]
+		static object? GetFloat (JavaCall c) => Read (c, c.Str (0)) is byte[] b && b.Length == 4 ? BitConverter.ToSingle (b) : c.Float (1);
+
+		// a set of strings is stored as the JSON array of its elements
+		[JavaMethod ("putStringSet", "(Ljava/util/Set;Ljava/lang/String;)V")]
+		static object? PutStringSet (JavaCall c)
+		{
+			var items = c.Obj (0) is JavaObject set ? Bc.Items (set).Select (Jvm.Str).ToList () : null;
+			Write (c, c.Str (1), items == null ? null : JsonSerializer.SerializeToUtf8Bytes (items));
+			return null;
+		}
+
+		[JavaMethod ("getStringSet", "(Ljava/lang/String;)Ljava/util/Set;")]
+		static object? GetStringSet (JavaCall c)
+			=> Read (c, c.Str (0)) is byte[] b && JsonSerializer.Deserialize<List<string?>> (b) is { } items
+				? JavaCollections.NewList (items.Select (i => (object?) i), "java/util/HashSet") : null;
 
 		[JavaMethod ("remove", "(Ljava/lang/String;)V")]
 		static object? Remove (JavaCall c)
