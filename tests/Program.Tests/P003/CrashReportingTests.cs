@@ -23,6 +23,13 @@ namespace Program.Tests.P003 {
 			public void OnSendingSucceeded (ErrorReport? report) => Calls.Add ("succeeded");
 			public bool ShouldAwaitUserConfirmation () => false;
 			public bool ShouldProcess (ErrorReport? report) { Calls.Add ("process"); return Process; }
+			public Java.Lang.Object? Invoke (Java.Lang.Object? report) { Calls.Add ("invoke"); return null; }
+		}
+
+		/// <summary>A plain Kotlin Function1 written in C#: keeps the reports Java hands it.</summary>
+		sealed class ReportFunction : Java.Lang.Object, Kotlin.Jvm.Functions.IFunction1 {
+			public readonly List<Java.Lang.Object?> Reports = new List<Java.Lang.Object?> ();
+			public Java.Lang.Object? Invoke (Java.Lang.Object? report) { Reports.Add (report); return null; }
 		}
 
 		/// <summary>A dagger.Lazy over a value, written in C#.</summary>
@@ -62,13 +69,13 @@ namespace Program.Tests.P003 {
 		{
 			var logger = CrashReportingModule_ProvideCrashLoggerFactory.Create (new CrashReportingModule ()).Get ().JavaCast<ICrashLogger> ();
 			Assert.NotNull (logger);
-			var listener = new Listener ();
-			logger!.SetCrashListener (listener);
+			var function = new ReportFunction ();
+			logger!.SetCrashListener (function);
 			logger.TrackError (new Java.Lang.Exception ("not started"), null);
-			Assert.Empty (listener.Calls);
+			Assert.Empty (function.Reports);
 			logger.Start (new Application (), "app-secret");
 			logger.TrackError (new Java.Lang.Exception ("tracked"), null);
-			Assert.Contains ("succeeded", listener.Calls);
+			Assert.IsType<ErrorReport> (Assert.Single (function.Reports));
 		}
 
 		[Fact] // J003-3

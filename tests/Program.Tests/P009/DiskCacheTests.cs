@@ -66,7 +66,7 @@ namespace Program.Tests.P009 {
 			Assert.True (storage.Contains ("photo-1", null!));
 			Assert.False (storage.Contains ("photo-2", null!));
 			Assert.Equal (bytes, storage.GetResource ("photo-1", null!).Read ());
-			var entry = storage.Entries.Single ();
+			var entry = storage.Entries.ToList ().Single ();
 			Assert.Equal (("photo-1", (long) bytes.Length), (entry.Id, entry.Size));
 
 			Assert.True (storage.Touch ("photo-1", null!));

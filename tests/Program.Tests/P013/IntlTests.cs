@@ -114,13 +114,14 @@ namespace Program.Tests.P013 {
 			var icu = LocaleObjectICU.CreateFromLocaleId ("EN-latn-us-u-kn-ca-gregory");
 			Assert.Equal ("en-Latn-US-u-ca-gregory-kn", icu.ToCanonicalTag ());
 			Assert.Equal ("en-Latn-US", icu.ToCanonicalTagWithoutExtensions ());
-			Assert.Equal (new [] { "gregory" }, icu.GetUnicodeExtensions ("ca"));
+			Assert.Equal (new [] { "gregory" }, icu.GetUnicodeExtensions ("ca").ToList ());
 
 			var copy = icu.CloneObject ()!;
 			copy.SetUnicodeExtensions ("nu", new List<string> { "arab" });
 			Assert.Equal ("en-Latn-US-u-ca-gregory-kn-nu-arab", copy.ToCanonicalTag ());
 			Assert.Equal ("en-Latn-US-u-ca-gregory-kn", icu.ToCanonicalTag ());
 			Assert.Equal ("arab", copy.UnicodeExtensions! ["nu"]);
+			Assert.Equal (new [] { "ca", "kn", "nu" }, copy.UnicodeExtensions.OrderBy (e => e.Key).Select (e => e.Key));
 
 			var javaLocale = Java.Lang.Object.GetObject<Java.Util.Locale> (Jvm.New ("java/util/Locale", "(Ljava/lang/String;Ljava/lang/String;)V", "de", "at").Handle, JniHandleOwnership.DoNotTransfer);
 			var android = (LocaleObjectAndroid) LocaleObjectAndroid.CreateFromLocale (javaLocale)!;

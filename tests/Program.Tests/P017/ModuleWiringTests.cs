@@ -1,12 +1,27 @@
+using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Bravavel.Mobile.Framework.Essentials.DI;
 using Bravavel.Mobile.Framework.Storage.DI;
+using Bravavel.Mobile.Framework.Storage.InsecureStorage;
 using Bravavel.Mobile.Framework.Storage.SecureStorage;
+using Java.Interop;
 using Xunit;
 
 namespace Program.Tests.P017 {
 	public class ModuleWiringTests {
+		/// <summary>A vault-opening Function5 written in C#: notes its arguments and opens the vault with the given function.</summary>
+		sealed class OpenVault : Java.Lang.Object, Kotlin.Jvm.Functions.IFunction5 {
+			readonly Kotlin.Jvm.Functions.IFunction5 open;
+			public readonly List<string?> Args = new List<string?> ();
+			public OpenVault (Kotlin.Jvm.Functions.IFunction5 open) { this.open = open; }
+			public Java.Lang.Object? Invoke (Java.Lang.Object? p0, Java.Lang.Object? p1, Java.Lang.Object? p2, Java.Lang.Object? p3, Java.Lang.Object? p4)
+			{
+				Args.AddRange (new [] { p0, p1, p2, p3, p4 }.Select (a => a?.ToString ()));
+				return open.Invoke (p0, p1, p2, p3, p4);
+			}
+		}
+
 		[Fact] // J017-8
 		public void ModuleFactoriesWireTheStoragesOnTheContextsVault ()
 		{
@@ -27,6 +42,18 @@ namespace Program.Tests.P017 {
 			Assert.Equal ("secure", again.GetStringWrapper ("k"));
 			Assert.Equal ("lifetime", AppLifetimeKeystoreSecureStorage_Factory.NewInstance ((VaultFactory) vaults.Get ())!.GetStringWrapper ("k"));
 			Assert.Equal ("shared", SecureStorageModule_ProvideAppLifetimeSharedSecureStorageFactory.ProvideAppLifetimeSharedSecureStorage (module, (VaultFactory) vaults.Get ())!.GetStringWrapper ("k"));
+
+			// a VaultFactory over a C# function: the storage opens its vault through it
+			var own = new OpenVault (((VaultFactory) vaults.Get ()).Vault);
+			new KeystoreSecureStorage (new VaultFactory (own)).SaveStringWrapper ("k", "own");
+			Assert.Equal (new [] { "secure_storage", "secure_storage_key", "1", null, null }, own.Args);
+			Assert.Equal ("own", again.GetStringWrapper ("k"));
+
+			var essentials = new EssentialsModule (new Application ());
+			var insecure = InsecureStorageModule_ProvideInsecureStorageFactory.Create (new InsecureStorageModule (),
+				EssentialsModule_ProvideApplicationFactory.Create (essentials), EssentialsModule_ProvideCoroutineDispatcherIOFactory.Create (essentials))!.Get ().JavaCast<INativeInsecureStorage> ()!;
+			insecure.SaveStringWrapper ("k", "insecure");
+			Assert.Equal ("insecure", insecure.GetStringWrapper ("k"));
 
 			Assert.Equal (new [] { "HashedMembershipIdentifier", "Session" }, Keys.Values ().Select (k => k.KeyName));
 			Assert.Equal (Keys.Session.KeyName, Keys.ValueOf ("Session").KeyName);

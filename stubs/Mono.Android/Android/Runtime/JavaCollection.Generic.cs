@@ -14,7 +14,7 @@ namespace Android.Runtime {
 		public void Add (T item) => Items.Add (Jvm.ToJava (item));
 		public void Clear () => Items.Clear ();
 		public bool Contains (T item) => Items.Any (o => JavaCollections.JavaEquals (o, Jvm.ToJava (item)));
-		public void CopyTo (T[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (T[] array, int arrayIndex) { foreach (var e in this) array [arrayIndex++] = e; }
 
 		public bool Remove (T item)
 		{

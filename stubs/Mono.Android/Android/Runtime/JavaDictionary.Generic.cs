@@ -31,7 +31,7 @@ namespace Android.Runtime {
 		public bool Contains (KeyValuePair<K, V> item) => TryGetValue (item.Key, out var v) && Equals (v, item.Value);
 		public bool Remove (K key) => Map.IndexOfKey (Jvm.ToJava (key)) >= 0 && Map.RemoveKey (Jvm.ToJava (key)) is var _;
 		public bool Remove (KeyValuePair<K, V> item) => Contains (item) && Remove (item.Key);
-		public void CopyTo (KeyValuePair<K, V>[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (KeyValuePair<K, V>[] array, int arrayIndex) { foreach (var e in this) array [arrayIndex++] = e; }
 
 		public bool TryGetValue (K key, [MaybeNullWhen (false)] out V value)
 		{

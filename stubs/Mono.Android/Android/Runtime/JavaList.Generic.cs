@@ -19,7 +19,7 @@ namespace Android.Runtime {
 		public bool Contains (T item) => IndexOf (item) >= 0;
 		public int IndexOf (T item) => Items.FindIndex (o => JavaCollections.JavaEquals (o, Jvm.ToJava (item)));
 		public void Insert (int index, T item) => Items.Insert (index, Jvm.ToJava (item));
-		public void CopyTo (T[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (T[] array, int arrayIndex) { foreach (var e in this) array [arrayIndex++] = e; }
 
 		public bool Remove (T item)
 		{

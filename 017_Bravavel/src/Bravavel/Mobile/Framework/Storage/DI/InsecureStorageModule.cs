@@ -34,5 +34,17 @@ namespace Bravavel.Mobile.Framework.Storage.DI
 		internal InsecureStorageModule (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='bravavel.mobile.framework.storage.di']/class[@name='InsecureStorageModule']/constructor[@name='InsecureStorageModule' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe InsecureStorageModule () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 }

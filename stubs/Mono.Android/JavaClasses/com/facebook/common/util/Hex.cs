@@ -1,4 +1,5 @@
-// Stand-in Java class com/facebook/common/util/Hex (Fresco common): hex encoding and decoding.
+// Stand-in Java class com/facebook/common/util/Hex (Fresco common): hex encoding (upper-case digits) and decoding
+// (either case).
 using System;
 using System.Text;
 using Java.Interop;
@@ -6,7 +7,7 @@ using Java.Interop;
 namespace JavaClasses.Com.Facebook.Common.Util {
 	[JavaClass ("com/facebook/common/util/Hex")]
 	static class Hex {
-		const string Digits = "0123456789abcdef";
+		const string Digits = "0123456789ABCDEF";
 
 		[JavaMethod ("byte2Hex", "(I)Ljava/lang/String;")]
 		static object? Byte2Hex (JavaCall c)
