@@ -14,6 +14,12 @@ namespace Program.Tests.P014 {
 			public void Run () => run ();
 		}
 
+		sealed class Callable : Java.Lang.Object, Java.Util.Concurrent.ICallable {
+			readonly Func<Java.Lang.Object?> call;
+			public Callable (Func<Java.Lang.Object?> call) { this.call = call; }
+			public Java.Lang.Object? Call () => call ();
+		}
+
 		sealed class ExceptionHandler : Java.Lang.Object, IQueueThreadExceptionHandler {
 			public Java.Lang.Exception? Handled;
 			public readonly ManualResetEventSlim Done = new ManualResetEventSlim ();
@@ -66,6 +72,11 @@ namespace Program.Tests.P014 {
 			Assert.True (queue.RunOnQueue (new Runnable (() => throw Jvm.Throw ("java/lang/IllegalStateException", "boom"))));
 			Assert.True (handler.Done.Wait (5000));
 			Assert.Equal ("boom", handler.Handled!.Message);
+
+			var future = queue.CallOnQueue (new Callable (() => new Java.Lang.Boolean (queue.IsOnThread)))!;
+			Assert.True (((Java.Lang.Boolean) future.Get ()!).BooleanValue ());
+			var failed = queue.CallOnQueue (new Callable (() => throw Jvm.Throw ("java/lang/IllegalStateException", "no result")))!;
+			Assert.Equal ("no result", Assert.ThrowsAny<Java.Lang.Throwable> (() => failed.Get ()).Cause!.Message);
 
 			queue.QuitSynchronous ();
 			Assert.False (queue.RunOnQueue (new Runnable (() => { })));

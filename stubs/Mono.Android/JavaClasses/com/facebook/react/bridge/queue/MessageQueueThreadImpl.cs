@@ -1,7 +1,8 @@
 // Stand-in Java class com/facebook/react/bridge/queue/MessageQueueThreadImpl (React Native): a message queue
 // with its own thread, running the runnables it is given in order; an exception a runnable throws goes to
-// the queue's QueueThreadExceptionHandler; quitSynchronous stops the thread once the queued work is done.
-// Perf stats count the wall and thread time spent running.
+// the queue's QueueThreadExceptionHandler; callOnQueue runs a callable there likewise and sets its result
+// (or what it threw) on the future it answers. quitSynchronous stops the thread once the queued work is
+// done. Perf stats count the wall and thread time spent running.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -13,7 +14,7 @@ namespace JavaClasses.Com.Facebook.React.Bridge.Queue {
 	[JavaClass ("com/facebook/react/bridge/queue/MessageQueueThreadImpl", Interfaces = new [] { "com/facebook/react/bridge/queue/MessageQueueThread" })]
 	static class MessageQueueThreadImpl {
 		sealed class State {
-			public readonly BlockingCollection<JavaObject> Queue = new BlockingCollection<JavaObject> ();
+			public readonly BlockingCollection<Action> Queue = new BlockingCollection<Action> ();
 			public Thread? Thread;
 			public JavaObject? ExceptionHandler;
 			public volatile bool Quit;
@@ -37,16 +38,15 @@ namespace JavaClasses.Com.Facebook.React.Bridge.Queue {
 
 		static void Loop (State s)
 		{
-			foreach (var runnable in s.Queue.GetConsumingEnumerable ()) {
+			foreach (var work in s.Queue.GetConsumingEnumerable ()) {
 				var wall = Stopwatch.StartNew ();
 				var cpu = Process.GetCurrentProcess ().TotalProcessorTime;
 				try {
-					Jvm.Call (runnable, "run", "()V");
+					work ();
 				} catch (Exception e) {
-					var thrown = e is global::Java.Lang.Throwable t ? Jvm.Get (t.Handle)! : Jvm.New ("java/lang/RuntimeException", "(Ljava/lang/String;)V", e.Message);
 					if (s.ExceptionHandler == null)
 						throw;
-					Jvm.Call (s.ExceptionHandler, "handleException", "(Ljava/lang/Exception;)V", thrown);
+					Jvm.Call (s.ExceptionHandler, "handleException", "(Ljava/lang/Exception;)V", Thrown (e));
 				} finally {
 					Interlocked.Add (ref s.WallTimeMs, wall.ElapsedMilliseconds);
 					Interlocked.Add (ref s.CpuTimeMs, (long) (Process.GetCurrentProcess ().TotalProcessorTime - cpu).TotalMilliseconds);
@@ -54,18 +54,42 @@ namespace JavaClasses.Com.Facebook.React.Bridge.Queue {
 			}
 		}
 
-		[JavaMethod ("runOnQueue", "(Ljava/lang/Runnable;)Z")]
-		static object? RunOnQueue (JavaCall c)
+		static JavaObject Thrown (Exception e)
+			=> e is global::Java.Lang.Throwable t ? Jvm.Get (t.Handle)! : Jvm.New ("java/lang/RuntimeException", "(Ljava/lang/String;)V", e.Message);
+
+		static bool Enqueue (State s, Action work)
 		{
-			var s = Of (c.Self);
-			if (s.Quit || c.Obj (0) == null)
+			if (s.Quit)
 				return false;
 			try {
-				s.Queue.Add (c.Obj (0)!);
+				s.Queue.Add (work);
 				return true;
 			} catch (InvalidOperationException) {
 				return false;
 			}
+		}
+
+		[JavaMethod ("runOnQueue", "(Ljava/lang/Runnable;)Z")]
+		static object? RunOnQueue (JavaCall c)
+		{
+			var runnable = c.Obj (0);
+			return runnable != null && Enqueue (Of (c.Self), () => Jvm.Call (runnable, "run", "()V"));
+		}
+
+		// As runOnQueue does, a queue that has quit takes no work: the future is then never set.
+		[JavaMethod ("callOnQueue", "(Ljava/util/concurrent/Callable;)Ljava/util/concurrent/Future;")]
+		static object? CallOnQueue (JavaCall c)
+		{
+			var callable = c.Obj (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "callable");
+			var future = Jvm.New ("com/facebook/react/common/futures/SimpleSettableFuture");
+			Enqueue (Of (c.Self), () => {
+				try {
+					Jvm.Call (future, "set", "(Ljava/lang/Object;)V", Jvm.Call (callable, "call", "()Ljava/lang/Object;"));
+				} catch (Exception e) {
+					Jvm.Call (future, "setException", "(Ljava/lang/Exception;)V", Thrown (e));
+				}
+			});
+			return future;
 		}
 
 		[JavaMethod ("isOnThread", "()Z")]
