@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Android.Animation;
 using Android.Runtime;
 using Android.Views;
 using Com.Facebook.React.Views.Scroll;
@@ -16,6 +17,21 @@ namespace Program.Tests.P014 {
 		sealed class ScrollStateView : Java.Lang.Object, ReactScrollViewHelper.IHasScrollState {
 			public ReactScrollViewHelper.ReactScrollViewScrollState? ReactScrollViewScrollState { get; set; }
 		}
+
+		sealed class FlingScrollView : ViewGroup, ReactScrollViewHelper.IHasScrollState, ReactScrollViewHelper.IHasFlingAnimator {
+			public FlingScrollView () : base ((Android.Content.Context?) null) { }
+			public ReactScrollViewHelper.ReactScrollViewScrollState? ReactScrollViewScrollState { get; } = new ReactScrollViewHelper.ReactScrollViewScrollState (0);
+			public ValueAnimator? FlingAnimator { get; } = Java.Lang.Object.GetObject<ValueAnimator> (Jvm.New ("android/animation/ValueAnimator").Handle, JniHandleOwnership.DoNotTransfer);
+			public readonly List<(int, int)> Flings = new List<(int, int)> ();
+			public int GetFlingExtrapolatedDistance (int p0) => p0;
+			public void StartFlingAnimator (int p0, int p1)
+			{
+				Flings.Add ((p0, p1));
+				Jvm.Call (Jvm.Of (FlingAnimator)!, "start", "()V");
+			}
+		}
+
+		static (int, int) XY (Android.Graphics.Point? p) => ((int) Jvm.Of (p)!.Fields ["x"]!, (int) Jvm.Of (p)!.Fields ["y"]!);
 
 		static ViewGroup WithContent (ViewGroup scrollView)
 		{
@@ -82,6 +98,39 @@ namespace Program.Tests.P014 {
 			state.SetIsFinished (true).SetIsCanceled (true);
 			Assert.Equal (50, ReactScrollViewHelper.GetNextFlingStartValue (view, 10, 50, 5));   // cancelled, same way
 			Assert.Equal (10, ReactScrollViewHelper.GetNextFlingStartValue (view, 10, 50, -5));  // cancelled, other way
+		}
+
+		[Fact] // J014-5: smooth scrolling, fling prediction and the state updates reach a C# view's contracts
+		public void SmoothScrollFlingAndStateUpdatesReachTheView ()
+		{
+			var helper = new ReactScrollViewHelper ();
+			var scrolls = 0;
+			helper.Scroll += (s, e) => scrolls++;
+			var view = (FlingScrollView) WithContent (new FlingScrollView ());
+			var state = view.ReactScrollViewScrollState!;
+			Jvm.Call (Jvm.Of (view)!, "scrollTo", "(II)V", 0, 40);
+
+			ReactScrollViewHelper.SmoothScrollTo (view, 0, 300);
+			Assert.Equal ((0, 300), XY (state.FinalAnimatedPositionScroll));
+			Assert.Equal (new [] { (40, 300) }, view.Flings);
+			Assert.False (state.IsFinished);
+			// running: the fling starts from 300 and goes 2000 / 1000 * 0.985 / 0.015 = 131 further
+			Assert.Equal ((0, 431), XY (ReactScrollViewHelper.PredictFinalScrollPosition (view, 0, 2000, 0, 1000)));
+			Assert.Equal ((0, 400), XY (ReactScrollViewHelper.PredictFinalScrollPosition (view, 0, 2000, 0, 400)));
+
+			Jvm.Call (Jvm.Of (view)!, "scrollTo", "(II)V", 0, 300);
+			Jvm.Call (Jvm.Of (view.FlingAnimator)!, "end", "()V");
+			Assert.True (state.IsFinished);
+			Assert.Equal ((0, 300), XY (state.LastStateUpdateScroll));
+			Assert.False (ReactScrollViewHelper.UpdateFabricScrollState (view));
+			Assert.True (ReactScrollViewHelper.UpdateFabricScrollState (view, 0, 310));
+
+			Jvm.Call (Jvm.Of (view)!, "scrollTo", "(II)V", 5, 320);
+			ReactScrollViewHelper.UpdateStateOnScrollChanged (view, 0, 1);
+			Assert.Equal (((5, 320), 1), (XY (state.LastStateUpdateScroll), scrolls));
+			Jvm.Call (Jvm.Of (view)!, "scrollTo", "(II)V", 7, 320);
+			ReactScrollViewHelper.ForceUpdateState (view);
+			Assert.Equal ((7, 320), XY (state.LastStateUpdateScroll));
 		}
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in Java class android/view/View (Android framework): a view keeps its context (mContext), its id
 // (mID) and its parent (mParent); findViewById finds itself or, in a ViewGroup, a child (mChildren); a
-// click (performClick) tells the click listener set on it (mOnClickListener).
+// click (performClick) tells the click listener set on it (mOnClickListener); scrollTo sets its scroll
+// position (mScrollX, mScrollY).
 using System.Collections.Generic;
 using Java.Interop;
 
@@ -51,6 +52,19 @@ namespace JavaClasses.Android.View {
 			Jvm.Call (listener, "onClick", "(Landroid/view/View;)V", c.Self);
 			return true;
 		}
+
+		[JavaMethod ("scrollTo", "(II)V")]
+		static void ScrollTo (JavaCall c)
+		{
+			c.Self.Fields ["mScrollX"] = c.Int (0);
+			c.Self.Fields ["mScrollY"] = c.Int (1);
+		}
+
+		[JavaMethod ("getScrollX", "()I")]
+		static object? GetScrollX (JavaCall c) => c.Self.Fields.GetValueOrDefault ("mScrollX") ?? 0;
+
+		[JavaMethod ("getScrollY", "()I")]
+		static object? GetScrollY (JavaCall c) => c.Self.Fields.GetValueOrDefault ("mScrollY") ?? 0;
 
 		static JavaObject? Find (JavaObject view, int id)
 		{

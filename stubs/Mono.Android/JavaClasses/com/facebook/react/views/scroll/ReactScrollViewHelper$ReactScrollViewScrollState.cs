@@ -6,7 +6,7 @@ using Java.Interop;
 namespace JavaClasses.Com.Facebook.React.Views.Scroll {
 	[JavaClass ("com/facebook/react/views/scroll/ReactScrollViewHelper$ReactScrollViewScrollState")]
 	static class ReactScrollViewScrollState {
-		static JavaObject Point (int x, int y)
+		internal static JavaObject Point (int x, int y)
 		{
 			var p = Jvm.Alloc ("android/graphics/Point");
 			p.Fields ["x"] = x;

@@ -2,6 +2,12 @@
 // listeners registered with it, told of layout and of each scroll event (by ScrollEventType) of a scroll view
 // that has content; scroll events of a view with a scroll event throttle are dropped within the throttle
 // time; the over-scroll and snap alignment names it parses; the fling start value from the view's scroll state.
+// A scroll view's contracts (HasScrollState, HasFlingAnimator) are reached through the view: smoothScrollTo
+// records the target in its scroll state and starts its fling animator per axis that moves, with the
+// registerFlingAnimator listener on it. The state updates record a scroll position as the state's last update
+// (the part binds no FabricViewStateManager, so nothing goes further). A fling's end, as the rule here: its
+// velocity (px/s) decays by the state's deceleration rate each millisecond, so it travels
+// velocity / 1000 * rate / (1 - rate) pixels from where the next fling starts, kept within 0 and the maximum.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -102,17 +108,105 @@ namespace JavaClasses.Com.Facebook.React.Views.Scroll {
 		[JavaMethod ("getDefaultScrollAnimationDuration", "(Landroid/content/Context;)I")]
 		static object? GetDefaultScrollAnimationDuration (JavaCall c) => 250;
 
+		const string StateType = "Lcom/facebook/react/views/scroll/ReactScrollViewHelper$ReactScrollViewScrollState;";
+
+		static JavaObject ViewOf (JavaCall c) => c.Obj (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "scrollView");
+
+		internal static JavaObject ScrollState (JavaObject view) => (JavaObject) Jvm.Call (view, "getReactScrollViewScrollState", "()" + StateType)!;
+
+		static (int X, int Y) ScrollOf (JavaObject view) => ((int) Jvm.Call (view, "getScrollX", "()I")!, (int) Jvm.Call (view, "getScrollY", "()I")!);
+
+		static (int X, int Y) PointOf (JavaObject state, string getter)
+		{
+			var p = (JavaObject) Jvm.Call (state, getter, "()Landroid/graphics/Point;")!;
+			return ((int) p.Fields ["x"]!, (int) p.Fields ["y"]!);
+		}
+
 		// A fling still running, or cancelled while the new fling heads the same way, starts from where the
 		// running animation was going.
-		[JavaMethod ("getNextFlingStartValue", "(Ljava/lang/Object;III)I")]
-		static object? GetNextFlingStartValue (JavaCall c)
+		static int NextFlingStart (JavaObject view, int current, int post, int velocity)
 		{
-			var state = (JavaObject) Jvm.Call (c.Obj (0)!, "getReactScrollViewScrollState", "()Lcom/facebook/react/views/scroll/ReactScrollViewHelper$ReactScrollViewScrollState;")!;
-			int current = c.Int (1), post = c.Int (2), velocity = c.Int (3);
+			var state = ScrollState (view);
 			bool towards = (long) velocity * (post - current) > 0;
 			bool finished = (bool) Jvm.Call (state, "getIsFinished", "()Z")!;
 			bool canceled = (bool) Jvm.Call (state, "getIsCanceled", "()Z")!;
 			return !finished || (canceled && towards) ? post : current;
+		}
+
+		[JavaMethod ("getNextFlingStartValue", "(Ljava/lang/Object;III)I")]
+		static object? GetNextFlingStartValue (JavaCall c) => NextFlingStart (ViewOf (c), c.Int (1), c.Int (2), c.Int (3));
+
+		static JavaObject FlingAnimator (JavaObject view)
+			=> Jvm.Call (view, "getFlingAnimator", "()Landroid/animation/ValueAnimator;") as JavaObject
+				?? throw Jvm.Throw ("java/lang/NullPointerException", "getFlingAnimator() answered null");
+
+		[JavaMethod ("registerFlingAnimator", "(Ljava/lang/Object;)V")]
+		static void RegisterFlingAnimator (JavaCall c) => Register (ViewOf (c), FlingAnimator (ViewOf (c)));
+
+		static void Register (JavaObject view, JavaObject animator)
+			=> Jvm.Call (animator, "addListener", "(Landroid/animation/Animator$AnimatorListener;)V",
+				Jvm.New ("com/facebook/react/views/scroll/ReactScrollViewHelper$registerFlingAnimator$1", "(Ljava/lang/Object;)V", view));
+
+		[JavaMethod ("smoothScrollTo", "(Ljava/lang/Object;II)V")]
+		static void SmoothScrollTo (JavaCall c)
+		{
+			var view = ViewOf (c);
+			var animator = FlingAnimator (view);
+			if (global::JavaClasses.Android.Animation.ValueAnimator.Of (animator).Listeners.Count == 0)
+				Register (view, animator);
+			Jvm.Call (ScrollState (view), "setFinalAnimatedPositionScroll", "(II)" + StateType, c.Int (1), c.Int (2));
+			var (x, y) = ScrollOf (view);
+			if (x != c.Int (1))
+				Jvm.Call (view, "startFlingAnimator", "(II)V", x, c.Int (1));
+			if (y != c.Int (2))
+				Jvm.Call (view, "startFlingAnimator", "(II)V", y, c.Int (2));
+		}
+
+		[JavaMethod ("predictFinalScrollPosition", "(Ljava/lang/Object;IIII)Landroid/graphics/Point;")]
+		static object? PredictFinalScrollPosition (JavaCall c)
+		{
+			var view = ViewOf (c);
+			var state = ScrollState (view);
+			var rate = (double) (float) Jvm.Call (state, "getDecelerationRate", "()F")!;
+			var (x, y) = ScrollOf (view);
+			var (fx, fy) = PointOf (state, "getFinalAnimatedPositionScroll");
+			int End (int current, int post, int velocity, int max)
+				=> (int) Math.Clamp (Math.Round (NextFlingStart (view, current, post, velocity) + velocity / 1000.0 * rate / (1 - rate)), 0, Math.Max (0, max));
+			return ReactScrollViewScrollState.Point (End (x, fx, c.Int (1), c.Int (3)), End (y, fy, c.Int (2), c.Int (4)));
+		}
+
+		// Records the position as the state's last update; answers whether it differs from the one before.
+		static bool UpdateState (JavaObject view, int x, int y)
+		{
+			var state = ScrollState (view);
+			if (PointOf (state, "getLastStateUpdateScroll") == (x, y))
+				return false;
+			Jvm.Call (state, "setLastStateUpdateScroll", "(II)" + StateType, x, y);
+			return true;
+		}
+
+		[JavaMethod ("updateFabricScrollState", "(Ljava/lang/Object;)Z")]
+		static object? UpdateFabricScrollState (JavaCall c)
+		{
+			var (x, y) = ScrollOf (ViewOf (c));
+			return UpdateState (ViewOf (c), x, y);
+		}
+
+		[JavaMethod ("updateFabricScrollState", "(Ljava/lang/Object;II)Z")]
+		static object? UpdateFabricScrollStateAt (JavaCall c) => UpdateState (ViewOf (c), c.Int (1), c.Int (2));
+
+		[JavaMethod ("forceUpdateState", "(Ljava/lang/Object;)V")]
+		static void ForceUpdateState (JavaCall c)
+		{
+			var (x, y) = ScrollOf (ViewOf (c));
+			Jvm.Call (ScrollState (ViewOf (c)), "setLastStateUpdateScroll", "(II)" + StateType, x, y);
+		}
+
+		[JavaMethod ("updateStateOnScrollChanged", "(Ljava/lang/Object;FF)V")]
+		static void UpdateStateOnScrollChanged (JavaCall c)
+		{
+			UpdateFabricScrollState (c);
+			Emit (ViewOf (c), "SCROLL", c.Float (1), c.Float (2));
 		}
 	}
 }
