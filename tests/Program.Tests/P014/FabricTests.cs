@@ -53,6 +53,33 @@ namespace Program.Tests.P014 {
 			fabric.OnCatalystInstanceDestroy ();
 			fabric.OnRequestEventBeat ();
 			Assert.Equal (1, batches.Batches);
+			var counters = fabric.PerformanceCounters!;
+			Assert.Equal ((1L, 1L, 2L), (counters ["SurfacesStarted"].LongValue (), counters ["SurfacesStopped"].LongValue (), counters ["EventBatchesDispatched"].LongValue ()));
+		}
+
+		static int StartSurface (JavaObject fabric, string package)
+		{
+			var app = new Android.App.Application ();
+			Jvm.Call (Jvm.Of (app)!, "attach", "(Landroid/content/Context;)V", Jvm.New ("android/app/ContextImpl", "(Ljava/lang/String;)V", package));
+			return (int) Jvm.Call (fabric, "startSurface", "(Landroid/view/View;Ljava/lang/String;Lcom/facebook/react/bridge/WritableMap;)I", new ViewGroup (app), "App", null)!;
+		}
+
+		[Fact] // J014-2: a surface whose root view has a context resolves colors and theme data against its resources
+		public void SurfaceWithAContextResolvesResources ()
+		{
+			var java = Jvm.New ("com/facebook/react/fabric/FabricUIManager",
+				"(Lcom/facebook/react/bridge/ReactApplicationContext;Lcom/facebook/react/uimanager/ViewManagerRegistry;Lcom/facebook/react/uimanager/events/BatchEventDispatchedListener;)V", null, null, null);
+			var fabric = Java.Lang.Object.GetObject<FabricUIManager> (java.Handle, JniHandleOwnership.DoNotTransfer)!;
+			var themed = StartSurface (java, "Program.Tests");   // tests/Program.Tests/Resources/values/values.xml
+			var plain = StartSurface (java, "CysaLia");
+
+			Assert.Equal (unchecked ((int) 0xFF336699), fabric.GetColor (themed, new [] { "?android:attr/colorAccent", "@color/unnamed", "?attr/colorPrimary" }));
+			Assert.Equal (unchecked ((int) 0xFF336699), fabric.GetColor (themed, new [] { "@Program.Tests:color/brand" }));
+			Assert.Equal (0, fabric.GetColor (plain, new [] { "?attr/colorPrimary", "@color/brand" }));
+			var padding = new float [4];
+			Assert.True (fabric.GetThemeData (themed, padding));
+			Assert.Equal (new [] { 4f, 0f, 10f, 0f }, padding);
+			Assert.False (fabric.GetThemeData (plain, new float [4]));
 		}
 
 		[Fact] // J014-3

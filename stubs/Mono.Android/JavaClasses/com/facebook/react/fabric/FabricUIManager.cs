@@ -1,9 +1,15 @@
 // Stand-in Java class com/facebook/react/fabric/FabricUIManager (React Native): the Fabric renderer's
 // control side: surfaces started with a root view and stopped by id (kept by its MountingManager), views
 // resolved by tag, the JS responder, its event dispatcher (the batch listener it was made with is added on
-// initialize and told of each batch that an event beat sends), host lifecycle and the binding.
+// initialize and told of each batch that an event beat sends), host lifecycle and the binding. A surface's
+// context is its root view's; colors and theme data resolve against that context's resources (a surface
+// without one has none). The performance counters are what its MountingManager counted, with event batches.
+using System.Linq;
 using System.Threading;
 using Java.Interop;
+using MountingManager = global::JavaClasses.Com.Facebook.React.Fabric.Mounting.MountingManager;
+using SurfaceMountingManager = global::JavaClasses.Com.Facebook.React.Fabric.Mounting.SurfaceMountingManager;
+using Res = global::JavaClasses.Android.Content.Res.Resources;
 
 namespace JavaClasses.Com.Facebook.React.Fabric {
 	[JavaClass ("com/facebook/react/fabric/FabricUIManager", Interfaces = new [] { "com/facebook/react/bridge/UIManager", "com/facebook/react/bridge/LifecycleEventListener" })]
@@ -62,7 +68,8 @@ namespace JavaClasses.Com.Facebook.React.Fabric {
 				id = s.NextSurfaceId;
 				s.NextSurfaceId += 10;
 			}
-			var smm = (JavaObject) Jvm.Call (Mounting (c), "startSurface", "(ILcom/facebook/react/uimanager/ThemedReactContext;Landroid/view/View;)Lcom/facebook/react/fabric/mounting/SurfaceMountingManager;", id, null, c.Obj (0))!;
+			var context = c.Obj (0) is JavaObject root ? Jvm.Call (root, "getContext", "()Landroid/content/Context;") : null;
+			var smm = (JavaObject) Jvm.Call (Mounting (c), "startSurface", "(ILcom/facebook/react/uimanager/ThemedReactContext;Landroid/view/View;)Lcom/facebook/react/fabric/mounting/SurfaceMountingManager;", id, context, c.Obj (0))!;
 			smm.Fields ["moduleName"] = c.Obj (1);
 			smm.Fields ["initialProps"] = c.Obj (2);
 			return id;
@@ -108,21 +115,53 @@ namespace JavaClasses.Com.Facebook.React.Fabric {
 		[JavaMethod ("clearJSResponder", "()V")]
 		static void ClearJSResponder (JavaCall c) => Jvm.Call (Mounting (c), "clearJSResponder", "()V");
 
-		// Colors and theme data come from the surface's themed context; a surface without one has none.
+		// The surface's context's resources, or null for a surface without a context.
+		static JavaObject? ResourcesOf (JavaCall c, string what)
+		{
+			var smm = (JavaObject) Jvm.Call (Mounting (c), "getSurfaceManagerEnforced", "(ILjava/lang/String;)Lcom/facebook/react/fabric/mounting/SurfaceMountingManager;", c.Int (0), what)!;
+			return SurfaceMountingManager.Of (smm).Context is JavaObject context
+				? (JavaObject) Jvm.Call (context, "getResources", "()Landroid/content/res/Resources;")! : null;
+		}
+
+		// The first resource path that resolves to a color gives it.
 		[JavaMethod ("getColor", "(I[Ljava/lang/String;)I")]
 		static object? GetColor (JavaCall c)
 		{
-			var smm = (JavaObject) Jvm.Call (Mounting (c), "getSurfaceManagerEnforced", "(ILjava/lang/String;)Lcom/facebook/react/fabric/mounting/SurfaceMountingManager;", c.Int (0), "getColor")!;
-			return global::JavaClasses.Com.Facebook.React.Fabric.Mounting.SurfaceMountingManager.Of (smm).Context == null ? 0
-				: throw Jvm.Throw ("java/lang/UnsupportedOperationException", "resource colors have no stand-in");
+			var resources = ResourcesOf (c, "getColor");
+			if (resources == null)
+				return 0;
+			foreach (var path in c.Obj (1)?.Value as JavaObject?[] ?? new JavaObject? [0])
+				if (Res.Color (Res.Resolve (resources, Jvm.Str (path) ?? "")) is int color)
+					return color;
+			return 0;
 		}
 
+		// The default text input padding (start, end, top, bottom) is the theme's paddingStart, paddingEnd,
+		// paddingTop and paddingBottom attributes (0 where one is missing); a theme with none gives no data.
 		[JavaMethod ("getThemeData", "(I[F)Z")]
 		static object? GetThemeData (JavaCall c)
 		{
-			var smm = (JavaObject) Jvm.Call (Mounting (c), "getSurfaceManagerEnforced", "(ILjava/lang/String;)Lcom/facebook/react/fabric/mounting/SurfaceMountingManager;", c.Int (0), "getThemeData")!;
-			return global::JavaClasses.Com.Facebook.React.Fabric.Mounting.SurfaceMountingManager.Of (smm).Context == null ? false
-				: throw Jvm.Throw ("java/lang/UnsupportedOperationException", "theme data has no stand-in");
+			var resources = ResourcesOf (c, "getThemeData");
+			if (resources == null)
+				return false;
+			var padding = new [] { "Start", "End", "Top", "Bottom" }.Select (side => Res.Dimension (Res.Resolve (resources, "?attr/padding" + side))).ToArray ();
+			if (padding.All (p => p == null))
+				return false;
+			var into = c.Obj (1)?.Value as float[] ?? throw Jvm.Throw ("java/lang/NullPointerException", "defaultTextInputPadding");
+			for (int i = 0; i < padding.Length; i++)
+				into [i] = padding [i] ?? 0;
+			return true;
+		}
+
+		[JavaMethod ("getPerformanceCounters", "()Ljava/util/Map;")]
+		static object? GetPerformanceCounters (JavaCall c)
+		{
+			var map = Jvm.New ("java/util/HashMap");
+			var counters = MountingManager.Counters (Mounting (c));
+			lock (counters)
+				foreach (var e in counters)
+					JavaCollections.Map (map).Put (Jvm.NewString (e.Key), Jvm.Box (e.Value));
+			return map;
 		}
 
 		[JavaMethod ("updateRootLayoutSpecs", "(IIIII)V")]
@@ -150,7 +189,11 @@ namespace JavaClasses.Com.Facebook.React.Fabric {
 		static void ProfileNextBatch (JavaCall c) => Of (c).ProfileNextBatch = true;
 
 		[JavaMethod ("onRequestEventBeat", "()V")]
-		static void OnRequestEventBeat (JavaCall c) => Jvm.Call (Of (c).EventDispatcher!, "dispatchAllEvents", "()V");
+		static void OnRequestEventBeat (JavaCall c)
+		{
+			Jvm.Call (Of (c).EventDispatcher!, "dispatchAllEvents", "()V");
+			MountingManager.Count (Mounting (c), "EventBatchesDispatched");
+		}
 
 		[JavaMethod ("onAnimationStarted", "()V")]
 		static void OnAnimationStarted (JavaCall c) => Of (c).DrivingAnimations = true;

@@ -2,7 +2,7 @@
 // of one surface by react tag (each with its props, layout, padding, overflow inset and event emitter),
 // the root view attached to it, the children added to and removed from views, mount items run once the
 // root view is attached, pending view events handed to a view's event emitter once it has one, and the JS
-// responder.
+// responder. Its MountingManager counts the views it created and deleted and the mount items it ran.
 using System.Collections.Generic;
 using System.Linq;
 using Java.Interop;
@@ -73,7 +73,13 @@ namespace JavaClasses.Com.Facebook.React.Fabric.Mounting {
 			var items = s.OnViewAttachItems.ToList ();
 			s.OnViewAttachItems.Clear ();
 			foreach (var item in items)
-				Jvm.Call (item, "execute", "(Lcom/facebook/react/fabric/mounting/MountingManager;)V", s.MountingManager);
+				Execute (s, item);
+		}
+
+		static void Execute (State s, JavaObject item)
+		{
+			Jvm.Call (item, "execute", "(Lcom/facebook/react/fabric/mounting/MountingManager;)V", s.MountingManager);
+			MountingManager.Count (s.MountingManager, "MountItemsRun");
 		}
 
 		[JavaMethod ("executeOnViewAttach", "(Lcom/facebook/react/fabric/mounting/mountitems/MountItem;)V")]
@@ -83,7 +89,7 @@ namespace JavaClasses.Com.Facebook.React.Fabric.Mounting {
 			if (c.Obj (0) == null)
 				return;
 			if (s.RootAttached)
-				Jvm.Call (c.Obj (0)!, "execute", "(Lcom/facebook/react/fabric/mounting/MountingManager;)V", s.MountingManager);
+				Execute (s, c.Obj (0)!);
 			else
 				s.OnViewAttachItems.Add (c.Obj (0)!);
 		}
@@ -101,6 +107,7 @@ namespace JavaClasses.Com.Facebook.React.Fabric.Mounting {
 			Jvm.Call (view, "setId", "(I)V", tag);
 			view.Fields ["componentName"] = Jvm.NewString (c.Str (0) ?? "");
 			s.Views [tag] = new ViewState { View = view, Props = c.Obj (2), EventEmitter = c.Obj (4) };
+			MountingManager.Count (s.MountingManager, "ViewsCreated");
 		}
 
 		[JavaMethod ("addViewAt", "(III)V")]
@@ -146,6 +153,7 @@ namespace JavaClasses.Com.Facebook.React.Fabric.Mounting {
 		{
 			if (!s.Views.Remove (tag, out var vs))
 				return;
+			MountingManager.Count (s.MountingManager, "ViewsDeleted");
 			if (vs.View != null && vs.View.Fields.TryGetValue ("mChildren", out var ch) && ch is List<JavaObject> children)
 				foreach (var child in children.ToList ())
 					DeleteTree (s, (int) Jvm.Call (child, "getId", "()I")!);
@@ -163,8 +171,8 @@ namespace JavaClasses.Com.Facebook.React.Fabric.Mounting {
 		static void DeleteView (JavaCall c)
 		{
 			var s = Of (c.Self);
-			if (!s.Stopped)
-				s.Views.Remove (c.Int (0));
+			if (!s.Stopped && s.Views.Remove (c.Int (0)))
+				MountingManager.Count (s.MountingManager, "ViewsDeleted");
 		}
 
 		[JavaMethod ("getView", "(I)Landroid/view/View;")]
