@@ -1,5 +1,4 @@
-// Stand-in Java class android/animation/ValueAnimator (Android framework): an animator between the values it
-// is given, with its listeners. No frames run here: start() tells the listeners it started, end() that it
+// Stand-in Java class android/animation/ValueAnimator (Android framework): an animator with its listeners. No frames run here: start() tells the listeners it started, end() that it
 // ended (starting it first where it was not running), cancel() that a running one was cancelled and ended.
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +9,6 @@ namespace JavaClasses.Android.Animation {
 	static class ValueAnimator {
 		internal sealed class State {
 			public readonly List<JavaObject> Listeners = new List<JavaObject> ();
-			public int[] Values = new int [0];
 			public bool Running;
 		}
 
@@ -18,9 +16,6 @@ namespace JavaClasses.Android.Animation {
 
 		[JavaMethod ("<init>", "()V")]
 		static void Init (JavaCall c) => Of (c.Self);
-
-		[JavaMethod ("setIntValues", "([I)V")]
-		static void SetIntValues (JavaCall c) => Of (c.Self).Values = (int[]) (c.Obj (0)?.Value ?? new int [0]);
 
 		[JavaMethod ("addListener", "(Landroid/animation/Animator$AnimatorListener;)V")]
 		static void AddListener (JavaCall c)
