@@ -1,5 +1,6 @@
-// Stand-in Java class android/animation/ValueAnimator (Android framework): an animator with its listeners. No frames run here: start() tells the listeners it started, end() that it
-// ended (starting it first where it was not running), cancel() that a running one was cancelled and ended.
+// Stand-in Java class android/animation/ValueAnimator (Android framework): an animator with its listeners.
+// No frames run here: start() tells the listeners it started, end() that it ended (starting it first where
+// it was not running), cancel() that a running one was cancelled and ended.
 using System.Collections.Generic;
 using System.Linq;
 using Java.Interop;
