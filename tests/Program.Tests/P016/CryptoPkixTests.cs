@@ -49,7 +49,8 @@ namespace Program.Tests.P016 {
 			var parsed = parser.Read ()!;
 			Assert.Null (parser.Read ());
 			var subject = Call (parsed, "getSubjectX500Principal", "()Ljavax/security/auth/x500/X500Principal;")!;
-			Assert.Equal ("CN=Test Subject,O=Example", Call (subject, "getName", "()Ljava/lang/String;"));
+			// the X509Name subject keeps the order written; getName gives RFC 2253's reverse order
+			Assert.Equal ("O=Example,CN=Test Subject", Call (subject, "getName", "()Ljava/lang/String;"));
 			Assert.Equal ("CN=Test CA", Call (Call (parsed, "getIssuerX500Principal", "()Ljavax/security/auth/x500/X500Principal;")!, "getName", "()Ljava/lang/String;"));
 			Call (parsed, "verify", "(Ljava/security/PublicKey;)V", EdPublicKey ());
 
@@ -80,7 +81,7 @@ namespace Program.Tests.P016 {
 		{
 			var gen = new X509V3CertificateGenerator ();
 			gen.SetSerialNumber (new Java.Math.BigInteger ("4242"));
-			gen.SetSubjectDN (Name (subject));
+			gen.SetSubjectDN (new X509Name (subject));
 			gen.SetIssuerDN (Name ("CN=Test CA"));
 			gen.SetNotBefore (Date (1_700_000_000_000));
 			gen.SetNotAfter (Date (1_900_000_000_000));

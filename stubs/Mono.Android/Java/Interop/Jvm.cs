@@ -2,8 +2,8 @@
 // handles; Java classes are known from the [Register] attributes of the loaded managed types and from
 // the stand-in Java classes ([JavaClass]) in stubs/. A call on an object whose managed peer overrides
 // the Java method goes back into managed code through the connector its [Register] names; otherwise
-// the stand-in member registered for the class (or a superclass) runs; otherwise the call throws
-// java/lang/UnsupportedOperationException.
+// the stand-in member registered for the class (or a superclass) runs, else one a fallback (Fallbacks)
+// gives; otherwise the call throws java/lang/UnsupportedOperationException.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -80,7 +80,19 @@ namespace Java.Interop {
 		{
 			var key = "<init>." + signature;
 			for (var c = start; c != null; c = c.Super)
-				if (c.Methods.TryGetValue (key, out var m))
+				if (c.Methods.TryGetValue (key, out var m) || c == start && (m = Fallback (c, "<init>", signature)) != null)
+					return m;
+			return null;
+		}
+
+		/// <summary>Asked, in turn, for a member of a class (name, signature) that has no stand-in member of its own;
+		/// each answers null where it has none. A stand-in that hands a whole package on to a served library adds one.</summary>
+		public static readonly List<Func<JavaClass, string, string, JavaMember?>> Fallbacks = new List<Func<JavaClass, string, string, JavaMember?>> ();
+
+		static JavaMember? Fallback (JavaClass c, string name, string signature)
+		{
+			foreach (var f in Fallbacks)
+				if (f (c, name, signature) is JavaMember m)
 					return m;
 			return null;
 		}
@@ -394,15 +406,7 @@ namespace Java.Interop {
 				foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
 					if (asm.IsDynamic || !scanned.Add (asm))
 						continue;
-					if (!asm.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android") && asm.GetName ().Name != "Mono.Android")
-						continue;
-					Type? [] types;
-					try {
-						types = asm.GetTypes ();
-					} catch (ReflectionTypeLoadException e) {
-						types = e.Types;
-					}
-					foreach (var t in types) {
+					foreach (var t in TypesOf (asm)) {
 						if (t == null)
 							continue;
 						foreach (var ja in t.GetCustomAttributes<JavaClassAttribute> (false))
@@ -416,6 +420,18 @@ namespace Java.Interop {
 						if (registered.ContainsKey (c.Name) || standIns.ContainsKey (c.Name))
 							Learn (c);
 				}
+			}
+		}
+
+		/// <summary>The types of an assembly that uses the stand-in (Mono.Android or one referencing it); none of another.</summary>
+		public static Type? [] TypesOf (Assembly asm)
+		{
+			if (asm.IsDynamic || !asm.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android") && asm.GetName ().Name != "Mono.Android")
+				return Array.Empty<Type?> ();
+			try {
+				return asm.GetTypes ();
+			} catch (ReflectionTypeLoadException e) {
+				return e.Types;
 			}
 		}
 
@@ -496,9 +512,10 @@ namespace Java.Interop {
 				if (ov.TryGetValue (key, out var target))
 					return CallManaged (self, target.Declarer, target.Connector, signature, args);
 			}
-			var m = (dispatch == Dispatch.Virtual && self != null ? self.Class : start).FindMember (key);
+			var cls = dispatch == Dispatch.Virtual && self != null ? self.Class : start;
+			var m = cls.FindMember (key) ?? Fallback (cls, name, signature);
 			if (m == null)
-				throw Throw ("java/lang/UnsupportedOperationException", $"{(dispatch == Dispatch.Virtual && self != null ? self.Class : start).Name}.{name}{signature} has no stand-in");
+				throw Throw ("java/lang/UnsupportedOperationException", $"{cls.Name}.{name}{signature} has no stand-in");
 			return Result (m (new JavaCall (start, self, name, signature, args)), ReturnOf (signature));
 		}
 

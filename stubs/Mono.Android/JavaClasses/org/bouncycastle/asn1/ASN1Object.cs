@@ -17,7 +17,7 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 			return o;
 		}
 
-		static string ClassFor (BcAsn1.Asn1Encodable v) => v switch {
+		static string ClassFor (BcAsn1.Asn1Encodable v) => Counterparts.JavaClassOf (v.GetType (), false) ?? v switch {
 			BcAsn1.DerSequence => "org/bouncycastle/asn1/DERSequence",
 			BcAsn1.Asn1Sequence => "org/bouncycastle/asn1/DLSequence",
 			BcAsn1.DerSet => "org/bouncycastle/asn1/DERSet",
@@ -36,19 +36,24 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 			BcAsn1.Asn1TaggedObject => "org/bouncycastle/asn1/DERTaggedObject",
 			BcAsn1.Asn1UtcTime => "org/bouncycastle/asn1/ASN1UTCTime",
 			BcAsn1.Asn1GeneralizedTime => "org/bouncycastle/asn1/ASN1GeneralizedTime",
-			_ => "org/bouncycastle/asn1/ASN1Primitive",
+			_ => Counterparts.JavaClassOf (v.GetType (), true) ?? "org/bouncycastle/asn1/ASN1Primitive",
 		};
 
 		/// <summary>The BouncyCastle.Cryptography object behind a Java argument: an ASN.1 object, or the DER
-		/// bytes of one (a Java byte[]); null stays null.</summary>
+		/// bytes of one (a Java byte[], refused as Java's getInstance refuses bytes it can't read); null stays null.</summary>
 		public static BcAsn1.Asn1Encodable? Of (JavaObject? o)
 		{
 			if (o == null)
 				return null;
 			if (o.Value is BcAsn1.Asn1Encodable e)
 				return e;
-			if (o.Value is byte [] der)
-				return BcAsn1.Asn1Object.FromByteArray (der);
+			if (o.Value is byte [] der) {
+				try {
+					return BcAsn1.Asn1Object.FromByteArray (der);
+				} catch (System.IO.IOException x) {
+					throw Jvm.Throw ("java/lang/IllegalArgumentException", "failed to construct sequence from byte[]: " + x.Message);
+				}
+			}
 			throw Jvm.Throw ("java/lang/IllegalArgumentException", "unknown object in factory: " + o.ClassName);
 		}
 
@@ -59,7 +64,8 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 		static object? GetEncodedAs (JavaCall c) => Of (c.Self)!.GetEncoded (c.Str (0) ?? "BER");
 
 		[JavaMethod ("toASN1Primitive", "()Lorg/bouncycastle/asn1/ASN1Primitive;")]
-		static object? ToASN1Primitive (JavaCall c) => c.Self.Value is BcAsn1.Asn1Object ? c.Self : Wrap (Of (c.Self)!.ToAsn1Object ());
+		static object? ToASN1Primitive (JavaCall c)
+			=> c.Self.Value is BcAsn1.Asn1Object && c.Self.Class.IsAssignableTo (Jvm.FindClass ("org/bouncycastle/asn1/ASN1Primitive")) ? c.Self : Wrap (Of (c.Self)!.ToAsn1Object ());
 
 		[JavaMethod ("equals", "(Ljava/lang/Object;)Z")]
 		static object? EqualsTo (JavaCall c) => c.Obj (0)?.Value is BcAsn1.Asn1Encodable other && Of (c.Self)!.ToAsn1Object ().Equals (other.ToAsn1Object ());

@@ -20,21 +20,10 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 			if (javaNames != null)
 				return javaNames;
 			var names = new System.Collections.Generic.HashSet<string> ();
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
-				if (asm.IsDynamic || !asm.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))
-					continue;
-				Type? [] types;
-				try {
-					types = asm.GetTypes ();
-				} catch (ReflectionTypeLoadException e) {
-					types = e.Types;
-				}
-				foreach (var t in types)
-					if (t != null)
-						foreach (var p in t.GetProperties (BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly))
-							if (p.PropertyType.Name == "ASN1ObjectIdentifier" && p.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r && r.Signature == null)
-								names.Add (r.Name);
-			}
+			foreach (var t in Counterparts.BoundTypes ())
+				foreach (var p in t.GetProperties (BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly))
+					if (p.PropertyType.Name == "ASN1ObjectIdentifier" && p.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r && r.Signature == null)
+						names.Add (r.Name);
 			return javaNames = names.ToArray ();
 		}
 
