@@ -97,6 +97,7 @@ namespace Program.Tests.P016 {
 			var cert = Org.Bouncycastle.Asn1.X509.Certificate.GetInstance (new ASN1InputStream (made.RawData).ReadObject ());
 			Assert.Equal ("CN=Asn1 Test", cert.Subject.ToString ());
 			Assert.Equal (made.RawData, cert.GetEncoded ());
+			Assert.Equal (new [] { "2.5.4.3", "2.5.4.10" }, Array.ConvertAll (new Org.Bouncycastle.Asn1.X500.X500Name ("CN=Test,O=Org").GetAttributeTypes ()!, t => t.Id));
 		}
 	}
 }
