@@ -9,6 +9,18 @@ namespace Java.Interop {
 		public static List<JavaObject?> Items (JavaObject collection)
 			=> collection.Value as List<JavaObject?> ?? collection.State<List<JavaObject?>> ();
 
+		/// <summary>The items of any java/util/Collection, a C# one too (through its iterator, as Java would); none for null.</summary>
+		public static List<JavaObject?> Iterate (JavaObject? collection)
+		{
+			var r = new List<JavaObject?> ();
+			if (collection == null)
+				return r;
+			var it = (JavaObject) Jvm.Call (collection, "iterator", "()Ljava/util/Iterator;")!;
+			while ((bool) Jvm.Call (it, "hasNext", "()Z")!)
+				r.Add (Jvm.Call (it, "next", "()Ljava/lang/Object;") as JavaObject);
+			return r;
+		}
+
 		public static JavaMap Map (JavaObject map) => map.State<JavaMap> ();
 
 		public static JavaObject NewList (IEnumerable<object?> items, string className = "java/util/ArrayList")

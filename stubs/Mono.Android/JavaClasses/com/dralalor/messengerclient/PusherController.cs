@@ -4,7 +4,6 @@
 // Pusher stand-in); a push handed over as a Bundle goes on as the map of its string values. The call
 // notification's actions are ACCEPT_CALL_ACTION and REJECT_CALL_ACTION.
 using Java.Interop;
-using JavaClasses.Org.Bouncycastle.Crypto;
 
 namespace JavaClasses.Com.Dralalor.Messengerclient {
 	[JavaClass ("com/dralalor/messengerclient/PusherController")]
@@ -36,7 +35,7 @@ namespace JavaClasses.Com.Dralalor.Messengerclient {
 		{
 			var data = Jvm.New ("java/util/HashMap");
 			if (c.Obj (1) is JavaObject bundle)
-				foreach (var key in Bc.Items (Jvm.Call (bundle, "keySet", "()Ljava/util/Set;") as JavaObject))
+				foreach (var key in JavaCollections.Iterate (Jvm.Call (bundle, "keySet", "()Ljava/util/Set;") as JavaObject))
 					Jvm.Call (data, "put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", key, Jvm.Call (bundle, "getString", "(Ljava/lang/String;)Ljava/lang/String;", key));
 			Jvm.Call (Pusher (), "handlePushEvent", "(Landroid/content/Context;Ljava/util/Map;)V", c.Obj (0), data);
 			return null;

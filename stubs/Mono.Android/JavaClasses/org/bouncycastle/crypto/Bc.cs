@@ -116,27 +116,6 @@ namespace JavaClasses.Org.Bouncycastle.Crypto {
 			}
 		}
 
-		/// <summary>The items of a java/util/Collection (through its iterator, as Java would).</summary>
-		public static System.Collections.Generic.List<JavaObject?> Items (JavaObject? collection)
-		{
-			var r = new System.Collections.Generic.List<JavaObject?> ();
-			if (collection == null)
-				return r;
-			var it = (JavaObject) Jvm.Call (collection, "iterator", "()Ljava/util/Iterator;")!;
-			while ((bool) Jvm.Call (it, "hasNext", "()Z")!)
-				r.Add (Jvm.Call (it, "next", "()Ljava/lang/Object;") as JavaObject);
-			return r;
-		}
-
-		/// <summary>A new java/util/ArrayList holding the items.</summary>
-		public static JavaObject NewList (System.Collections.Generic.IEnumerable<JavaObject?> items)
-		{
-			var list = Jvm.New ("java/util/ArrayList");
-			foreach (var i in items)
-				Jvm.Call (list, "add", "(Ljava/lang/Object;)Z", i);
-			return list;
-		}
-
 		/// <summary>The instant of a java/util/Date, and a new java/util/Date for an instant.</summary>
 		public static System.DateTime Date (JavaObject? o)
 			=> o != null && o.Fields.TryGetValue ("fastTime", out var t) && t is long ms ? System.DateTimeOffset.FromUnixTimeMilliseconds (ms).UtcDateTime

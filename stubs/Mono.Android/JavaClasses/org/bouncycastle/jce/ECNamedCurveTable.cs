@@ -23,7 +23,7 @@ namespace JavaClasses.Org.Bouncycastle.Jce {
 		[JavaMethod ("getNames", "()Ljava/util/Enumeration;")]
 		static object? GetNames (JavaCall c)
 		{
-			var list = Bc.NewList (BcX9.ECNamedCurveTable.Names.Select (n => (JavaObject?) Jvm.NewString (n)));
+			var list = JavaCollections.NewList (BcX9.ECNamedCurveTable.Names.Select (n => (JavaObject?) Jvm.NewString (n)));
 			return Jvm.CallStatic ("java/util/Collections", "enumeration", "(Ljava/util/Collection;)Ljava/util/Enumeration;", list);
 		}
 	}

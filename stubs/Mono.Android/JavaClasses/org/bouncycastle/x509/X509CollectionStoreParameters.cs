@@ -9,6 +9,6 @@ namespace JavaClasses.Org.Bouncycastle.X509 {
 		static void Init (JavaCall c) => c.Self.Fields ["collection"] = c.Obj (0) ?? throw Jvm.Throw ("java/lang/NullPointerException", "collection cannot be null");
 
 		[JavaMethod ("getCollection", "()Ljava/util/Collection;")]
-		static object? GetCollection (JavaCall c) => Crypto.Bc.NewList (Crypto.Bc.Items (c.Self.Fields ["collection"] as JavaObject));
+		static object? GetCollection (JavaCall c) => JavaCollections.NewList (JavaCollections.Iterate (c.Self.Fields ["collection"] as JavaObject));
 	}
 }

@@ -30,9 +30,9 @@ namespace JavaClasses.Org.Bouncycastle.X509 {
 		[JavaMethod ("getMatches", "(Lorg/bouncycastle/util/Selector;)Ljava/util/Collection;")]
 		static object? GetMatches (JavaCall c)
 		{
-			var items = Bc.Items (c.Self.Fields ["collection"] as JavaObject);
+			var items = JavaCollections.Iterate (c.Self.Fields ["collection"] as JavaObject);
 			var selector = c.Obj (0);
-			return Bc.NewList (selector == null ? items : items.Where (i => (bool) Jvm.Call (selector, "match", "(Ljava/lang/Object;)Z", i)!));
+			return JavaCollections.NewList (selector == null ? items : items.Where (i => (bool) Jvm.Call (selector, "match", "(Ljava/lang/Object;)Z", i)!));
 		}
 	}
 }

@@ -56,7 +56,7 @@ namespace JavaClasses.Org.Bouncycastle.X509 {
 			var s = Of (c);
 			var all = s.Pending.ToList ();
 			s.Pending.Clear ();
-			return Bc.NewList (all);
+			return JavaCollections.NewList (all);
 		}
 	}
 }

@@ -74,7 +74,7 @@ namespace JavaClasses.Org.Bouncycastle.X509 {
 			var names = new System.Collections.Generic.List<JavaObject?> ();
 			foreach (var n in Of (c).SignatureAlgNames)
 				names.Add (Jvm.NewString (n));
-			return Jvm.Call (Bc.NewList (names), "iterator", "()Ljava/util/Iterator;");
+			return Jvm.Call (JavaCollections.NewList (names), "iterator", "()Ljava/util/Iterator;");
 		}
 	}
 }

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Text;
 using System.Text.Json;
 using Java.Interop;
-using JavaClasses.Org.Bouncycastle.Crypto;
 using Gcm = JavaClasses.Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain.Impl.AesGcmImpl;
 
 namespace JavaClasses.Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain.Impl {
@@ -130,7 +129,7 @@ namespace JavaClasses.Com.Dralalor.Messengerclient.React.Module.SslPinning.Keych
 		[JavaMethod ("putStringSet", "(Ljava/util/Set;Ljava/lang/String;)V")]
 		static object? PutStringSet (JavaCall c)
 		{
-			var items = c.Obj (0) is JavaObject set ? Bc.Items (set).Select (Jvm.Str).ToList () : null;
+			var items = c.Obj (0) is JavaObject set ? JavaCollections.Iterate (set).Select (Jvm.Str).ToList () : null;
 			Write (c, c.Str (1), items == null ? null : JsonSerializer.SerializeToUtf8Bytes (items));
 			return null;
 		}
