@@ -33,6 +33,7 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 			["org/bouncycastle/asn1/pkcs/Attribute"] = typeof (BcAsn1.Pkcs.AttributePkcs),
 			["org/bouncycastle/asn1/pkcs/RSASSAPSSparams"] = typeof (BcAsn1.Pkcs.RsassaPssParameters),
 			["org/bouncycastle/asn1/x509/Attribute"] = typeof (BcAsn1.X509.AttributeX509),
+			["org/bouncycastle/asn1/x509/Certificate"] = typeof (BcAsn1.X509.X509CertificateStructure),
 			["org/bouncycastle/asn1/x509/TBSCertificate"] = typeof (BcAsn1.X509.TbsCertificateStructure),
 			["org/bouncycastle/asn1/x509/TBSCertList"] = typeof (BcAsn1.X509.TbsCertificateList),
 		};
