@@ -33,10 +33,11 @@ namespace Program.Tests.P016 {
 			reference.Init (false, (Org.BouncyCastle.Pqc.Crypto.Lms.HssPublicKeyParameters) Jvm.Of (Public (pair))!.Value!);
 			Assert.True (reference.VerifySignature (msg, sig));
 			Assert.Equal ("org/bouncycastle/pqc/crypto/lms/HSSPublicKeyParameters", Jvm.Of (Public (pair))!.ClassName);
-			// LMS parameters hand back the very constants they were made with
+			// LMS parameters and the OTS lookup by type hand back the very constants
 			var lms = Jvm.Of (new LMSParameters (LMSigParameters.LmsSha256N32H5, LMOtsParameters.Sha256N32W8))!;
 			Assert.Same (Jvm.Of (LMSigParameters.LmsSha256N32H5), Jvm.Call (lms, "getLMSigParam", "()Lorg/bouncycastle/pqc/crypto/lms/LMSigParameters;"));
 			Assert.Same (Jvm.Of (LMOtsParameters.Sha256N32W8), Jvm.Call (lms, "getLMOTSParam", "()Lorg/bouncycastle/pqc/crypto/lms/LMOtsParameters;"));
+			Assert.Same (Jvm.Of (LMOtsParameters.Sha256N32W8), Jvm.Of (LMOtsParameters.GetParametersForType (Org.BouncyCastle.Pqc.Crypto.Lms.LMOtsParameters.sha256_n32_w8.ID)));
 		}
 
 		[Fact] // J016-16

@@ -25,6 +25,7 @@ namespace JavaClasses.Org.Bouncycastle.Pqc.Crypto.Lms {
 		[JavaMethod ("getLs", "()I")] static object? GetLs (JavaCall c) => Of (c).Ls;
 		[JavaMethod ("getSigLen", "()I")] static object? GetSigLen (JavaCall c) => Of (c).SigLen;
 		[JavaMethod ("getParametersForType", "(I)Lorg/bouncycastle/pqc/crypto/lms/LMOtsParameters;")]
-		static object? GetParametersForType (JavaCall c) => Bc.Wrap ("org/bouncycastle/pqc/crypto/lms/LMOtsParameters", BcLms.LMOtsParameters.GetParametersByID (c.Int (0)));
+		static object? GetParametersForType (JavaCall c)
+			=> System.Linq.Enumerable.FirstOrDefault (c.Class.StaticFields.Values, v => v is JavaObject o && o.Value == BcLms.LMOtsParameters.GetParametersByID (c.Int (0)));
 	}
 }

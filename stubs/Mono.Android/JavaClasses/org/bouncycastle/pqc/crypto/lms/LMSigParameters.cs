@@ -22,6 +22,7 @@ namespace JavaClasses.Org.Bouncycastle.Pqc.Crypto.Lms {
 		[JavaMethod ("getH", "()I")] static object? GetH (JavaCall c) => Of (c).H;
 		[JavaMethod ("getM", "()I")] static object? GetM (JavaCall c) => Of (c).M;
 		[JavaMethod ("getParametersForType", "(I)Lorg/bouncycastle/pqc/crypto/lms/LMSigParameters;")]
-		static object? GetParametersForType (JavaCall c) => Bc.Wrap ("org/bouncycastle/pqc/crypto/lms/LMSigParameters", BcLms.LMSigParameters.GetParametersByID (c.Int (0)));
+		static object? GetParametersForType (JavaCall c)
+			=> System.Linq.Enumerable.FirstOrDefault (c.Class.StaticFields.Values, v => v is JavaObject o && o.Value == BcLms.LMSigParameters.GetParametersByID (c.Int (0)));
 	}
 }
