@@ -77,11 +77,15 @@ namespace JavaClasses.Java.Util {
 		}
 	}
 
-	[JavaClass ("java/util/Iterator$Snapshot", Interfaces = new [] { "java/util/Iterator" })]
+	// the walk over a snapshot of the items, as an Iterator and (for the stand-ins that answer an Enumeration) an Enumeration
+	[JavaClass ("java/util/Iterator$Snapshot", Interfaces = new [] { "java/util/Iterator", "java/util/Enumeration" })]
 	static class IteratorSnapshot {
-		[JavaMethod ("hasNext", "()Z")] static object? HasNext (JavaCall c) => ((Queue<JavaObject?>) c.Self.Value!).Count > 0;
+		[JavaMethod ("hasNext", "()Z")]
+		[JavaMethod ("hasMoreElements", "()Z")]
+		static object? HasNext (JavaCall c) => ((Queue<JavaObject?>) c.Self.Value!).Count > 0;
 
 		[JavaMethod ("next", "()Ljava/lang/Object;")]
+		[JavaMethod ("nextElement", "()Ljava/lang/Object;")]
 		static object? Next (JavaCall c)
 		{
 			var q = (Queue<JavaObject?>) c.Self.Value!;

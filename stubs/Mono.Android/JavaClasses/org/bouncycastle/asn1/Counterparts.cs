@@ -2,9 +2,12 @@
 // no stand-in of its own on to the BouncyCastle.Cryptography class of the same name (ignoring case) in the namespace
 // that mirrors the Java package: a constructor to its constructor, getInstance to its static GetInstance, getX () to
 // its property X or method GetX (), any other member to the method of that name. Arguments are the Java objects'
-// values (java/math/BigInteger, java/util/Date converted), results are wrapped in the Java class matching their type,
-// and the package's errors answer with the Java exceptions the other stand-ins use. A class with no counterpart keeps
-// the structure given to its getInstance (ASN1Object hands it back from toASN1Primitive/getEncoded).
+// values (java/math/BigInteger, java/util/Date converted; an ASN.1 object of another class than a parameter takes,
+// as Extensions for X509Extensions, read through that class's GetInstance), results are read likewise as the class
+// the Java member answers where the package's is another (X509Extensions as Extensions) and wrapped in the Java
+// class matching their type, and the package's errors answer with the Java exceptions the other stand-ins use.
+// A class with no counterpart keeps the structure given to its getInstance (ASN1Object hands it back from
+// toASN1Primitive/getEncoded).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -158,10 +161,27 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 				return o?.Value == null && !p.IsValueType;
 			if (p.IsInstanceOfType (v))
 				return true;
+			if (loose && As (v, p) is object r) {
+				v = r;
+				return true;
+			}
 			if (!loose || !p.IsPrimitive || !v.GetType ().IsPrimitive || p == typeof (bool) || v is bool)
 				return false;
 			v = Convert.ChangeType (v, p);
 			return true;
+		}
+
+		/// <summary>An ASN.1 value read as another of the package's classes through its GetInstance (Java's class of
+		/// the same structure where the package has two); null where the class has none or refuses it.</summary>
+		static object? As (object v, Type t)
+		{
+			if (v is not BcAsn1.Asn1Encodable e || t.GetMethod ("GetInstance", new [] { typeof (object) }) is not MethodInfo get || !t.IsAssignableFrom (get.ReturnType))
+				return null;
+			try {
+				return get.Invoke (null, new object [] { e.ToAsn1Object () });
+			} catch (TargetInvocationException x) when (x.InnerException is ArgumentException) {
+				return null;
+			}
 		}
 
 		static Array? Items (JavaObject? [] items, Type element)
@@ -174,10 +194,14 @@ namespace JavaClasses.Org.Bouncycastle.Asn1 {
 			return r;
 		}
 
+		/// <summary>An ASN.1 result as the package's class for the Java member's return type, where it is another.</summary>
+		static BcAsn1.Asn1Encodable Answered (BcAsn1.Asn1Encodable e, string ret)
+			=> ret.StartsWith ("L" + Package) && CounterpartOf (ret [1..^1]) is Type t && !t.IsInstanceOfType (e) && As (e, t) is BcAsn1.Asn1Encodable r ? r : e;
+
 		/// <summary>The Java value of a result: ASN.1 objects wrapped, numbers and dates as Java's; strings, primitives and primitive arrays as they are.</summary>
 		static object? Out (object? r, string ret) => r switch {
 			null => null,
-			BcAsn1.Asn1Encodable e => ASN1Object.Wrap (e),
+			BcAsn1.Asn1Encodable e => ASN1Object.Wrap (Answered (e, ret)),
 			global::Org.BouncyCastle.Math.BigInteger b => Helpers.Big (b),
 			DateTime d => Helpers.Date (d),
 			Array a when !a.GetType ().GetElementType ()!.IsPrimitive && ret.StartsWith ("[") => a.Cast<object?> ().Select (x => Out (x, ret.Substring (1))).ToArray (),
