@@ -28,6 +28,11 @@ namespace Program.Tests.P016 {
 			var n = (System.Numerics.BigInteger) ((Java.Interop.JavaObject) Call (spec, "getN", "()Ljava/math/BigInteger;")!).Value!;
 			Assert.Equal (System.Numerics.BigInteger.Parse ("0ffffffff00000000ffffffffffffffffbce6faada7179e84f3b9cac2fc632551", System.Globalization.NumberStyles.HexNumber), n);
 			Assert.Null (ECNamedCurveTable.GetParameterSpec ("no-such-curve"));
+			// the table's names, walked as an Enumeration, are the package's
+			var names = new System.Collections.Generic.List<string?> ();
+			for (var e = ECNamedCurveTable.Names!; e.HasMoreElements;)
+				names.Add (e.NextElement ()?.ToString ());
+			Assert.Equal (Org.BouncyCastle.Asn1.X9.ECNamedCurveTable.Names, names);
 		}
 	}
 }
