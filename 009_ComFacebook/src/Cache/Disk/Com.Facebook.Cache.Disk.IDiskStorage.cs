@@ -395,6 +395,14 @@ namespace Com.Facebook.Cache.Disk {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			IntPtr id_getId;
 			static global::System.Delegate cb_getId;
 
@@ -592,6 +600,14 @@ namespace Com.Facebook.Cache.Disk {
 				IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
 				this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 			IntPtr id_cleanUp;
