@@ -78,6 +78,14 @@ namespace Com.Facebook.Cache.Disk {
 			JNIEnv.DeleteLocalRef (jniClass);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Delegates for Java-to-managed callbacks are created lazily and kept in static fields, so
 		/// the runtime always hands the same instance to native code. A delegate that was collected
