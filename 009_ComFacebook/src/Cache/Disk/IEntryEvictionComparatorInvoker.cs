@@ -64,6 +64,14 @@ namespace Com.Facebook.Cache.Disk {
 			JNIEnv.DeleteLocalRef (jniClass);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Cached so that the delegate given to native registration stays reachable and is not
 		/// collected.
