@@ -68,6 +68,14 @@ namespace Com.Facebook.Hermes.Intls {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_configure_Lcom_facebook_hermes_intl_ILocaleObject_Ljava_lang_String_Lcom_facebook_hermes_intl_IPlatformNumberFormatter_Style_Lcom_facebook_hermes_intl_IPlatformNumberFormatter_CurrencySign_Lcom_facebook_hermes_intl_IPlatformNumberFormatter_Notation_Lcom_facebook_hermes_intl_IPlatformNumberFormatter_CompactDisplay_;
 #pragma warning disable 0169
 		static Delegate GetConfigure_Lcom_facebook_hermes_intl_ILocaleObject_Ljava_lang_String_Lcom_facebook_hermes_intl_IPlatformNumberFormatter_Style_Lcom_facebook_hermes_intl_IPlatformNumberFormatter_CurrencySign_Lcom_facebook_hermes_intl_IPlatformNumberFormatter_Notation_Lcom_facebook_hermes_intl_IPlatformNumberFormatter_CompactDisplay_Handler ()
