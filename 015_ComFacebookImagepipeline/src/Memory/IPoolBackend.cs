@@ -66,6 +66,14 @@ namespace Com.Facebook.Imagepipeline.Memory
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Held in a static field so the delegate handed to Java as a native callback stays
 		/// reachable and is not collected.
