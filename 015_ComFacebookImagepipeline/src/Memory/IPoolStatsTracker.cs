@@ -68,6 +68,14 @@ namespace Com.Facebook.Imagepipeline.Memory
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Static so the delegate registered with Java is not collected while Java may still call
 		/// through it.
