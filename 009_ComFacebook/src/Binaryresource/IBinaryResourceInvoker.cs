@@ -52,6 +52,14 @@ internal partial class IBinaryResourceInvoker : global::Java.Lang.Object, global
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_OpenStream;
 #pragma warning disable 0169
 	static Delegate GetOpenStreamHandler ()

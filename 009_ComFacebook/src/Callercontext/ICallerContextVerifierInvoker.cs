@@ -52,6 +52,14 @@ internal partial class ICallerContextVerifierInvoker : global::Java.Lang.Object,
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_VerifyCallerContext_Ljava_lang_Object_Z;
 #pragma warning disable 0169
 	static Delegate GetVerifyCallerContext_Ljava_lang_Object_ZHandler ()

@@ -52,6 +52,14 @@ namespace Com.Facebook.Hermes.Intls {
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
 		static Delegate cb_getLocale;
 		static Delegate GetGetLocaleHandler ()
 		{

@@ -57,6 +57,14 @@ namespace Com.Facebook.Hermes.Intls
             JNIEnv.DeleteLocalRef (local_ref);
         }
 
+        protected override void Dispose (bool disposing)
+        {
+            if (this.class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef (this.class_ref);
+            this.class_ref = IntPtr.Zero;
+            base.Dispose (disposing);
+        }
+
         static Delegate cb_compare_Ljava_lang_String_Ljava_lang_String_;
         static IntPtr java_class_ref {
             get {

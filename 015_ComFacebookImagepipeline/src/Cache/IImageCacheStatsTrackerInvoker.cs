@@ -52,6 +52,14 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_OnBitmapCacheHit_Lcom_facebook_cache_common_CacheKey_;
 #pragma warning disable 0169
 	static Delegate GetOnBitmapCacheHit_Lcom_facebook_cache_common_CacheKey_Handler ()

@@ -52,6 +52,14 @@ internal partial class IMemoryCacheTrackerInvoker : global::Java.Lang.Object, gl
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_OnCacheHit_Ljava_lang_Object_;
 #pragma warning disable 0169
 	static Delegate GetOnCacheHit_Ljava_lang_Object_Handler ()

@@ -73,6 +73,14 @@ namespace Com.Facebook.Imagepipeline.Debug {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate cb_isSet;
 		IntPtr id_isSet;
 		public bool IsSet {

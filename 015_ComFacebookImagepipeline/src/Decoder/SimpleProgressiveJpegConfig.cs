@@ -101,6 +101,14 @@ namespace Com.Facebook.Imagepipeline.Decoder {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate cb_getGoodEnoughScanNumber;
 			IntPtr id_getGoodEnoughScanNumber;
 			public int GoodEnoughScanNumber {

@@ -87,6 +87,14 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate cb_onCancellation;
 #pragma warning disable 0169
 			static Delegate GetOnCancellationHandler ()

@@ -271,6 +271,14 @@ namespace Com.Facebook.Imagepipeline.Producers
 				 JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate cb_annotationType;
 #pragma warning disable 0169
 			static Delegate GetAnnotationTypeHandler ()

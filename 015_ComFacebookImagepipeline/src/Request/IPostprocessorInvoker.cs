@@ -52,6 +52,14 @@ internal partial class IPostprocessorInvoker : global::Java.Lang.Object, global:
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_GetName;
 #pragma warning disable 0169
 	static Delegate GetGetNameHandler ()

@@ -52,6 +52,14 @@ internal partial class ICacheErrorLoggerInvoker : global::Java.Lang.Object, glob
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_LogError_Lcom_facebook_cache_common_CacheErrorLogger_CacheErrorCategory_Ljava_lang_Class_Ljava_lang_String_Ljava_lang_Throwable_;
 #pragma warning disable 0169
 	static Delegate GetLogError_Lcom_facebook_cache_common_CacheErrorLogger_CacheErrorCategory_Ljava_lang_Class_Ljava_lang_String_Ljava_lang_Throwable_Handler ()

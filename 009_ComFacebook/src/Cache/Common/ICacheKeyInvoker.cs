@@ -52,6 +52,14 @@ internal partial class ICacheKeyInvoker : global::Java.Lang.Object, global::Com.
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_ContainsUri_Landroid_net_Uri_;
 #pragma warning disable 0169
 	static Delegate GetContainsUri_Landroid_net_Uri_Handler ()

@@ -52,6 +52,14 @@ internal partial class IWriterCallbackInvoker : global::Java.Lang.Object, global
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_Write_Ljava_io_OutputStream_;
 #pragma warning disable 0169
 	static Delegate GetWrite_Ljava_io_OutputStream_Handler ()

@@ -71,6 +71,14 @@ namespace Com.Facebook.Cache.Common {
 			// frame.
 			JNIEnv.DeleteLocalRef (jniClass);		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// The Get…Handler methods look unused in C#, so warning 0169 is suppressed around them;
 		/// they are looked up by name when native methods are registered.

@@ -299,6 +299,14 @@ public interface ICountingMemoryCache : IMemoryTrimmable, IJavaObject, IDisposab
 			JNIEnv.DeleteLocalRef (lref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_onExclusivityChanged_Ljava_lang_Object_Z;
 #pragma warning disable 0169
 		/// <summary>

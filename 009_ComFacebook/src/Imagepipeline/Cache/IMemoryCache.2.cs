@@ -62,6 +62,14 @@ public partial interface IMemoryCache {
 			JNIEnv.DeleteLocalRef (lref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_getTrimRatio_Lcom_facebook_common_memory_MemoryTrimType_;
 #pragma warning disable 0169
 		/// <summary>

@@ -52,6 +52,14 @@ internal partial class IDrawableFactoryInvoker : global::Java.Lang.Object, globa
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_CreateDrawable_Lcom_facebook_imagepipeline_image_CloseableImage_;
 #pragma warning disable 0169
 	static Delegate GetCreateDrawable_Lcom_facebook_imagepipeline_image_CloseableImage_Handler ()

@@ -52,6 +52,14 @@ internal partial class IAnimatedFactoryInvoker : global::Java.Lang.Object, globa
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_GetAnimatedDrawableFactory_Landroid_content_Context_;
 #pragma warning disable 0169
 	static Delegate GetGetAnimatedDrawableFactory_Landroid_content_Context_Handler ()
