@@ -1,0 +1,10 @@
+namespace Org.Bouncycastle.Asn1
+{
+	[global::Android.Runtime.Register ("org/bouncycastle/asn1/ASN1SetParser", "", "Org.Bouncycastle.Asn1.IASN1SetParserInvoker")]
+	public interface IASN1SetParser : global::Org.Bouncycastle.Asn1.IASN1Encodable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Org.Bouncycastle.Asn1.IInMemoryRepresentable
+	{
+
+		[global::Android.Runtime.Register ("readObject", "()Lorg/bouncycastle/asn1/ASN1Encodable;", "GetReadObjectHandler:Org.Bouncycastle.Asn1.IASN1SetParserInvoker, CysaLia")]
+		global::Org.Bouncycastle.Asn1.IASN1Encodable? ReadObject ();
+	}
+}
