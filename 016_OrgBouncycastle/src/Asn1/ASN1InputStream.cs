@@ -26,115 +26,115 @@ namespace Org.Bouncycastle.Asn1 {
 		public static class InterfaceConsts {
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='APPLICATION']"
 			[Register ("APPLICATION")]
-			public const int Application = (int) 64;
+			public const int Application = 64;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='BIT_STRING']"
 			[Register ("BIT_STRING")]
-			public const int BitString = (int) 3;
+			public const int BitString = 3;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='BMP_STRING']"
 			[Register ("BMP_STRING")]
-			public const int BmpString = (int) 30;
+			public const int BmpString = 30;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='BOOLEAN']"
 			[Register ("BOOLEAN")]
-			public const int Boolean = (int) 1;
+			public const int Boolean = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='CONSTRUCTED']"
 			[Register ("CONSTRUCTED")]
-			public const int Constructed = (int) 32;
+			public const int Constructed = 32;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='ENUMERATED']"
 			[Register ("ENUMERATED")]
-			public const int Enumerated = (int) 10;
+			public const int Enumerated = 10;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='EXTERNAL']"
 			[Register ("EXTERNAL")]
-			public const int External = (int) 8;
+			public const int External = 8;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='GENERALIZED_TIME']"
 			[Register ("GENERALIZED_TIME")]
-			public const int GeneralizedTime = (int) 24;
+			public const int GeneralizedTime = 24;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='GENERAL_STRING']"
 			[Register ("GENERAL_STRING")]
-			public const int GeneralString = (int) 27;
+			public const int GeneralString = 27;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='GRAPHIC_STRING']"
 			[Register ("GRAPHIC_STRING")]
-			public const int GraphicString = (int) 25;
+			public const int GraphicString = 25;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='IA5_STRING']"
 			[Register ("IA5_STRING")]
-			public const int Ia5String = (int) 22;
+			public const int Ia5String = 22;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='INTEGER']"
 			[Register ("INTEGER")]
-			public const int Integer = (int) 2;
+			public const int Integer = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='NULL']"
 			[Register ("NULL")]
-			public const int Null = (int) 5;
+			public const int Null = 5;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='NUMERIC_STRING']"
 			[Register ("NUMERIC_STRING")]
-			public const int NumericString = (int) 18;
+			public const int NumericString = 18;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='OBJECT_IDENTIFIER']"
 			[Register ("OBJECT_IDENTIFIER")]
-			public const int ObjectIdentifier = (int) 6;
+			public const int ObjectIdentifier = 6;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='OCTET_STRING']"
 			[Register ("OCTET_STRING")]
-			public const int OctetString = (int) 4;
+			public const int OctetString = 4;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='PRINTABLE_STRING']"
 			[Register ("PRINTABLE_STRING")]
-			public const int PrintableString = (int) 19;
+			public const int PrintableString = 19;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='SEQUENCE']"
 			[Register ("SEQUENCE")]
-			public const int Sequence = (int) 16;
+			public const int Sequence = 16;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='SEQUENCE_OF']"
 			[Register ("SEQUENCE_OF")]
-			public const int SequenceOf = (int) 16;
+			public const int SequenceOf = 16;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='SET']"
 			[Register ("SET")]
-			public const int Set = (int) 17;
+			public const int Set = 17;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='SET_OF']"
 			[Register ("SET_OF")]
-			public const int SetOf = (int) 17;
+			public const int SetOf = 17;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='T61_STRING']"
 			[Register ("T61_STRING")]
-			public const int T61String = (int) 20;
+			public const int T61String = 20;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='TAGGED']"
 			[Register ("TAGGED")]
-			public const int Tagged = (int) 128;
+			public const int Tagged = 128;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='UNIVERSAL_STRING']"
 			[Register ("UNIVERSAL_STRING")]
-			public const int UniversalString = (int) 28;
+			public const int UniversalString = 28;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='UTC_TIME']"
 			[Register ("UTC_TIME")]
-			public const int UtcTime = (int) 23;
+			public const int UtcTime = 23;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='UTF8_STRING']"
 			[Register ("UTF8_STRING")]
-			public const int Utf8String = (int) 12;
+			public const int Utf8String = 12;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='VIDEOTEX_STRING']"
 			[Register ("VIDEOTEX_STRING")]
-			public const int VideotexString = (int) 21;
+			public const int VideotexString = 21;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1']/class[@name='ASN1InputStream']/field[@name='VISIBLE_STRING']"
 			[Register ("VISIBLE_STRING")]
-			public const int VisibleString = (int) 26;
+			public const int VisibleString = 26;
 		}
 
 		/// <summary>

@@ -60,117 +60,117 @@ public partial class AEADAlgorithm : global::Java.Lang.Object {
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_CCM']"
 	[Register ("AEAD_AES_128_CCM")]
-	public const int AeadAes128Ccm = (int) 3;
+	public const int AeadAes128Ccm = 3;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_CCM_8']"
 	[Register ("AEAD_AES_128_CCM_8")]
-	public const int AeadAes128Ccm8 = (int) 18;
+	public const int AeadAes128Ccm8 = 18;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_CCM_SHORT']"
 	[Register ("AEAD_AES_128_CCM_SHORT")]
-	public const int AeadAes128CcmShort = (int) 9;
+	public const int AeadAes128CcmShort = 9;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_CCM_SHORT_12']"
 	[Register ("AEAD_AES_128_CCM_SHORT_12")]
-	public const int AeadAes128CcmShort12 = (int) 13;
+	public const int AeadAes128CcmShort12 = 13;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_CCM_SHORT_8']"
 	[Register ("AEAD_AES_128_CCM_SHORT_8")]
-	public const int AeadAes128CcmShort8 = (int) 11;
+	public const int AeadAes128CcmShort8 = 11;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_GCM']"
 	[Register ("AEAD_AES_128_GCM")]
-	public const int AeadAes128Gcm = (int) 1;
+	public const int AeadAes128Gcm = 1;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_GCM_12']"
 	[Register ("AEAD_AES_128_GCM_12")]
-	public const int AeadAes128Gcm12 = (int) 7;
+	public const int AeadAes128Gcm12 = 7;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_GCM_8']"
 	[Register ("AEAD_AES_128_GCM_8")]
-	public const int AeadAes128Gcm8 = (int) 5;
+	public const int AeadAes128Gcm8 = 5;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_OCB_TAGLEN128']"
 	[Register ("AEAD_AES_128_OCB_TAGLEN128")]
-	public const int AeadAes128OcbTaglen128 = (int) 20;
+	public const int AeadAes128OcbTaglen128 = 20;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_OCB_TAGLEN64']"
 	[Register ("AEAD_AES_128_OCB_TAGLEN64")]
-	public const int AeadAes128OcbTaglen64 = (int) 22;
+	public const int AeadAes128OcbTaglen64 = 22;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_128_OCB_TAGLEN96']"
 	[Register ("AEAD_AES_128_OCB_TAGLEN96")]
-	public const int AeadAes128OcbTaglen96 = (int) 21;
+	public const int AeadAes128OcbTaglen96 = 21;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_192_OCB_TAGLEN128']"
 	[Register ("AEAD_AES_192_OCB_TAGLEN128")]
-	public const int AeadAes192OcbTaglen128 = (int) 23;
+	public const int AeadAes192OcbTaglen128 = 23;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_192_OCB_TAGLEN64']"
 	[Register ("AEAD_AES_192_OCB_TAGLEN64")]
-	public const int AeadAes192OcbTaglen64 = (int) 25;
+	public const int AeadAes192OcbTaglen64 = 25;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_192_OCB_TAGLEN96']"
 	[Register ("AEAD_AES_192_OCB_TAGLEN96")]
-	public const int AeadAes192OcbTaglen96 = (int) 24;
+	public const int AeadAes192OcbTaglen96 = 24;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_CCM']"
 	[Register ("AEAD_AES_256_CCM")]
-	public const int AeadAes256Ccm = (int) 4;
+	public const int AeadAes256Ccm = 4;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_CCM_8']"
 	[Register ("AEAD_AES_256_CCM_8")]
-	public const int AeadAes256Ccm8 = (int) 19;
+	public const int AeadAes256Ccm8 = 19;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_CCM_SHORT']"
 	[Register ("AEAD_AES_256_CCM_SHORT")]
-	public const int AeadAes256CcmShort = (int) 10;
+	public const int AeadAes256CcmShort = 10;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_CCM_SHORT_12']"
 	[Register ("AEAD_AES_256_CCM_SHORT_12")]
-	public const int AeadAes256CcmShort12 = (int) 14;
+	public const int AeadAes256CcmShort12 = 14;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_CCM_SHORT_8']"
 	[Register ("AEAD_AES_256_CCM_SHORT_8")]
-	public const int AeadAes256CcmShort8 = (int) 12;
+	public const int AeadAes256CcmShort8 = 12;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_GCM']"
 	[Register ("AEAD_AES_256_GCM")]
-	public const int AeadAes256Gcm = (int) 2;
+	public const int AeadAes256Gcm = 2;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_GCM_12']"
 	[Register ("AEAD_AES_256_GCM_12")]
-	public const int AeadAes256Gcm12 = (int) 8;
+	public const int AeadAes256Gcm12 = 8;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_GCM_8']"
 	[Register ("AEAD_AES_256_GCM_8")]
-	public const int AeadAes256Gcm8 = (int) 6;
+	public const int AeadAes256Gcm8 = 6;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_OCB_TAGLEN128']"
 	[Register ("AEAD_AES_256_OCB_TAGLEN128")]
-	public const int AeadAes256OcbTaglen128 = (int) 26;
+	public const int AeadAes256OcbTaglen128 = 26;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_OCB_TAGLEN64']"
 	[Register ("AEAD_AES_256_OCB_TAGLEN64")]
-	public const int AeadAes256OcbTaglen64 = (int) 28;
+	public const int AeadAes256OcbTaglen64 = 28;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_256_OCB_TAGLEN96']"
 	[Register ("AEAD_AES_256_OCB_TAGLEN96")]
-	public const int AeadAes256OcbTaglen96 = (int) 27;
+	public const int AeadAes256OcbTaglen96 = 27;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_SIV_CMAC_256']"
 	[Register ("AEAD_AES_SIV_CMAC_256")]
-	public const int AeadAesSivCmac256 = (int) 15;
+	public const int AeadAesSivCmac256 = 15;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_SIV_CMAC_384']"
 	[Register ("AEAD_AES_SIV_CMAC_384")]
-	public const int AeadAesSivCmac384 = (int) 16;
+	public const int AeadAesSivCmac384 = 16;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_AES_SIV_CMAC_512']"
 	[Register ("AEAD_AES_SIV_CMAC_512")]
-	public const int AeadAesSivCmac512 = (int) 17;
+	public const int AeadAesSivCmac512 = 17;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.iana']/class[@name='AEADAlgorithm']/field[@name='AEAD_CHACHA20_POLY1305']"
 	[Register ("AEAD_CHACHA20_POLY1305")]
-	public const int AeadChacha20Poly1305 = (int) 29;
+	public const int AeadChacha20Poly1305 = 29;
 }

@@ -35,10 +35,10 @@ namespace Org.Bouncycastle.Asn1.Cmp
 		/// change what the Java library writes or accepts.
 		/// </summary>
 		[Register("CMP_1999")]
-		public const int Cmp1999 = (int) 1;
+		public const int Cmp1999 = 1;
 
 		[Register("CMP_2000")]
-		public const int Cmp2000 = (int) 2;
+		public const int Cmp2000 = 2;
 
 		/// <summary>
 		/// One shared member cache per class keys every field and method lookup by the JNI class

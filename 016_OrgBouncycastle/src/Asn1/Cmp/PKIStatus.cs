@@ -16,16 +16,16 @@ namespace Org.Bouncycastle.Asn1.Cmp {
 		/// Java values is not seen until the bindings are regenerated.
 		/// </summary>
 		[global::Android.Runtime.Register ("GRANTED")]
-		public const int Granted = (int) 0;
+		public const int Granted = 0;
 
 		[global::Android.Runtime.Register ("KEY_UPDATE_WARNING")]
-		public const int KeyUpdateWarning = (int) 6;
+		public const int KeyUpdateWarning = 6;
 
 		[global::Android.Runtime.Register ("REJECTION")]
-		public const int Rejection = (int) 2;
+		public const int Rejection = 2;
 
 		[global::Android.Runtime.Register ("WAITING")]
-		public const int Waiting = (int) 3;
+		public const int Waiting = 3;
 		// The following are fields from: org.bouncycastle.asn1.cmp.PKIStatus
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026", Justification="Trimming was disabled for this assembly when these bindings were generated.")]

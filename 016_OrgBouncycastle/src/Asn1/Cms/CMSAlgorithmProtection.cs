@@ -10,11 +10,11 @@ public class CMSAlgorithmProtection : global::Org.Bouncycastle.Asn1.ASN1Object {
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.cms']/class[@name='CMSAlgorithmProtection']/field[@name='MAC']"
 	[Register ("MAC")]
-	public const int Mac = (int) 2;
+	public const int Mac = 2;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.cms']/class[@name='CMSAlgorithmProtection']/field[@name='SIGNATURE']"
 	[Register ("SIGNATURE")]
-	public const int Signature = (int) 1;
+	public const int Signature = 1;
 
 	/// <summary>
 	/// Resolves the JNI class handle from the shared member table.

@@ -9,15 +9,15 @@ namespace Org.Bouncycastle.Asn1.Crmf {
 	public partial class PKIArchiveOptions : global::Org.Bouncycastle.Asn1.ASN1Object, global::Org.Bouncycastle.Asn1.IASN1Choice {
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.crmf']/class[@name='PKIArchiveOptions']/field[@name='archiveRemGenPrivKey']"
 		[Register ("archiveRemGenPrivKey")]
-		public const int ArchiveRemGenPrivKey = (int) 2;
+		public const int ArchiveRemGenPrivKey = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.crmf']/class[@name='PKIArchiveOptions']/field[@name='encryptedPrivKey']"
 		[Register ("encryptedPrivKey")]
-		public const int EncryptedPrivKey = (int) 0;
+		public const int EncryptedPrivKey = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.crmf']/class[@name='PKIArchiveOptions']/field[@name='keyGenParameters']"
 		[Register ("keyGenParameters")]
-		public const int KeyGenParameters = (int) 1;
+		public const int KeyGenParameters = 1;
 
 		internal static new IntPtr class_ref {
 			get {

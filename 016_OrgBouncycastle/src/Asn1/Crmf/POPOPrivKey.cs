@@ -9,23 +9,23 @@ namespace Org.Bouncycastle.Asn1.Crmf {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.crmf']/class[@name='POPOPrivKey']/field[@name='agreeMAC']"
 		[Register ("agreeMAC")]
-		public const int AgreeMAC = (int) 3;
+		public const int AgreeMAC = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.crmf']/class[@name='POPOPrivKey']/field[@name='dhMAC']"
 		[Register ("dhMAC")]
-		public const int DhMAC = (int) 2;
+		public const int DhMAC = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.crmf']/class[@name='POPOPrivKey']/field[@name='encryptedKey']"
 		[Register ("encryptedKey")]
-		public const int EncryptedKey = (int) 4;
+		public const int EncryptedKey = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.crmf']/class[@name='POPOPrivKey']/field[@name='subsequentMessage']"
 		[Register ("subsequentMessage")]
-		public const int SubsequentMessage = (int) 1;
+		public const int SubsequentMessage = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.crmf']/class[@name='POPOPrivKey']/field[@name='thisMessage']"
 		[Register ("thisMessage")]
-		public const int ThisMessage = (int) 0;
+		public const int ThisMessage = 0;
 
 		internal static IntPtr class_ref {
 			get {

@@ -10,10 +10,10 @@ namespace Org.Bouncycastle.Asn1.Eac {
 	public class CertificateBody : global::Org.Bouncycastle.Asn1.ASN1Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.eac']/class[@name='CertificateBody']/field[@name='profileType']"
 		[Register ("profileType")]
-		public const int ProfileType = (int) 127;
+		public const int ProfileType = 127;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.eac']/class[@name='CertificateBody']/field[@name='requestType']"
 		[Register ("requestType")]
-		public const int RequestType = (int) 13;
+		public const int RequestType = 13;
 
 		/// <summary>
 		/// Raw JNI class handle, taken from the same peer-member table as every member call here.

@@ -293,7 +293,7 @@ namespace Org.Bouncycastle.Asn1.Pkcs
             /// callers at build time rather than read from Java.
             /// </summary>
             [global::Android.Runtime.Register("id_spq")]
-            public const global::System.String IdSpq = (string) "1.2.840.113549.1.9.16.5";
+            public const global::System.String IdSpq = "1.2.840.113549.1.9.16.5";
 
             [Register("bagtypes")]
             public static ASN1ObjectIdentifier Bagtypes

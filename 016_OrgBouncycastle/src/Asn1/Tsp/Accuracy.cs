@@ -16,20 +16,20 @@ namespace Org.Bouncycastle.Asn1.Tsp
 		/// callers, so changing it here has no effect on the Java checks.
 		/// </summary>
 		[Register ("MAX_MICROS")]
-		protected const int MaxMicros = (int) 999;
+		protected const int MaxMicros = 999;
 
 		[Register ("MAX_MILLIS")]
-		protected const int MaxMillis = (int) 999;
+		protected const int MaxMillis = 999;
 
 		/// <summary>
 		/// Millis and micros are each bounded to 1..999. A value of 1000 would belong to the next
 		/// larger unit, for example 1000 millis equals 1 second.
 		/// </summary>
 		[Register ("MIN_MICROS")]
-		protected const int MinMicros = (int) 1;
+		protected const int MinMicros = 1;
 
 		[Register ("MIN_MILLIS")]
-		protected const int MinMillis = (int) 1;
+		protected const int MinMillis = 1;
 
 		/// <summary>
 		/// Hides the base class_ref so that JNI calls through this type resolve against the

@@ -9,39 +9,39 @@ namespace Org.Bouncycastle.Asn1.X509 {
 	public class GeneralName : global::Org.Bouncycastle.Asn1.ASN1Object, global::Org.Bouncycastle.Asn1.IASN1Choice {
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='GeneralName']/field[@name='DIRECTORY_NAME']"
 		[Register ("directoryName")]
-		public const int DirectoryName = (int) 4;
+		public const int DirectoryName = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='GeneralName']/field[@name='DNS_NAME']"
 		[Register ("dNSName")]
-		public const int DNSName = (int) 2;
+		public const int DNSName = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='GeneralName']/field[@name='EDIPARTY_NAME']"
 		[Register ("ediPartyName")]
-		public const int EdiPartyName = (int) 5;
+		public const int EdiPartyName = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='GeneralName']/field[@name='IP_ADDRESS']"
 		[Register ("iPAddress")]
-		public const int IPAddress = (int) 7;
+		public const int IPAddress = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='GeneralName']/field[@name='OTHER_NAME']"
 		[Register ("otherName")]
-		public const int OtherName = (int) 0;
+		public const int OtherName = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='GeneralName']/field[@name='REGISTERED_ID']"
 		[Register ("registeredID")]
-		public const int RegisteredID = (int) 8;
+		public const int RegisteredID = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='GeneralName']/field[@name='RFC822_NAME']"
 		[Register ("rfc822Name")]
-		public const int Rfc822Name = (int) 1;
+		public const int Rfc822Name = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='GeneralName']/field[@name='UNIFORM_RESOURCE_IDENTIFIER']"
 		[Register ("uniformResourceIdentifier")]
-		public const int UniformResourceIdentifier = (int) 6;
+		public const int UniformResourceIdentifier = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='GeneralName']/field[@name='X400_ADDRESS']"
 		[Register ("x400Address")]
-		public const int X400Address = (int) 3;
+		public const int X400Address = 3;
 
 		/// <summary>
 		/// One peer-member table per class; every call below resolves Java methods through it by

@@ -13,15 +13,15 @@ namespace Org.Bouncycastle.Asn1.X509
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='IetfAttrSyntax']/field[@name='VALUE_OCTETS']"
 		[Register ("VALUE_OCTETS")]
-		public const int ValueOctets = (int) 1;
+		public const int ValueOctets = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='IetfAttrSyntax']/field[@name='VALUE_OID']"
 		[Register ("VALUE_OID")]
-		public const int ValueOid = (int) 2;
+		public const int ValueOid = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='IetfAttrSyntax']/field[@name='VALUE_UTF8']"
 		[Register ("VALUE_UTF8")]
-		public const int ValueUtf8 = (int) 3;
+		public const int ValueUtf8 = 3;
 
 		/// <summary>
 		/// Handle of the Java class object, shared by all instances and resolved once through the

@@ -128,35 +128,35 @@ public partial class KeyUsage : global::Org.Bouncycastle.Asn1.ASN1Object
     /// (128), and bit 7 in its lowest bit (1). CRLSign is bit 6, so its value is 2.
     /// </summary>
     [global::Android.Runtime.Register ("cRLSign")]
-    public const int CRLSign = (int) 2;
+    public const int CRLSign = 2;
 
     [global::Android.Runtime.Register ("dataEncipherment")]
-    public const int DataEncipherment = (int) 16;
+    public const int DataEncipherment = 16;
 
     /// <summary>
     /// Bit 8 is the top bit of the second byte. That gives 128 &lt;&lt; 8 = 32768, so it needs a
     /// second encoded byte.
     /// </summary>
     [global::Android.Runtime.Register ("decipherOnly")]
-    public const int DecipherOnly = (int) 32768;
+    public const int DecipherOnly = 32768;
 
     [global::Android.Runtime.Register ("digitalSignature")]
-    public const int DigitalSignature = (int) 128;
+    public const int DigitalSignature = 128;
 
     [global::Android.Runtime.Register ("encipherOnly")]
-    public const int EncipherOnly = (int) 1;
+    public const int EncipherOnly = 1;
 
     [global::Android.Runtime.Register ("keyAgreement")]
-    public const int KeyAgreement = (int) 8;
+    public const int KeyAgreement = 8;
 
     [global::Android.Runtime.Register ("keyCertSign")]
-    public const int KeyCertSign = (int) 4;
+    public const int KeyCertSign = 4;
 
     [global::Android.Runtime.Register ("keyEncipherment")]
-    public const int KeyEncipherment = (int) 32;
+    public const int KeyEncipherment = 32;
 
     [global::Android.Runtime.Register ("nonRepudiation")]
-    public const int NonRepudiation = (int) 64;
+    public const int NonRepudiation = 64;
 
     /// <summary>
     /// Reads the key usage extension from a set of extensions. Java returns null when the extension

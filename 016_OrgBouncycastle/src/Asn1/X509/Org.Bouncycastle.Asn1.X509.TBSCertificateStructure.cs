@@ -541,7 +541,7 @@ namespace Org.Bouncycastle.Asn1.X509
 
 			// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='TBSCertificateStructure']/interface[@name='X509ObjectIdentifiers']/field[@name='id_spq']"
 			[Register ("id_spq")]
-			public const string IdSpq = (string) "1.2.840.113549.1.9.16.5";
+			public const string IdSpq = "1.2.840.113549.1.9.16.5";
 			// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='TBSCertificateStructure']/interface[@name='PKCSObjectIdentifiers']/field[@name='bagtypes']"
 			[Register ("bagtypes")]
 			public static global::Org.Bouncycastle.Asn1.ASN1ObjectIdentifier? Bagtypes {

@@ -9,41 +9,41 @@ namespace Org.Bouncycastle.Asn1.X509
 	public partial class ReasonFlags : global::Org.Bouncycastle.Asn1.DERBitString {
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='aACompromise']"
 		[Register ("aACompromise")]
-		public const int AACompromise = (int) 32768;
+		public const int AACompromise = 32768;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='AA_COMPROMISE']"
 		[Register ("AA_COMPROMISE")]
 		[global::System.Obsolete ("deprecated")]
-		public const int AaCompromise = (int) 32768;
+		public const int AaCompromise = 32768;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='affiliationChanged']"
 		[Register ("affiliationChanged")]
-		public const int AffiliationChanged = (int) 16;
+		public const int AffiliationChanged = 16;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='cACompromise']"
 		[Register ("cACompromise")]
-		public const int CACompromise = (int) 32;
+		public const int CACompromise = 32;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='CA_COMPROMISE']"
 		[Register ("CA_COMPROMISE")]
 		[global::System.Obsolete ("deprecated")]
-		public const int CaCompromise = (int) 32;
+		public const int CaCompromise = 32;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='certificateHold']"
 		[Register ("certificateHold")]
-		public const int CertificateHold = (int) 2;
+		public const int CertificateHold = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='cessationOfOperation']"
 		[Register ("cessationOfOperation")]
-		public const int CessationOfOperation = (int) 4;
+		public const int CessationOfOperation = 4;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='keyCompromise']"
 		[Register ("keyCompromise")]
-		public const int KeyCompromise = (int) 64;
+		public const int KeyCompromise = 64;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='privilegeWithdrawn']"
 		[Register ("privilegeWithdrawn")]
-		public const int PrivilegeWithdrawn = (int) 1;
+		public const int PrivilegeWithdrawn = 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='SUPERSEDED']"
 		[Register ("SUPERSEDED")]
 		[global::System.Obsolete ("deprecated")]
-		public const int Superseded = (int) 8;
+		public const int Superseded = 8;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.asn1.x509']/class[@name='ReasonFlags']/field[@name='UNUSED']"
 		[Register ("UNUSED")]
 		[global::System.Obsolete ("deprecated")]
-		public const int Unused = (int) 128;
+		public const int Unused = 128;
 		/// <summary>
 		/// Hides DERBitString's class_ref so lookups for this type resolve to the ReasonFlags Java
 		/// class.

@@ -18,7 +18,7 @@ namespace Org.Bouncycastle.Asn1.X509
 			/// </field>
 			/// </jni>
 			[global::Android.Runtime.Register ("id_spq")]
-			public const string IdSpq = (string)"1.2.840.113549.1.9.16.5";
+			public const string IdSpq = "1.2.840.113549.1.9.16.5";
 
 			/// <jni>
 			/// 

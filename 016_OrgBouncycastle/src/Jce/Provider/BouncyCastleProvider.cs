@@ -65,7 +65,7 @@ namespace Org.Bouncycastle.Jce.Provider {
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='org.bouncycastle.jce.provider']/class[@name='BouncyCastleProvider']/field[@name='PROVIDER_NAME']"
 		[Register ("PROVIDER_NAME")]
-		public const string ProviderName = (string) "BC";
+		public const string ProviderName = "BC";
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.bouncycastle.jce.provider']/class[@name='BouncyCastleProvider']/constructor[@name='BouncyCastleProvider' and count(parameter)=0]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1400:P/Invoke entry points should exist", Justification = "Removed by Postprocessing")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Security", "CA5122:P/Invoke declarations should not be safe-critical", Justification = "Removed by Postprocessing")]
@@ -291,30 +291,30 @@ namespace Org.Bouncycastle.Jce.Provider {
 		/// </summary>
 		public static class InterfaceConsts {
 			[Register ("ACCEPTABLE_EC_CURVES")]
-			public const string AcceptableEcCurves = (string) "acceptableEcCurves";
+			public const string AcceptableEcCurves = "acceptableEcCurves";
 
 			[Register ("ADDITIONAL_EC_PARAMETERS")]
-			public const string AdditionalEcParameters = (string) "additionalEcParameters";
+			public const string AdditionalEcParameters = "additionalEcParameters";
 
 			/// <summary>
 			/// Unlike the other names, this value begins with an uppercase letter; it must be used
 			/// exactly as written.
 			/// </summary>
 			[Register ("DH_DEFAULT_PARAMS")]
-			public const string DhDefaultParams = (string) "DhDefaultParams";
+			public const string DhDefaultParams = "DhDefaultParams";
 
 			[Register ("EC_IMPLICITLY_CA")]
-			public const string EcImplicitlyCa = (string) "ecImplicitlyCa";
+			public const string EcImplicitlyCa = "ecImplicitlyCa";
 
 			/// <summary>
 			/// The thread-local variants pair with DhDefaultParams and EcImplicitlyCa, named by the
 			/// setting each one applies to.
 			/// </summary>
 			[Register ("THREAD_LOCAL_DH_DEFAULT_PARAMS")]
-			public const string ThreadLocalDhDefaultParams = (string) "threadLocalDhDefaultParams";
+			public const string ThreadLocalDhDefaultParams = "threadLocalDhDefaultParams";
 
 			[Register ("THREAD_LOCAL_EC_IMPLICITLY_CA")]
-			public const string ThreadLocalEcImplicitlyCa = (string) "threadLocalEcImplicitlyCa";
+			public const string ThreadLocalEcImplicitlyCa = "threadLocalEcImplicitlyCa";
 		}
 	}
 }

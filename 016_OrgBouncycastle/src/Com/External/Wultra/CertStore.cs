@@ -260,11 +260,11 @@ namespace Com.External.Wultra {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.external.wultra']/class[@name='CertStore']/field[@name='REQUEST_CHALLENGE_HEADER']"
 		[Register ("REQUEST_CHALLENGE_HEADER")]
-		public const string RequestChallengeHeader = (string) "X-Cert-Pinning-Challenge";
+		public const string RequestChallengeHeader = "X-Cert-Pinning-Challenge";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.external.wultra']/class[@name='CertStore']/field[@name='RESPONSE_SIGNATURE_HEADER']"
 		[Register ("RESPONSE_SIGNATURE_HEADER")]
-		public const string ResponseSignatureHeader = (string) "x-cert-pinning-signature";
+		public const string ResponseSignatureHeader = "x-cert-pinning-signature";
 
 		/// <summary>
 		/// Peer for the Kotlin companion object that holds the constants above on the Java side.

@@ -37,7 +37,7 @@ namespace Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dralalor.messengerclient.react.module.sslPinning.keychain']/class[@name='SymmetricKeyProvider']/field[@name='ANDROID_KEY_STORE']"
 		[Register ("ANDROID_KEY_STORE")]
-		public const string AndroidKeyStore = (string) "AndroidKeyStore";
+		public const string AndroidKeyStore = "AndroidKeyStore";
 
 		static Delegate? cb_getKeyAlias;
 #pragma warning disable 0169

@@ -4,15 +4,15 @@ namespace Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain
 	public interface IKeychainProtection : global::Java.Lang.Annotation.IAnnotation, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 		[global::Android.Runtime.Register ("HARDWARE")]
-		public const int Hardware = (int) 3;
+		public const int Hardware = 3;
 
 		[global::Android.Runtime.Register ("NONE")]
-		public const int None = (int) 1;
+		public const int None = 1;
 
 		[global::Android.Runtime.Register ("SOFTWARE")]
-		public const int Software = (int) 2;
+		public const int Software = 2;
 
 		[global::Android.Runtime.Register ("STRONGBOX")]
-		public const int Strongbox = (int) 4;
+		public const int Strongbox = 4;
 	}
 }

@@ -9,13 +9,13 @@ namespace Com.Dralalor.Messengerclient.React.Module.SslPinning.Keychain.Impl {
 	[global::Android.Runtime.Register ("com/dralalor/messengerclient/react/module/sslPinning/keychain/impl/AesGcmImpl", DoNotGenerateAcw=true)]
 	public class AesGcmImpl : global::Java.Lang.Object {
 		[Register ("AES_GCM_NO_PADDING")]
-		public const string AesGcmNoPadding = (string) "AES/GCM/NoPadding";
+		public const string AesGcmNoPadding = "AES/GCM/NoPadding";
 
 		[Register ("IV_SIZE_IN_BYTES")]
-		public const int IvSizeInBytes = (int) 12;
+		public const int IvSizeInBytes = 12;
 
 		[Register ("TAG_SIZE_IN_BYTES")]
-		public const int TagSizeInBytes = (int) 16;
+		public const int TagSizeInBytes = 16;
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dralalor/messengerclient/react/module/sslPinning/keychain/impl/AesGcmImpl", typeof (AesGcmImpl));
 
