@@ -57,17 +57,17 @@ public class CertStatus : ASN1Object, IJavaObject
             return;
         // The managed byte array is copied into a fresh Java array because JNI cannot pass managed
         // memory directly; a null p0 is passed on as a null reference.
-        IntPtr intPtr = JNIEnv.NewArray(p0);
+        IntPtr native_p0 = JNIEnv.NewArray(p0);
         try
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(intPtr);
+            args[0] = new JniArgumentValue(native_p0);
             args[1] = new JniArgumentValue((object)p1 == null ? IntPtr.Zero : p1.Handle);
             // The handle is set between Start and Finish so that the managed peer is registered
             // before the Java constructor finishes and any callback into it can find this
             // instance.
-            var obj = _members.InstanceMethods.StartCreateInstance("([BLjava/math/BigInteger;)V", GetType(), args);
-            SetHandle(obj.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("([BLjava/math/BigInteger;)V", GetType(), args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("([BLjava/math/BigInteger;)V", this, args);
         }
         finally
@@ -77,8 +77,8 @@ public class CertStatus : ASN1Object, IJavaObject
             // local reference table.
             if (p0 != null)
             {
-                JNIEnv.CopyArray(intPtr, p0);
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.CopyArray(native_p0, p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
             // Keeping the arguments alive until here stops the collector from finalizing them
             // while Java still uses their handles.
@@ -95,23 +95,23 @@ public class CertStatus : ASN1Object, IJavaObject
             return;
         // Same sequence as the two-argument constructor; p1 and p2 may be null and are then passed
         // on as null Java references.
-        IntPtr intPtr = JNIEnv.NewArray(p0);
+        IntPtr native_p0 = JNIEnv.NewArray(p0);
         try
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
-            args[0] = new JniArgumentValue(intPtr);
+            args[0] = new JniArgumentValue(native_p0);
             args[1] = new JniArgumentValue((object)p1 == null ? IntPtr.Zero : p1.Handle);
             args[2] = new JniArgumentValue((object)p2 == null ? IntPtr.Zero : p2.Handle);
-            var obj = _members.InstanceMethods.StartCreateInstance("([BLjava/math/BigInteger;Lorg/bouncycastle/asn1/cmp/PKIStatusInfo;)V", GetType(), args);
-            SetHandle(obj.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("([BLjava/math/BigInteger;Lorg/bouncycastle/asn1/cmp/PKIStatusInfo;)V", GetType(), args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("([BLjava/math/BigInteger;Lorg/bouncycastle/asn1/cmp/PKIStatusInfo;)V", this, args);
         }
         finally
         {
             if (p0 != null)
             {
-                JNIEnv.CopyArray(intPtr, p0);
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.CopyArray(native_p0, p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
             GC.KeepAlive(p0);
             GC.KeepAlive(p1);

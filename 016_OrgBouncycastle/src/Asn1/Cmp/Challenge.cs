@@ -56,15 +56,15 @@ public class Challenge : ASN1Object, IJavaObject
             return;
         // Both byte arrays are copied to Java arrays up front; a null managed array becomes a null
         // Java reference.
-        IntPtr intPtr = JNIEnv.NewArray(p0);
-        IntPtr intPtr2 = JNIEnv.NewArray(p1);
+        IntPtr native_p0 = JNIEnv.NewArray(p0);
+        IntPtr native_p1 = JNIEnv.NewArray(p1);
         try
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[2];
-            args[0] = new JniArgumentValue(intPtr);
-            args[1] = new JniArgumentValue(intPtr2);
-            var obj = _members.InstanceMethods.StartCreateInstance("([B[B)V", GetType(), args);
-            SetHandle(obj.Handle, JniHandleOwnership.TransferLocalRef);
+            args[0] = new JniArgumentValue(native_p0);
+            args[1] = new JniArgumentValue(native_p1);
+            var __r = _members.InstanceMethods.StartCreateInstance("([B[B)V", GetType(), args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             // Finish runs after SetHandle so the Java constructor can reach this managed peer.
             _members.InstanceMethods.FinishCreateInstance("([B[B)V", this, args);
         }
@@ -74,13 +74,13 @@ public class Challenge : ASN1Object, IJavaObject
             // argument does not skip the cleanup of the other.
             if (p0 != null)
             {
-                JNIEnv.CopyArray(intPtr, p0);
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.CopyArray(native_p0, p0);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
             if (p1 != null)
             {
-                JNIEnv.CopyArray(intPtr2, p1);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.CopyArray(native_p1, p1);
+                JNIEnv.DeleteLocalRef(native_p1);
             }
             GC.KeepAlive(p0);
             GC.KeepAlive(p1);
@@ -94,30 +94,30 @@ public class Challenge : ASN1Object, IJavaObject
         // Same guard against a second Java construction as the two-array constructor.
         if (Handle != IntPtr.Zero)
             return;
-        IntPtr intPtr = JNIEnv.NewArray(p1);
-        IntPtr intPtr2 = JNIEnv.NewArray(p2);
+        IntPtr native_p1 = JNIEnv.NewArray(p1);
+        IntPtr native_p2 = JNIEnv.NewArray(p2);
         try
         {
             JniArgumentValue* args = stackalloc JniArgumentValue[3];
             // The algorithm identifier is optional; null is sent as a null Java reference.
             args[0] = new JniArgumentValue((object?)p0 == null ? IntPtr.Zero : p0.Handle);
-            args[1] = new JniArgumentValue(intPtr);
-            args[2] = new JniArgumentValue(intPtr2);
-            var obj = _members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;[B[B)V", GetType(), args);
-            SetHandle(obj.Handle, JniHandleOwnership.TransferLocalRef);
+            args[1] = new JniArgumentValue(native_p1);
+            args[2] = new JniArgumentValue(native_p2);
+            var __r = _members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;[B[B)V", GetType(), args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;[B[B)V", this, args);
         }
         finally
         {
             if (p1 != null)
             {
-                JNIEnv.CopyArray(intPtr, p1);
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.CopyArray(native_p1, p1);
+                JNIEnv.DeleteLocalRef(native_p1);
             }
             if (p2 != null)
             {
-                JNIEnv.CopyArray(intPtr2, p2);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.CopyArray(native_p2, p2);
+                JNIEnv.DeleteLocalRef(native_p2);
             }
             GC.KeepAlive(p0);
             GC.KeepAlive(p1);
