@@ -126,16 +126,16 @@ namespace Org.Bouncycastle.Asn1.Crmf {
 				return;
 
 			try {
-				var __argse = stackalloc JniArgumentValue [2];
+				var __args = stackalloc JniArgumentValue [2];
 				// A null managed argument is passed to Java as a null reference, so an absent
 				// bound is allowed through to the Java constructor.
-				__argse [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__argse [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// Creation is split into Start and Finish so the handle is set in between; the
 				// Java constructor may call back into managed code and needs to find this wrapper.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/bouncycastle/asn1/x509/Time;Lorg/bouncycastle/asn1/x509/Time;)V", GetType (), __argse);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/bouncycastle/asn1/x509/Time;Lorg/bouncycastle/asn1/x509/Time;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lorg/bouncycastle/asn1/x509/Time;Lorg/bouncycastle/asn1/x509/Time;)V", this, __argse);
+				_members.InstanceMethods.FinishCreateInstance ("(Lorg/bouncycastle/asn1/x509/Time;Lorg/bouncycastle/asn1/x509/Time;)V", this, __args);
 			} finally {
 				// Keeps the argument wrappers alive until the call ends; otherwise the GC could
 				// finalize them and free their Java references while JNI still uses the raw
