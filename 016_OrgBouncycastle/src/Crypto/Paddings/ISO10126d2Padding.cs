@@ -69,10 +69,10 @@ namespace Org.Bouncycastle.Crypto.Paddings
 			{
 				return;
 			}
-			global::Java.Interop.JniObjectReference jniObjectReference = ISO10126d2Padding._members.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
+			global::Java.Interop.JniObjectReference reference = ISO10126d2Padding._members.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
 			// The new local reference is handed to this peer, which takes ownership and releases
 			// it.
-			base.SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			base.SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
 			ISO10126d2Padding._members.InstanceMethods.FinishCreateInstance("()V", this, null);
 		}
 
@@ -112,11 +112,11 @@ namespace Org.Bouncycastle.Crypto.Paddings
 
 		private static int n_AddPadding_arrayBI(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, int p1)
 		{
-			ISO10126d2Padding @object = global::Java.Lang.Object.GetObject<ISO10126d2Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			ISO10126d2Padding __this = global::Java.Lang.Object.GetObject<ISO10126d2Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java array arrives as a managed copy, so an override works on that copy, not on
 			// the Java buffer itself.
 			byte[] array = (byte[])global::Android.Runtime.JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
-			int result = @object.AddPadding(array, p1);
+			int result = __this.AddPadding(array, p1);
 			if (array != null)
 			{
 				// Writes the managed copy back so padding bytes an override wrote become visible
@@ -131,12 +131,12 @@ namespace Org.Bouncycastle.Crypto.Paddings
 		{
 			// The managed array is copied into a new Java array because JNI cannot pass managed
 			// memory directly; a null p0 is passed to Java as null.
-			global::System.IntPtr intPtr = JNIEnv.NewArray(p0);
+			global::System.IntPtr native_p0 = JNIEnv.NewArray(p0);
 			int result;
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-				*ptr = new JniArgumentValue(intPtr);
+				*ptr = new JniArgumentValue(native_p0);
 				ptr[1] = new JniArgumentValue(p1);
 				result = ISO10126d2Padding._members.InstanceMethods.InvokeVirtualInt32Method("addPadding.([BI)I", this, ptr);
 			}
@@ -147,8 +147,8 @@ namespace Org.Bouncycastle.Crypto.Paddings
 					// Copies the bytes Java wrote back into p0 even when the call throws, since
 					// this runs in finally; the local reference is freed only when an array was
 					// created.
-					JNIEnv.CopyArray(intPtr, p0);
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.CopyArray(native_p0, p0);
+					JNIEnv.DeleteLocalRef(native_p0);
 				}
 				// Keeps p0 reachable until the Java call and copy-back have finished.
 				global::System.GC.KeepAlive(p0);
@@ -167,9 +167,9 @@ namespace Org.Bouncycastle.Crypto.Paddings
 
 		private static void n_Init_Ljava_security_SecureRandom_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
 		{
-			ISO10126d2Padding @object = global::Java.Lang.Object.GetObject<ISO10126d2Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			SecureRandom object2 = global::Java.Lang.Object.GetObject<SecureRandom>(native_p0, JniHandleOwnership.DoNotTransfer);
-			@object.Init(object2);
+			ISO10126d2Padding __this = global::Java.Lang.Object.GetObject<ISO10126d2Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			SecureRandom random = global::Java.Lang.Object.GetObject<SecureRandom>(native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Init(random);
 		}
 
 		[global::Android.Runtime.Register("init", "(Ljava/security/SecureRandom;)V", "GetInit_Ljava_security_SecureRandom_Handler")]
@@ -200,11 +200,11 @@ namespace Org.Bouncycastle.Crypto.Paddings
 
 		private static int n_PadCount_arrayB(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
 		{
-			ISO10126d2Padding @object = global::Java.Lang.Object.GetObject<ISO10126d2Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			ISO10126d2Padding __this = global::Java.Lang.Object.GetObject<ISO10126d2Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java block is copied in so an override can inspect it; changes are written back
 			// afterwards.
 			byte[] array = (byte[])global::Android.Runtime.JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
-			int result = @object.PadCount(array);
+			int result = __this.PadCount(array);
 			if (array != null)
 			{
 				JNIEnv.CopyArray(array, native_p0);
@@ -217,20 +217,20 @@ namespace Org.Bouncycastle.Crypto.Paddings
 		{
 			// The block is sent as a Java copy; the returned count comes from the Java side, which
 			// may reject a malformed block by throwing.
-			global::System.IntPtr intPtr = JNIEnv.NewArray(p0);
+			global::System.IntPtr native_p0 = JNIEnv.NewArray(p0);
 			int result;
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-				*ptr = new JniArgumentValue(intPtr);
+				*ptr = new JniArgumentValue(native_p0);
 				result = ISO10126d2Padding._members.InstanceMethods.InvokeVirtualInt32Method("padCount.([B)I", this, ptr);
 			}
 			finally
 			{
 				if (p0 != null)
 				{
-					JNIEnv.CopyArray(intPtr, p0);
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.CopyArray(native_p0, p0);
+					JNIEnv.DeleteLocalRef(native_p0);
 				}
 				global::System.GC.KeepAlive(p0);
 			}

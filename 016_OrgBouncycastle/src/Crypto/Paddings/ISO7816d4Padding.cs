@@ -68,8 +68,8 @@ namespace Org.Bouncycastle.Crypto.Paddings
 			{
 				return;
 			}
-			global::Java.Interop.JniObjectReference jniObjectReference = ISO7816d4Padding._members.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
-			base.SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference reference = ISO7816d4Padding._members.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
+			base.SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
 			ISO7816d4Padding._members.InstanceMethods.FinishCreateInstance("()V", this, null);
 		}
 
@@ -108,11 +108,11 @@ namespace Org.Bouncycastle.Crypto.Paddings
 
 		private static int n_AddPadding_arrayBI(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, int p1)
 		{
-			ISO7816d4Padding @object = global::Java.Lang.Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			ISO7816d4Padding __this = global::Java.Lang.Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java array arrives as a managed copy, so an override writes into that copy
 			// rather than the Java buffer.
 			byte[] array = (byte[])global::Android.Runtime.JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
-			int result = @object.AddPadding(array, p1);
+			int result = __this.AddPadding(array, p1);
 			if (array != null)
 			{
 				// Copies the managed bytes back so padding written by an override reaches the Java
@@ -127,12 +127,12 @@ namespace Org.Bouncycastle.Crypto.Paddings
 		{
 			// The managed array is copied into a new Java array for the call; a null p0 reaches
 			// Java as null.
-			global::System.IntPtr intPtr = JNIEnv.NewArray(p0);
+			global::System.IntPtr native_p0 = JNIEnv.NewArray(p0);
 			int result;
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-				*ptr = new JniArgumentValue(intPtr);
+				*ptr = new JniArgumentValue(native_p0);
 				ptr[1] = new JniArgumentValue(p1);
 				result = ISO7816d4Padding._members.InstanceMethods.InvokeVirtualInt32Method("addPadding.([BI)I", this, ptr);
 			}
@@ -142,8 +142,8 @@ namespace Org.Bouncycastle.Crypto.Paddings
 				{
 					// Runs in finally, so bytes Java wrote before any exception still reach p0;
 					// the local reference is freed only when one was created.
-					JNIEnv.CopyArray(intPtr, p0);
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.CopyArray(native_p0, p0);
+					JNIEnv.DeleteLocalRef(native_p0);
 				}
 				// Keeps p0 reachable until the call and copy-back are complete.
 				global::System.GC.KeepAlive(p0);
@@ -162,9 +162,9 @@ namespace Org.Bouncycastle.Crypto.Paddings
 
 		private static void n_Init_Ljava_security_SecureRandom_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
 		{
-			ISO7816d4Padding @object = global::Java.Lang.Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			SecureRandom object2 = global::Java.Lang.Object.GetObject<SecureRandom>(native_p0, JniHandleOwnership.DoNotTransfer);
-			@object.Init(object2);
+			ISO7816d4Padding __this = global::Java.Lang.Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			SecureRandom random = global::Java.Lang.Object.GetObject<SecureRandom>(native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Init(random);
 		}
 
 		[global::Android.Runtime.Register("init", "(Ljava/security/SecureRandom;)V", "GetInit_Ljava_security_SecureRandom_Handler")]
@@ -194,9 +194,9 @@ namespace Org.Bouncycastle.Crypto.Paddings
 
 		private static int n_PadCount_arrayB(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
 		{
-			ISO7816d4Padding @object = global::Java.Lang.Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			ISO7816d4Padding __this = global::Java.Lang.Object.GetObject<ISO7816d4Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] array = (byte[])global::Android.Runtime.JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
-			int result = @object.PadCount(array);
+			int result = __this.PadCount(array);
 			if (array != null)
 			{
 				JNIEnv.CopyArray(array, native_p0);
@@ -209,20 +209,20 @@ namespace Org.Bouncycastle.Crypto.Paddings
 		{
 			// The block is sent as a Java copy; invalid padding is reported by the Java method
 			// throwing, not by a special return value.
-			global::System.IntPtr intPtr = JNIEnv.NewArray(p0);
+			global::System.IntPtr native_p0 = JNIEnv.NewArray(p0);
 			int result;
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-				*ptr = new JniArgumentValue(intPtr);
+				*ptr = new JniArgumentValue(native_p0);
 				result = ISO7816d4Padding._members.InstanceMethods.InvokeVirtualInt32Method("padCount.([B)I", this, ptr);
 			}
 			finally
 			{
 				if (p0 != null)
 				{
-					JNIEnv.CopyArray(intPtr, p0);
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.CopyArray(native_p0, p0);
+					JNIEnv.DeleteLocalRef(native_p0);
 				}
 				global::System.GC.KeepAlive(p0);
 			}

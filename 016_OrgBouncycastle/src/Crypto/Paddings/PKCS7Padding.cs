@@ -67,8 +67,8 @@ namespace Org.Bouncycastle.Crypto.Paddings
 			{
 				return;
 			}
-			global::Java.Interop.JniObjectReference jniObjectReference = PKCS7Padding._members.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
-			base.SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference reference = PKCS7Padding._members.InstanceMethods.StartCreateInstance("()V", base.GetType(), null);
+			base.SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
 			PKCS7Padding._members.InstanceMethods.FinishCreateInstance("()V", this, null);
 		}
 
@@ -107,11 +107,11 @@ namespace Org.Bouncycastle.Crypto.Paddings
 
 		private static int n_AddPadding_arrayBI(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, int p1)
 		{
-			PKCS7Padding @object = global::Java.Lang.Object.GetObject<PKCS7Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			PKCS7Padding __this = global::Java.Lang.Object.GetObject<PKCS7Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java array arrives as a managed copy; an override changes only that copy until
 			// it is written back below.
 			byte[] array = (byte[])global::Android.Runtime.JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
-			int result = @object.AddPadding(array, p1);
+			int result = __this.AddPadding(array, p1);
 			if (array != null)
 			{
 				// Writes the managed bytes back so padding added by an override reaches the Java
@@ -126,12 +126,12 @@ namespace Org.Bouncycastle.Crypto.Paddings
 		{
 			// The managed array is copied into a new Java array; a null p0 is passed to Java as
 			// null.
-			global::System.IntPtr intPtr = JNIEnv.NewArray(p0);
+			global::System.IntPtr native_p0 = JNIEnv.NewArray(p0);
 			int result;
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-				*ptr = new JniArgumentValue(intPtr);
+				*ptr = new JniArgumentValue(native_p0);
 				ptr[1] = new JniArgumentValue(p1);
 				result = PKCS7Padding._members.InstanceMethods.InvokeVirtualInt32Method("addPadding.([BI)I", this, ptr);
 			}
@@ -141,8 +141,8 @@ namespace Org.Bouncycastle.Crypto.Paddings
 				{
 					// Runs in finally, so bytes Java wrote before throwing still reach p0; the
 					// reference is freed only when an array was created.
-					JNIEnv.CopyArray(intPtr, p0);
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.CopyArray(native_p0, p0);
+					JNIEnv.DeleteLocalRef(native_p0);
 				}
 				// Keeps p0 reachable until the call and copy-back have finished.
 				global::System.GC.KeepAlive(p0);
@@ -161,9 +161,9 @@ namespace Org.Bouncycastle.Crypto.Paddings
 
 		private static void n_Init_Ljava_security_SecureRandom_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
 		{
-			PKCS7Padding @object = global::Java.Lang.Object.GetObject<PKCS7Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			SecureRandom object2 = global::Java.Lang.Object.GetObject<SecureRandom>(native_p0, JniHandleOwnership.DoNotTransfer);
-			@object.Init(object2);
+			PKCS7Padding __this = global::Java.Lang.Object.GetObject<PKCS7Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			SecureRandom random = global::Java.Lang.Object.GetObject<SecureRandom>(native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Init(random);
 		}
 
 		[global::Android.Runtime.Register("init", "(Ljava/security/SecureRandom;)V", "GetInit_Ljava_security_SecureRandom_Handler")]
@@ -193,9 +193,9 @@ namespace Org.Bouncycastle.Crypto.Paddings
 
 		private static int n_PadCount_arrayB(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
 		{
-			PKCS7Padding @object = global::Java.Lang.Object.GetObject<PKCS7Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			PKCS7Padding __this = global::Java.Lang.Object.GetObject<PKCS7Padding>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			byte[] array = (byte[])global::Android.Runtime.JNIEnv.GetArray(native_p0, JniHandleOwnership.DoNotTransfer, typeof(byte));
-			int result = @object.PadCount(array);
+			int result = __this.PadCount(array);
 			if (array != null)
 			{
 				JNIEnv.CopyArray(array, native_p0);
@@ -208,20 +208,20 @@ namespace Org.Bouncycastle.Crypto.Paddings
 		{
 			// The block is sent as a Java copy; malformed padding is reported by a Java exception
 			// rather than by a returned value.
-			global::System.IntPtr intPtr = JNIEnv.NewArray(p0);
+			global::System.IntPtr native_p0 = JNIEnv.NewArray(p0);
 			int result;
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-				*ptr = new JniArgumentValue(intPtr);
+				*ptr = new JniArgumentValue(native_p0);
 				result = PKCS7Padding._members.InstanceMethods.InvokeVirtualInt32Method("padCount.([B)I", this, ptr);
 			}
 			finally
 			{
 				if (p0 != null)
 				{
-					JNIEnv.CopyArray(intPtr, p0);
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.CopyArray(native_p0, p0);
+					JNIEnv.DeleteLocalRef(native_p0);
 				}
 				global::System.GC.KeepAlive(p0);
 			}

@@ -73,9 +73,9 @@ namespace Org.Bouncycastle.Crypto.Paddings
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
 				*ptr = new JniArgumentValue((p0 == null) ? global::System.IntPtr.Zero : ((Object)p0).Handle);
-				global::Java.Interop.JniObjectReference jniObjectReference = PaddedBufferedBlockCipher._members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/crypto/BlockCipher;)V", base.GetType(), ptr);
+				global::Java.Interop.JniObjectReference reference = PaddedBufferedBlockCipher._members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/crypto/BlockCipher;)V", base.GetType(), ptr);
 				// This peer takes ownership of the new local reference and releases it.
-				base.SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+				base.SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
 				PaddedBufferedBlockCipher._members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/crypto/BlockCipher;)V", this, ptr);
 			}
 			finally
@@ -99,8 +99,8 @@ namespace Org.Bouncycastle.Crypto.Paddings
 				// The padding is passed by handle, so any padding peer, such as PKCS7Padding, may
 				// be given.
 				ptr[1] = new JniArgumentValue((p1 == null) ? global::System.IntPtr.Zero : ((Object)p1).Handle);
-				global::Java.Interop.JniObjectReference jniObjectReference = PaddedBufferedBlockCipher._members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/crypto/BlockCipher;Lorg/bouncycastle/crypto/paddings/BlockCipherPadding;)V", base.GetType(), ptr);
-				base.SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+				global::Java.Interop.JniObjectReference reference = PaddedBufferedBlockCipher._members.InstanceMethods.StartCreateInstance("(Lorg/bouncycastle/crypto/BlockCipher;Lorg/bouncycastle/crypto/paddings/BlockCipherPadding;)V", base.GetType(), ptr);
+				base.SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
 				PaddedBufferedBlockCipher._members.InstanceMethods.FinishCreateInstance("(Lorg/bouncycastle/crypto/BlockCipher;Lorg/bouncycastle/crypto/paddings/BlockCipherPadding;)V", this, ptr);
 			}
 			finally

@@ -311,13 +311,13 @@ public class SecT571R1Curve : ECCurve.AbstractF2m
     protected override unsafe ECPoint CreateRawPoint(ECFieldElement p0, ECFieldElement p1, ECFieldElement[] p2)
     {
         // Copies p2 into a new Java array local reference; it stays live until the finally block.
-        IntPtr intPtr = JNIEnv.NewArray<ECFieldElement>(p2);
+        IntPtr native_p2 = JNIEnv.NewArray<ECFieldElement>(p2);
         try
         {
             JniArgumentValue* value = stackalloc JniArgumentValue[3];
             value[0] = new JniArgumentValue((object)p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
             value[1] = new JniArgumentValue((object)p1 == null ? IntPtr.Zero : ((Java.Lang.Object)p1).Handle);
-            value[2] = new JniArgumentValue(intPtr);
+            value[2] = new JniArgumentValue(native_p2);
             JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("createRawPoint.(Lorg/bouncycastle/math/ec/ECFieldElement;Lorg/bouncycastle/math/ec/ECFieldElement;[Lorg/bouncycastle/math/ec/ECFieldElement;)Lorg/bouncycastle/math/ec/ECPoint;", (IJavaPeerable)this, value);
             return Java.Lang.Object.GetObject<ECPoint>(val.Handle, JniHandleOwnership.TransferLocalRef);
         }
@@ -328,8 +328,8 @@ public class SecT571R1Curve : ECCurve.AbstractF2m
             // deleted reference.
             if (p2 != null)
             {
-                JNIEnv.CopyArray<ECFieldElement>(intPtr, p2);
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.CopyArray<ECFieldElement>(native_p2, p2);
+                JNIEnv.DeleteLocalRef(native_p2);
             }
             System.GC.KeepAlive((object?)p0);
             System.GC.KeepAlive((object?)p1);

@@ -21,15 +21,15 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
             // The id has the form "name.signature" and is used to look up the Java method; it must
             // stay in step with the Register attribute above.
             var __id = "addSquareMatrix.([[S[[S)[[S";
-            IntPtr intPtr2 = JNIEnv.NewArray(p0);
-            IntPtr intPtr3 = JNIEnv.NewArray(p1);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 // The argument block lives on the stack and only needs to last for the synchronous
                 // call below.
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(intPtr2);
-                __args[1] = new JniArgumentValue(intPtr3);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                 // TransferLocalRef hands the returned local reference to the conversion, so it is
                 // released there and must not be deleted here. Passing typeof(short[]) as the
@@ -43,13 +43,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
                 // argument got no Java array, so there is nothing to copy or delete.
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p0);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p1);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 // Keeps the managed arrays reachable until the Java call and the copy-back have
                 // both finished.
@@ -101,13 +101,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
         public virtual unsafe short[] AddVect(short[] p0, short[] p1)
         {
             var __id = "addVect.([S[S)[S";
-            IntPtr intPtr2 = JNIEnv.NewArray(p0);
-            IntPtr intPtr3 = JNIEnv.NewArray(p1);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(intPtr2);
-                __args[1] = new JniArgumentValue(intPtr3);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                 // typeof(short) as the element type yields a one-dimensional short[].
                 return (short[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(short));
@@ -116,13 +116,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p0);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p1);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p1);
@@ -159,11 +159,11 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
         public virtual unsafe short[][] Inverse(short[][] p0)
         {
             var __id = "inverse.([[S)[[S";
-            IntPtr intPtr2 = JNIEnv.NewArray(p0);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(intPtr2);
+                __args[0] = new JniArgumentValue(native_p0);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                 return (short[][])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(short[]));
             }
@@ -171,8 +171,8 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p0);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 GC.KeepAlive(p0);
             }
@@ -205,13 +205,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
         public virtual unsafe short[][] MultMatrix(short p0, short[][] p1)
         {
             var __id = "multMatrix.(S[[S)[[S";
-            IntPtr intPtr2 = JNIEnv.NewArray(p1);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 // A primitive short goes straight into the argument slot with no handle.
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(intPtr2);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                 return (short[][])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(short[]));
             }
@@ -219,8 +219,8 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p1);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p1);
             }
@@ -249,12 +249,12 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
         public virtual unsafe short[] MultVect(short p0, short[] p1)
         {
             var __id = "multVect.(S[S)[S";
-            IntPtr intPtr2 = JNIEnv.NewArray(p1);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(p0);
-                __args[1] = new JniArgumentValue(intPtr2);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                 return (short[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(short));
             }
@@ -262,8 +262,8 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
             {
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p1);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p1);
             }
@@ -295,13 +295,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
         public virtual unsafe short[][] MultVects(short[] p0, short[] p1)
         {
             var __id = "multVects.([S[S)[[S";
-            IntPtr intPtr2 = JNIEnv.NewArray(p0);
-            IntPtr intPtr3 = JNIEnv.NewArray(p1);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(intPtr2);
-                __args[1] = new JniArgumentValue(intPtr3);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                 return (short[][])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(short[]));
             }
@@ -309,13 +309,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p0);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p1);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p1);
@@ -353,13 +353,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
         public virtual unsafe short[] MultiplyMatrix(short[][] p0, short[] p1)
         {
             var __id = "multiplyMatrix.([[S[S)[S";
-            IntPtr intPtr2 = JNIEnv.NewArray(p0);
-            IntPtr intPtr3 = JNIEnv.NewArray(p1);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(intPtr2);
-                __args[1] = new JniArgumentValue(intPtr3);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                 return (short[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(short));
             }
@@ -367,13 +367,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p0);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p1);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p1);
@@ -410,13 +410,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
         public virtual unsafe short[][] MultiplyMatrix(short[][] p0, short[][] p1)
         {
             var __id = "multiplyMatrix.([[S[[S)[[S";
-            IntPtr intPtr2 = JNIEnv.NewArray(p0);
-            IntPtr intPtr3 = JNIEnv.NewArray(p1);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(intPtr2);
-                __args[1] = new JniArgumentValue(intPtr3);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                 return (short[][])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(short[]));
             }
@@ -424,13 +424,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p0);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p1);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p1);
@@ -467,13 +467,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
         public virtual unsafe short[] SolveEquation(short[][] p0, short[] p1)
         {
             var __id = "solveEquation.([[S[S)[S";
-            IntPtr intPtr2 = JNIEnv.NewArray(p0);
-            IntPtr intPtr3 = JNIEnv.NewArray(p1);
+            IntPtr native_p0 = JNIEnv.NewArray(p0);
+            IntPtr native_p1 = JNIEnv.NewArray(p1);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(intPtr2);
-                __args[1] = new JniArgumentValue(intPtr3);
+                __args[0] = new JniArgumentValue(native_p0);
+                __args[1] = new JniArgumentValue(native_p1);
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
                 return (short[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(short));
             }
@@ -481,13 +481,13 @@ namespace Org.Bouncycastle.Pqc.Crypto.Rainbow.Util
             {
                 if (p0 != null)
                 {
-                    JNIEnv.CopyArray(intPtr2, p0);
-                    JNIEnv.DeleteLocalRef(intPtr2);
+                    JNIEnv.CopyArray(native_p0, p0);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
                 if (p1 != null)
                 {
-                    JNIEnv.CopyArray(intPtr3, p1);
-                    JNIEnv.DeleteLocalRef(intPtr3);
+                    JNIEnv.CopyArray(native_p1, p1);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
                 GC.KeepAlive(p0);
                 GC.KeepAlive(p1);
