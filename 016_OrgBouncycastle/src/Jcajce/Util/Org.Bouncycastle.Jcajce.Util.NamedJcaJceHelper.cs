@@ -781,8 +781,8 @@ namespace Org.Bouncycastle.Jcajce.Util {
 			get {
 				// The field read yields a new local reference that GetString takes over and
 				// deletes, hence TransferLocalRef.
-				global::Java.Interop.JniObjectReference _o__members_providerName = _members.InstanceFields.GetObjectValue ("providerName.Ljava/lang/String;", this);
-				return JNIEnv.GetString (_o__members_providerName.Handle, JniHandleOwnership.TransferLocalRef);
+				global::Java.Interop.JniObjectReference __v = _members.InstanceFields.GetObjectValue ("providerName.Ljava/lang/String;", this);
+				return JNIEnv.GetString (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// A null value stores a null reference in the field.

@@ -74,10 +74,10 @@ namespace Org.Bouncycastle.Math.EC.Custom.Sec {
 			try {
 				// StartCreateInstance gets GetType() so a managed subclass has its own Java peer
 				// type created, not just the base Java class.
-				JniObjectReference h = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle has to be set before FinishCreateInstance, because the Java
 				// constructor can call back into overridden members on this object.
-				SetHandle (h.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
