@@ -308,23 +308,23 @@ namespace Org.Bouncycastle.Crypto.Params
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.crypto.params']/class[@name='Argon2Parameters']/field[@name='ARGON2_d']"
 		[Register ("ARGON2_d")]
-		public const int ARGON2D = (int) 0;
+		public const int ARGON2D = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.crypto.params']/class[@name='Argon2Parameters']/field[@name='ARGON2_i']"
 		[Register ("ARGON2_i")]
-		public const int ARGON2I = (int) 1;
+		public const int ARGON2I = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.crypto.params']/class[@name='Argon2Parameters']/field[@name='ARGON2_id']"
 		[Register ("ARGON2_id")]
-		public const int ARGON2Id = (int) 2;
+		public const int ARGON2Id = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.crypto.params']/class[@name='Argon2Parameters']/field[@name='ARGON2_VERSION_10']"
 		[Register ("ARGON2_VERSION_10")]
-		public const int Argon2Version10 = (int) 0x10;
+		public const int Argon2Version10 = 0x10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.crypto.params']/class[@name='Argon2Parameters']/field[@name='ARGON2_VERSION_13']"
 		[Register ("ARGON2_VERSION_13")]
-		public const int Argon2Version13 = (int) 0x13;
+		public const int Argon2Version13 = 0x13;
 
 		/// <summary>
 		/// Builder calls return a Builder so calls can be chained. Each result is looked up again

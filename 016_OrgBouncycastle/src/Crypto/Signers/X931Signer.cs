@@ -306,37 +306,37 @@ namespace Org.Bouncycastle.Crypto.Signers;
 		/// </summary>
 		[global::Android.Runtime.Register ("TRAILER_IMPLICIT")]
 		[Obsolete ("deprecated")]
-		public const int TrailerImplicit = (int) 188;
+		public const int TrailerImplicit = 188;
 
 		[global::Android.Runtime.Register ("TRAILER_RIPEMD128")]
 		[Obsolete ("deprecated")]
-		public const int TrailerRipemd128 = (int) 13004;
+		public const int TrailerRipemd128 = 13004;
 
 		[global::Android.Runtime.Register ("TRAILER_RIPEMD160")]
 		[Obsolete ("deprecated")]
-		public const int TrailerRipemd160 = (int) 12748;
+		public const int TrailerRipemd160 = 12748;
 
 		[global::Android.Runtime.Register ("TRAILER_SHA1")]
 		[Obsolete ("deprecated")]
-		public const int TrailerSha1 = (int) 13260;
+		public const int TrailerSha1 = 13260;
 
 		[global::Android.Runtime.Register ("TRAILER_SHA224")]
 		[Obsolete ("deprecated")]
-		public const int TrailerSha224 = (int) 14540;
+		public const int TrailerSha224 = 14540;
 
 		[global::Android.Runtime.Register ("TRAILER_SHA256")]
 		[Obsolete ("deprecated")]
-		public const int TrailerSha256 = (int) 13516;
+		public const int TrailerSha256 = 13516;
 
 		[global::Android.Runtime.Register ("TRAILER_SHA384")]
 		[Obsolete ("deprecated")]
-		public const int TrailerSha384 = (int) 14028;
+		public const int TrailerSha384 = 14028;
 
 		[global::Android.Runtime.Register ("TRAILER_SHA512")]
 		[Obsolete ("deprecated")]
-		public const int TrailerSha512 = (int) 13772;
+		public const int TrailerSha512 = 13772;
 
 		[global::Android.Runtime.Register ("TRAILER_WHIRLPOOL")]
 		[Obsolete ("deprecated")]
-		public const int TrailerWhirlpool = (int) 14284;
+		public const int TrailerWhirlpool = 14284;
 	}

@@ -1734,19 +1734,19 @@ namespace Org.Bouncycastle.Math.EC
             /// TPB
             /// </java-name>
             [global::Android.Runtime.Register("TPB")]
-            public const int Tpb = (int) 2;
+            public const int Tpb = 2;
 
             /// <java-name>
             /// PPB
             /// </java-name>
             [global::Android.Runtime.Register("PPB")]
-            public const int Ppb = (int) 3;
+            public const int Ppb = 3;
 
             /// <java-name>
             /// GNB
             /// </java-name>
             [global::Android.Runtime.Register("GNB")]
-            public const int Gnb = (int) 1;
+            public const int Gnb = 1;
 
             static Delegate? cb_getK1;
             #pragma warning disable 0169

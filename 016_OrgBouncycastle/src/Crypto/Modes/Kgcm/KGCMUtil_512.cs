@@ -57,7 +57,7 @@ namespace Org.Bouncycastle.Crypto.Modes.Kgcm
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.crypto.modes.kgcm']/class[@name='KGCMUtil_512']/field[@name='SIZE']"
 		[Register ("SIZE")]
-		public const int Size = (int) 8;
+		public const int Size = 8;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.bouncycastle.crypto.modes.kgcm']/class[@name='KGCMUtil_512']/method[@name='add' and count(parameter)=3 and parameter[1][@type='long[]'] and parameter[2][@type='long[]'] and parameter[3][@type='long[]']]"
 		[Register ("add", "([J[J[J)V", "")]

@@ -10,7 +10,7 @@ namespace Org.Bouncycastle.Pqc.Crypto.Lms {
 		/// reserved
 		/// </java-name>
 		[Register ("reserved")]
-		public const int Reserved = (int) 0;
+		public const int Reserved = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.pqc.crypto.lms']/class[@name='LMOtsParameters']/field[@name='sha256_n32_w1']"
 		[Register ("sha256_n32_w1")]

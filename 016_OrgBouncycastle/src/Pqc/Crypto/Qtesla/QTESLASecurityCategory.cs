@@ -11,11 +11,11 @@ namespace Org.Bouncycastle.Pqc.Crypto.Qtesla {
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.bouncycastle.pqc.crypto.qtesla']/class[@name='QTESLASecurityCategory']/field[@name='PROVABLY_SECURE_I']"
 		[Register ("PROVABLY_SECURE_I")]
-		public const int ProvablySecureI = (int) 5;
+		public const int ProvablySecureI = 5;
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.bouncycastle.pqc.crypto.qtesla']/class[@name='QTESLASecurityCategory']/field[@name='PROVABLY_SECURE_III']"
 		[Register ("PROVABLY_SECURE_III")]
-		public const int ProvablySecureIii = (int) 6;
+		public const int ProvablySecureIii = 6;
 
 		/// <summary>
 		/// The constants above are compiled in as literals; only GetName needs the Java class.

@@ -22,87 +22,87 @@ public class BaseMac : global::Javax.Crypto.MacSpi, global::Org.Bouncycastle.Jca
 	public static class InterfaceConsts {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='MD5']"
 		[Register ("MD5")]
-		public const int Md5 = (int) 0;
+		public const int Md5 = 0;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='GOST3411']"
 		[Register ("GOST3411")]
-		public const int Gost3411 = (int) 6;
+		public const int Gost3411 = 6;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='MD2']"
 		[Register ("MD2")]
-		public const int Md2 = (int) 5;
+		public const int Md2 = 5;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='OPENSSL']"
 		[Register ("OPENSSL")]
-		public const int Openssl = (int) 3;
+		public const int Openssl = 3;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='PKCS12']"
 		[Register ("PKCS12")]
-		public const int Pkcs12 = (int) 2;
+		public const int Pkcs12 = 2;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='PKCS5S1']"
 		[Register ("PKCS5S1")]
-		public const int Pkcs5s1 = (int) 0;
+		public const int Pkcs5s1 = 0;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='PKCS5S1_UTF8']"
 		[Register ("PKCS5S1_UTF8")]
-		public const int Pkcs5s1Utf8 = (int) 4;
+		public const int Pkcs5s1Utf8 = 4;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='PKCS5S2']"
 		[Register ("PKCS5S2")]
-		public const int Pkcs5s2 = (int) 1;
+		public const int Pkcs5s2 = 1;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='PKCS5S2_UTF8']"
 		[Register ("PKCS5S2_UTF8")]
-		public const int Pkcs5s2Utf8 = (int) 5;
+		public const int Pkcs5s2Utf8 = 5;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='RIPEMD160']"
 		[Register ("RIPEMD160")]
-		public const int Ripemd160 = (int) 2;
+		public const int Ripemd160 = 2;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SHA1']"
 		[Register ("SHA1")]
-		public const int Sha1 = (int) 1;
+		public const int Sha1 = 1;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SHA224']"
 		[Register ("SHA224")]
-		public const int Sha224 = (int) 7;
+		public const int Sha224 = 7;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SHA256']"
 		[Register ("SHA256")]
-		public const int Sha256 = (int) 4;
+		public const int Sha256 = 4;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SHA384']"
 		[Register ("SHA384")]
-		public const int Sha384 = (int) 8;
+		public const int Sha384 = 8;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SHA3_224']"
 		[Register ("SHA3_224")]
-		public const int Sha3224 = (int) 10;
+		public const int Sha3224 = 10;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SHA3_256']"
 		[Register ("SHA3_256")]
-		public const int Sha3256 = (int) 11;
+		public const int Sha3256 = 11;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SHA3_384']"
 		[Register ("SHA3_384")]
-		public const int Sha3384 = (int) 12;
+		public const int Sha3384 = 12;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SHA3_512']"
 		[Register ("SHA3_512")]
-		public const int Sha3512 = (int) 13;
+		public const int Sha3512 = 13;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SHA512']"
 		[Register ("SHA512")]
-		public const int Sha512 = (int) 9;
+		public const int Sha512 = 9;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='SM3']"
 		[Register ("SM3")]
-		public const int Sm3 = (int) 14;
+		public const int Sm3 = 14;
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.bouncycastle.jcajce.provider.symmetric.util']/class[@name='BaseMac']/interface[@name='PBE']/field[@name='TIGER']"
 		[Register ("TIGER")]
-		public const int Tiger = (int) 3;
+		public const int Tiger = 3;
 	}
 
 	internal static new IntPtr class_ref {
