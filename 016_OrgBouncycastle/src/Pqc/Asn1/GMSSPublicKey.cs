@@ -55,7 +55,7 @@ namespace Org.Bouncycastle.Pqc.Asn1
             try
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
-                __args[0] = new global::Java.Interop.JniArgumentValue((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+                __args[0] = new global::Java.Interop.JniArgumentValue((p0 == null) ? global::System.IntPtr.Zero : p0.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("getInstance.(Ljava/lang/Object;)Lorg/bouncycastle/pqc/asn1/GMSSPublicKey;", __args);
                 return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Pqc.Asn1.GMSSPublicKey>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }

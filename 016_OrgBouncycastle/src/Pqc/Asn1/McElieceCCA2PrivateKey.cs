@@ -217,7 +217,7 @@ public class McElieceCCA2PrivateKey : global::Org.Bouncycastle.Asn1.ASN1Object {
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("getInstance.(Ljava/lang/Object;)Lorg/bouncycastle/pqc/asn1/McElieceCCA2PrivateKey;", __args);
 			return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Pqc.Asn1.McElieceCCA2PrivateKey> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {

@@ -238,7 +238,7 @@ namespace Org.Bouncycastle.Pqc.Asn1 {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getInstance.(Ljava/lang/Object;)Lorg/bouncycastle/pqc/asn1/McEliecePrivateKey;", __args);
 				return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Pqc.Asn1.McEliecePrivateKey> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

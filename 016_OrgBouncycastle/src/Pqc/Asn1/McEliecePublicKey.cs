@@ -96,7 +96,7 @@ namespace Org.Bouncycastle.Pqc.Asn1 {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				// The static call uses the class reference; there is no instance, so this method
 				// cannot be overridden by managed subclasses.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getInstance.(Ljava/lang/Object;)Lorg/bouncycastle/pqc/asn1/McEliecePublicKey;", __args);

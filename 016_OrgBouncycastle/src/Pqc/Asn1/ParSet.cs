@@ -150,7 +150,7 @@ public class ParSet : global::Org.Bouncycastle.Asn1.ASN1Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null argument is passed as a null Java reference. The static factory then decides
 			// what to do with it.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			// GetObject returns any existing wrapper for the same Java object instead of creating
 			// a new one.

@@ -222,7 +222,7 @@ public class RainbowPrivateKey : global::Org.Bouncycastle.Asn1.ASN1Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// Passing null hands a null Java reference to the static factory. The result depends
 			// on the Java implementation, not on this wrapper.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Pqc.Asn1.RainbowPrivateKey> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {

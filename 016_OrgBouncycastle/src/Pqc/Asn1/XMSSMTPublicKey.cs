@@ -115,7 +115,7 @@ namespace Org.Bouncycastle.Pqc.Asn1
             try
             {
                 var __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("getInstance.(Ljava/lang/Object;)Lorg/bouncycastle/pqc/asn1/XMSSMTPublicKey;", __args);
                 // GetObject takes over the returned local reference and gives back a managed
                 // wrapper, or null when Java returned null.

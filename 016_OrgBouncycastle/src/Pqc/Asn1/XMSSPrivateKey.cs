@@ -337,7 +337,7 @@ namespace Org.Bouncycastle.Pqc.Asn1
             try
             {
                 var __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("getInstance.(Ljava/lang/Object;)Lorg/bouncycastle/pqc/asn1/XMSSPrivateKey;", __args);
                 // Takes over the returned local reference; the result is null when Java returned
                 // null.

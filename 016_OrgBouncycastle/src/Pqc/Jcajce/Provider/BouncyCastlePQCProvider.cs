@@ -455,7 +455,7 @@ namespace Org.Bouncycastle.Pqc.Jcajce.Provider
 				__args [0] = new JniArgumentValue (native_p0);
 				// p1 is passed by handle without a copy. KeepAlive below is what keeps that handle
 				// valid until the call returns.
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("setParameter.(Ljava/lang/String;Ljava/lang/Object;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);

@@ -42,7 +42,7 @@ public partial class DSASigner
             __args[0] = new JniArgumentValue(native_p0);
             // p1 is already a Java object, so its own handle is passed with no copy. A null
             // becomes a null Java reference.
-            __args[1] = new JniArgumentValue((p1 == null) ? IntPtr.Zero : ((Java.Lang.Object)p1).Handle);
+            __args[1] = new JniArgumentValue((p1 == null) ? IntPtr.Zero : p1.Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod("engineSetParameter.(Ljava/lang/String;Ljava/lang/Object;)V", this, __args);
         } finally {
             // Only the string made here is deleted. p1's handle belongs to its wrapper and must

@@ -192,7 +192,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.EC {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
-				__args [1] = new JniArgumentValue (((object) p1) is null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (((object) p1) is null ? IntPtr.Zero : p1.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("engineSetParameter.(Ljava/lang/String;Ljava/lang/Object;)V", this, __args);
 			} finally {
 				// The string reference is freed and the value kept alive whether or not Java

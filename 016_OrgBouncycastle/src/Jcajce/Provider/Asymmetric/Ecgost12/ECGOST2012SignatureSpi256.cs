@@ -247,7 +247,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Ecgost12 {
 				__args [0] = new JniArgumentValue (native_p0);
 				// The value is lent by handle without conversion. A null value becomes a null JNI
 				// reference.
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("engineSetParameter.(Ljava/lang/String;Ljava/lang/Object;)V", this, __args);
 			} finally {
 				// The string reference is created in this method, so it is deleted here. The

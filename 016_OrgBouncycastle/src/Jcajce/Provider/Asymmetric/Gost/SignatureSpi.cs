@@ -248,7 +248,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Gost
 				__args [0] = new JniArgumentValue (native_p0);
 				// A null value is passed as a Java null, and unlike the key there is no string
 				// conversion to clean up.
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("engineSetParameter.(Ljava/lang/String;Ljava/lang/Object;)V", this, __args);
 			} finally {
 				// The string reference was created just for this call and is deleted here even if

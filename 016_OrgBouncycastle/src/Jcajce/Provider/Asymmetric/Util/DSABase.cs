@@ -230,7 +230,7 @@ namespace Org.Bouncycastle.Jcajce.Provider.Asymmetric.Util {
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (native_p0);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("engineSetParameter.(Ljava/lang/String;Ljava/lang/Object;)V", this, __args);
 		} finally {
 			// The name reference is released first. KeepAlive then keeps p1's wrapper alive past
