@@ -128,9 +128,9 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 			// A null argument is sent as IntPtr.Zero, which Java receives as null. The arguments
 			// go in Java parameter order; reordering them silently passes the wrong objects.
-			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
+			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
 			// InvokeVirtualObjectMethod dispatches virtually, so a managed subclass override
 			// registered with Java is reached too.
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -179,10 +179,10 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 			// Four slots, one per Java parameter. The stackalloc size must equal the number of
 			// values written below, or the writes overrun the stack buffer.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
-			__args [3] = new JniArgumentValue ((colorSpace == null) ? IntPtr.Zero : ((global::Java.Lang.Object) colorSpace).Handle);
+			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
+			__args [3] = new JniArgumentValue ((colorSpace == null) ? IntPtr.Zero : colorSpace.Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
@@ -249,9 +249,9 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 			// Four slots for three references and the length. Slot 3 holds the int by value, in
 			// the same position as in the Java descriptor.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
+			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
 			// length is passed unchanged. No range check is made here, so any validation happens
 			// on the Java side.
 			__args [3] = new JniArgumentValue (length);
@@ -299,11 +299,11 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 			// Five slots. length sits in slot 3 and colorSpace in slot 4, following the Java
 			// parameter order (reference, reference, reference, int, reference).
 			JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
+			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
 			__args [3] = new JniArgumentValue (length);
-			__args [4] = new JniArgumentValue ((colorSpace == null) ? IntPtr.Zero : ((global::Java.Lang.Object) colorSpace).Handle);
+			__args [4] = new JniArgumentValue ((colorSpace == null) ? IntPtr.Zero : colorSpace.Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
@@ -324,7 +324,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		const string __id = "endsWithEOI.(Lcom/facebook/common/references/CloseableReference;I)Z";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((bytesRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bytesRef).Handle);
+			__args [0] = new JniArgumentValue ((bytesRef == null) ? IntPtr.Zero : bytesRef.Handle);
 			__args [1] = new JniArgumentValue (length);
 			// The JNI boolean result is returned directly, with no handle to release.
 			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
@@ -345,7 +345,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (sampleSize);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			// A null return from Java becomes null here. Otherwise the caller gets a wrapper that
 			// owns the new Options reference.
@@ -383,7 +383,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		const string __id = "pinBitmap.(Landroid/graphics/Bitmap;)Lcom/facebook/common/references/CloseableReference;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((bitmap == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmap).Handle);
+			__args [0] = new JniArgumentValue ((bitmap == null) ? IntPtr.Zero : bitmap.Handle);
 			// The call goes through Java virtual dispatch, so overriding PinBitmap in a managed
 			// subclass also changes what Java's own decode paths get when they pin.
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);

@@ -29,8 +29,8 @@ internal partial class DalvikPurgeableDecoderInvoker : DalvikPurgeableDecoder {
 		const string __id = "decodeByteArrayAsPurgeable.(Lcom/facebook/common/references/CloseableReference;Landroid/graphics/BitmapFactory$Options;)Landroid/graphics/Bitmap;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((bytesRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bytesRef).Handle);
-			__args [1] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+			__args [0] = new JniArgumentValue ((bytesRef == null) ? IntPtr.Zero : bytesRef.Handle);
+			__args [1] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
@@ -46,9 +46,9 @@ internal partial class DalvikPurgeableDecoderInvoker : DalvikPurgeableDecoder {
 		const string __id = "decodeJPEGByteArrayAsPurgeable.(Lcom/facebook/common/references/CloseableReference;ILandroid/graphics/BitmapFactory$Options;)Landroid/graphics/Bitmap;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((bytesRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bytesRef).Handle);
+			__args [0] = new JniArgumentValue ((bytesRef == null) ? IntPtr.Zero : bytesRef.Handle);
 			__args [1] = new JniArgumentValue (length);
-			__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+			__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {

@@ -132,7 +132,7 @@ namespace Com.Facebook.Common.Util {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Handle is the object's existing reference, so no local reference is created and
 				// none is deleted afterwards.
-				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : o1.Handle);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
@@ -147,8 +147,8 @@ namespace Com.Facebook.Common.Util {
 			const string __id = "hashCode.(Ljava/lang/Object;Ljava/lang/Object;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
-				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : o1.Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : o2.Handle);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
@@ -165,9 +165,9 @@ namespace Com.Facebook.Common.Util {
 			const string __id = "hashCode.(Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
-				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
-				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : o1.Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : o2.Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : o3.Handle);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
@@ -183,10 +183,10 @@ namespace Com.Facebook.Common.Util {
 			const string __id = "hashCode.(Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
-				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
-				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
-				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o4).Handle);
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : o1.Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : o2.Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : o3.Handle);
+				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : o4.Handle);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
@@ -203,11 +203,11 @@ namespace Com.Facebook.Common.Util {
 			const string __id = "hashCode.(Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
-				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
-				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
-				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o4).Handle);
-				__args [4] = new JniArgumentValue ((o5 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o5).Handle);
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : o1.Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : o2.Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : o3.Handle);
+				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : o4.Handle);
+				__args [4] = new JniArgumentValue ((o5 == null) ? IntPtr.Zero : o5.Handle);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
@@ -225,12 +225,12 @@ namespace Com.Facebook.Common.Util {
 			const string __id = "hashCode.(Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
-				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
-				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o3).Handle);
-				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o4).Handle);
-				__args [4] = new JniArgumentValue ((o5 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o5).Handle);
-				__args [5] = new JniArgumentValue ((o6 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o6).Handle);
+				__args [0] = new JniArgumentValue ((o1 == null) ? IntPtr.Zero : o1.Handle);
+				__args [1] = new JniArgumentValue ((o2 == null) ? IntPtr.Zero : o2.Handle);
+				__args [2] = new JniArgumentValue ((o3 == null) ? IntPtr.Zero : o3.Handle);
+				__args [3] = new JniArgumentValue ((o4 == null) ? IntPtr.Zero : o4.Handle);
+				__args [4] = new JniArgumentValue ((o5 == null) ? IntPtr.Zero : o5.Handle);
+				__args [5] = new JniArgumentValue ((o6 == null) ? IntPtr.Zero : o6.Handle);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {

@@ -47,7 +47,7 @@ internal partial class IBinaryResourceInvoker : global::Java.Lang.Object, global
 
 	public IBinaryResourceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -82,7 +82,7 @@ internal partial class IBinaryResourceInvoker : global::Java.Lang.Object, global
 	{
 		if (id_OpenStream == IntPtr.Zero)
 			id_OpenStream = JNIEnv.GetMethodID (class_ref, "openStream", "()Ljava/io/InputStream;");
-		return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_OpenStream), JniHandleOwnership.TransferLocalRef);
+		return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_OpenStream), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_Read;
@@ -107,7 +107,7 @@ internal partial class IBinaryResourceInvoker : global::Java.Lang.Object, global
 	{
 		if (id_Read == IntPtr.Zero)
 			id_Read = JNIEnv.GetMethodID (class_ref, "read", "()[B");
-		return (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Read), JniHandleOwnership.TransferLocalRef, typeof (byte));
+		return (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_Read), JniHandleOwnership.TransferLocalRef, typeof (byte));
 	}
 
 	static Delegate? cb_Size;
@@ -132,7 +132,7 @@ internal partial class IBinaryResourceInvoker : global::Java.Lang.Object, global
 	{
 		if (id_Size == IntPtr.Zero)
 			id_Size = JNIEnv.GetMethodID (class_ref, "size", "()J");
-		return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_Size);
+		return JNIEnv.CallLongMethod (Handle, id_Size);
 	}
 }
 }

@@ -47,7 +47,7 @@ internal partial class ICallerContextVerifierInvoker : global::Java.Lang.Object,
 
 	public ICallerContextVerifierInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -84,9 +84,9 @@ internal partial class ICallerContextVerifierInvoker : global::Java.Lang.Object,
 		if (id_VerifyCallerContext_Ljava_lang_Object_Z == IntPtr.Zero)
 			id_VerifyCallerContext_Ljava_lang_Object_Z = JNIEnv.GetMethodID (class_ref, "verifyCallerContext", "(Ljava/lang/Object;Z)V");
 		JValue* __args = stackalloc JValue [2];
-		__args [0] = new JValue ((callerContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callerContext).Handle);
+		__args [0] = new JValue ((callerContext == null) ? IntPtr.Zero : callerContext.Handle);
 		__args [1] = new JValue (isPrefetch);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_VerifyCallerContext_Ljava_lang_Object_Z, __args);
+		JNIEnv.CallVoidMethod (Handle, id_VerifyCallerContext_Ljava_lang_Object_Z, __args);
 	}
 }
 }

@@ -47,7 +47,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 
 	public IImageCacheStatsTrackerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -84,7 +84,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnBitmapCacheHit_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onBitmapCacheHit", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnBitmapCacheHit_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnBitmapCacheHit_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnBitmapCacheMiss_Lcom_facebook_cache_common_CacheKey_;
@@ -111,7 +111,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnBitmapCacheMiss_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onBitmapCacheMiss", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnBitmapCacheMiss_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnBitmapCacheMiss_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnBitmapCachePut_Lcom_facebook_cache_common_CacheKey_;
@@ -138,7 +138,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnBitmapCachePut_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onBitmapCachePut", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnBitmapCachePut_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnBitmapCachePut_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnDiskCacheGetFail_Lcom_facebook_cache_common_CacheKey_;
@@ -165,7 +165,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnDiskCacheGetFail_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onDiskCacheGetFail", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnDiskCacheGetFail_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnDiskCacheGetFail_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnDiskCacheHit_Lcom_facebook_cache_common_CacheKey_;
@@ -192,7 +192,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnDiskCacheHit_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onDiskCacheHit", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnDiskCacheHit_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnDiskCacheHit_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnDiskCacheMiss_Lcom_facebook_cache_common_CacheKey_;
@@ -219,7 +219,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnDiskCacheMiss_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onDiskCacheMiss", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnDiskCacheMiss_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnDiskCacheMiss_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnDiskCachePut_Lcom_facebook_cache_common_CacheKey_;
@@ -246,7 +246,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnDiskCachePut_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onDiskCachePut", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnDiskCachePut_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnDiskCachePut_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnMemoryCacheHit_Lcom_facebook_cache_common_CacheKey_;
@@ -273,7 +273,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnMemoryCacheHit_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onMemoryCacheHit", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMemoryCacheHit_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnMemoryCacheHit_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnMemoryCacheMiss_Lcom_facebook_cache_common_CacheKey_;
@@ -300,7 +300,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnMemoryCacheMiss_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onMemoryCacheMiss", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMemoryCacheMiss_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnMemoryCacheMiss_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnMemoryCachePut_Lcom_facebook_cache_common_CacheKey_;
@@ -327,7 +327,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnMemoryCachePut_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onMemoryCachePut", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMemoryCachePut_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnMemoryCachePut_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnStagingAreaHit_Lcom_facebook_cache_common_CacheKey_;
@@ -354,7 +354,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnStagingAreaHit_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onStagingAreaHit", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnStagingAreaHit_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnStagingAreaHit_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_OnStagingAreaMiss_Lcom_facebook_cache_common_CacheKey_;
@@ -381,7 +381,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_OnStagingAreaMiss_Lcom_facebook_cache_common_CacheKey_ = JNIEnv.GetMethodID (class_ref, "onStagingAreaMiss", "(Lcom/facebook/cache/common/CacheKey;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnStagingAreaMiss_Lcom_facebook_cache_common_CacheKey_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnStagingAreaMiss_Lcom_facebook_cache_common_CacheKey_, __args);
 	}
 
 	static Delegate? cb_RegisterBitmapMemoryCache_Lcom_facebook_imagepipeline_cache_MemoryCache_;
@@ -408,7 +408,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_RegisterBitmapMemoryCache_Lcom_facebook_imagepipeline_cache_MemoryCache_ = JNIEnv.GetMethodID (class_ref, "registerBitmapMemoryCache", "(Lcom/facebook/imagepipeline/cache/MemoryCache;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((bitmapMemoryCache == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapMemoryCache).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_RegisterBitmapMemoryCache_Lcom_facebook_imagepipeline_cache_MemoryCache_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_RegisterBitmapMemoryCache_Lcom_facebook_imagepipeline_cache_MemoryCache_, __args);
 	}
 
 	static Delegate? cb_RegisterEncodedMemoryCache_Lcom_facebook_imagepipeline_cache_MemoryCache_;
@@ -435,7 +435,7 @@ internal partial class IImageCacheStatsTrackerInvoker : global::Java.Lang.Object
 			id_RegisterEncodedMemoryCache_Lcom_facebook_imagepipeline_cache_MemoryCache_ = JNIEnv.GetMethodID (class_ref, "registerEncodedMemoryCache", "(Lcom/facebook/imagepipeline/cache/MemoryCache;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((encodedMemoryCache == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedMemoryCache).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_RegisterEncodedMemoryCache_Lcom_facebook_imagepipeline_cache_MemoryCache_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_RegisterEncodedMemoryCache_Lcom_facebook_imagepipeline_cache_MemoryCache_, __args);
 	}
 }
 }

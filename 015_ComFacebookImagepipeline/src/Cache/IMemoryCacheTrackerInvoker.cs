@@ -47,7 +47,7 @@ internal partial class IMemoryCacheTrackerInvoker : global::Java.Lang.Object, gl
 
 	public IMemoryCacheTrackerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -83,8 +83,8 @@ internal partial class IMemoryCacheTrackerInvoker : global::Java.Lang.Object, gl
 		if (id_OnCacheHit_Ljava_lang_Object_ == IntPtr.Zero)
 			id_OnCacheHit_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onCacheHit", "(Ljava/lang/Object;)V");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnCacheHit_Ljava_lang_Object_, __args);
+		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : cacheKey.Handle);
+		JNIEnv.CallVoidMethod (Handle, id_OnCacheHit_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_OnCacheMiss_Ljava_lang_Object_;
@@ -110,8 +110,8 @@ internal partial class IMemoryCacheTrackerInvoker : global::Java.Lang.Object, gl
 		if (id_OnCacheMiss_Ljava_lang_Object_ == IntPtr.Zero)
 			id_OnCacheMiss_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onCacheMiss", "(Ljava/lang/Object;)V");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnCacheMiss_Ljava_lang_Object_, __args);
+		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : cacheKey.Handle);
+		JNIEnv.CallVoidMethod (Handle, id_OnCacheMiss_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_OnCachePut_Ljava_lang_Object_;
@@ -137,8 +137,8 @@ internal partial class IMemoryCacheTrackerInvoker : global::Java.Lang.Object, gl
 		if (id_OnCachePut_Ljava_lang_Object_ == IntPtr.Zero)
 			id_OnCachePut_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onCachePut", "(Ljava/lang/Object;)V");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cacheKey).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnCachePut_Ljava_lang_Object_, __args);
+		__args [0] = new JValue ((cacheKey == null) ? IntPtr.Zero : cacheKey.Handle);
+		JNIEnv.CallVoidMethod (Handle, id_OnCachePut_Ljava_lang_Object_, __args);
 	}
 }
 }

@@ -47,7 +47,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 
 	public IImagePipelineConfigInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -82,7 +82,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetBitmapCacheOverride == IntPtr.Zero)
 				id_GetBitmapCacheOverride = JNIEnv.GetMethodID (class_ref, "getBitmapCacheOverride", "()Lcom/facebook/imagepipeline/cache/MemoryCache;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IMemoryCache> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetBitmapCacheOverride), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IMemoryCache> (JNIEnv.CallObjectMethod (Handle, id_GetBitmapCacheOverride), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -108,7 +108,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetBitmapConfig == IntPtr.Zero)
 				id_GetBitmapConfig = JNIEnv.GetMethodID (class_ref, "getBitmapConfig", "()Landroid/graphics/Bitmap$Config;");
-			return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetBitmapConfig), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (JNIEnv.CallObjectMethod (Handle, id_GetBitmapConfig), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -134,7 +134,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetBitmapMemoryCacheEntryStateObserver == IntPtr.Zero)
 				id_GetBitmapMemoryCacheEntryStateObserver = JNIEnv.GetMethodID (class_ref, "getBitmapMemoryCacheEntryStateObserver", "()Lcom/facebook/imagepipeline/cache/CountingMemoryCache$EntryStateObserver;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.ICountingMemoryCache.IEntryStateObserver> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetBitmapMemoryCacheEntryStateObserver), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.ICountingMemoryCache.IEntryStateObserver> (JNIEnv.CallObjectMethod (Handle, id_GetBitmapMemoryCacheEntryStateObserver), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -160,7 +160,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetBitmapMemoryCacheFactory == IntPtr.Zero)
 				id_GetBitmapMemoryCacheFactory = JNIEnv.GetMethodID (class_ref, "getBitmapMemoryCacheFactory", "()Lcom/facebook/imagepipeline/cache/BitmapMemoryCacheFactory;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IBitmapMemoryCacheFactory> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetBitmapMemoryCacheFactory), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IBitmapMemoryCacheFactory> (JNIEnv.CallObjectMethod (Handle, id_GetBitmapMemoryCacheFactory), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -186,7 +186,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetBitmapMemoryCacheParamsSupplier == IntPtr.Zero)
 				id_GetBitmapMemoryCacheParamsSupplier = JNIEnv.GetMethodID (class_ref, "getBitmapMemoryCacheParamsSupplier", "()Lcom/facebook/common/internal/Supplier;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Internal.ISupplier> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetBitmapMemoryCacheParamsSupplier), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Internal.ISupplier> (JNIEnv.CallObjectMethod (Handle, id_GetBitmapMemoryCacheParamsSupplier), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -212,7 +212,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetBitmapMemoryCacheTrimStrategy == IntPtr.Zero)
 				id_GetBitmapMemoryCacheTrimStrategy = JNIEnv.GetMethodID (class_ref, "getBitmapMemoryCacheTrimStrategy", "()Lcom/facebook/imagepipeline/cache/MemoryCache$CacheTrimStrategy;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IMemoryCache.ICacheTrimStrategy> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetBitmapMemoryCacheTrimStrategy), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IMemoryCache.ICacheTrimStrategy> (JNIEnv.CallObjectMethod (Handle, id_GetBitmapMemoryCacheTrimStrategy), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -238,7 +238,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetCacheKeyFactory == IntPtr.Zero)
 				id_GetCacheKeyFactory = JNIEnv.GetMethodID (class_ref, "getCacheKeyFactory", "()Lcom/facebook/imagepipeline/cache/CacheKeyFactory;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.ICacheKeyFactory> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetCacheKeyFactory), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.ICacheKeyFactory> (JNIEnv.CallObjectMethod (Handle, id_GetCacheKeyFactory), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -264,7 +264,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetCallerContextVerifier == IntPtr.Zero)
 				id_GetCallerContextVerifier = JNIEnv.GetMethodID (class_ref, "getCallerContextVerifier", "()Lcom/facebook/callercontext/CallerContextVerifier;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Callercontext.ICallerContextVerifier> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetCallerContextVerifier), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Callercontext.ICallerContextVerifier> (JNIEnv.CallObjectMethod (Handle, id_GetCallerContextVerifier), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -290,7 +290,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetCloseableReferenceLeakTracker == IntPtr.Zero)
 				id_GetCloseableReferenceLeakTracker = JNIEnv.GetMethodID (class_ref, "getCloseableReferenceLeakTracker", "()Lcom/facebook/imagepipeline/debug/CloseableReferenceLeakTracker;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Debug.ICloseableReferenceLeakTracker> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetCloseableReferenceLeakTracker), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Debug.ICloseableReferenceLeakTracker> (JNIEnv.CallObjectMethod (Handle, id_GetCloseableReferenceLeakTracker), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -316,7 +316,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetContext == IntPtr.Zero)
 				id_GetContext = JNIEnv.GetMethodID (class_ref, "getContext", "()Landroid/content/Context;");
-			return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetContext), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (JNIEnv.CallObjectMethod (Handle, id_GetContext), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -342,7 +342,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetEncodedMemoryCacheOverride == IntPtr.Zero)
 				id_GetEncodedMemoryCacheOverride = JNIEnv.GetMethodID (class_ref, "getEncodedMemoryCacheOverride", "()Lcom/facebook/imagepipeline/cache/MemoryCache;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IMemoryCache> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetEncodedMemoryCacheOverride), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IMemoryCache> (JNIEnv.CallObjectMethod (Handle, id_GetEncodedMemoryCacheOverride), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -368,7 +368,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetEncodedMemoryCacheParamsSupplier == IntPtr.Zero)
 				id_GetEncodedMemoryCacheParamsSupplier = JNIEnv.GetMethodID (class_ref, "getEncodedMemoryCacheParamsSupplier", "()Lcom/facebook/common/internal/Supplier;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Internal.ISupplier> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetEncodedMemoryCacheParamsSupplier), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Internal.ISupplier> (JNIEnv.CallObjectMethod (Handle, id_GetEncodedMemoryCacheParamsSupplier), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -394,7 +394,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetExecutorServiceForAnimatedImages == IntPtr.Zero)
 				id_GetExecutorServiceForAnimatedImages = JNIEnv.GetMethodID (class_ref, "getExecutorServiceForAnimatedImages", "()Lcom/facebook/common/executors/SerialExecutorService;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Executors.ISerialExecutorService> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetExecutorServiceForAnimatedImages), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Executors.ISerialExecutorService> (JNIEnv.CallObjectMethod (Handle, id_GetExecutorServiceForAnimatedImages), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -420,7 +420,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetExecutorSupplier == IntPtr.Zero)
 				id_GetExecutorSupplier = JNIEnv.GetMethodID (class_ref, "getExecutorSupplier", "()Lcom/facebook/imagepipeline/core/ExecutorSupplier;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Core.IExecutorSupplier> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetExecutorSupplier), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Core.IExecutorSupplier> (JNIEnv.CallObjectMethod (Handle, id_GetExecutorSupplier), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -446,7 +446,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetExperiments == IntPtr.Zero)
 				id_GetExperiments = JNIEnv.GetMethodID (class_ref, "getExperiments", "()Lcom/facebook/imagepipeline/core/ImagePipelineExperiments;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Core.ImagePipelineExperiments> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetExperiments), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Core.ImagePipelineExperiments> (JNIEnv.CallObjectMethod (Handle, id_GetExperiments), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -472,7 +472,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetFileCacheFactory == IntPtr.Zero)
 				id_GetFileCacheFactory = JNIEnv.GetMethodID (class_ref, "getFileCacheFactory", "()Lcom/facebook/imagepipeline/core/FileCacheFactory;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Core.IFileCacheFactory> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetFileCacheFactory), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Core.IFileCacheFactory> (JNIEnv.CallObjectMethod (Handle, id_GetFileCacheFactory), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -498,7 +498,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetImageCacheStatsTracker == IntPtr.Zero)
 				id_GetImageCacheStatsTracker = JNIEnv.GetMethodID (class_ref, "getImageCacheStatsTracker", "()Lcom/facebook/imagepipeline/cache/ImageCacheStatsTracker;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IImageCacheStatsTracker> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetImageCacheStatsTracker), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.IImageCacheStatsTracker> (JNIEnv.CallObjectMethod (Handle, id_GetImageCacheStatsTracker), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -524,7 +524,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetImageDecoder == IntPtr.Zero)
 				id_GetImageDecoder = JNIEnv.GetMethodID (class_ref, "getImageDecoder", "()Lcom/facebook/imagepipeline/decoder/ImageDecoder;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.IImageDecoder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetImageDecoder), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.IImageDecoder> (JNIEnv.CallObjectMethod (Handle, id_GetImageDecoder), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -550,7 +550,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetImageDecoderConfig == IntPtr.Zero)
 				id_GetImageDecoderConfig = JNIEnv.GetMethodID (class_ref, "getImageDecoderConfig", "()Lcom/facebook/imagepipeline/decoder/ImageDecoderConfig;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.ImageDecoderConfig> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetImageDecoderConfig), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.ImageDecoderConfig> (JNIEnv.CallObjectMethod (Handle, id_GetImageDecoderConfig), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -576,7 +576,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetImageTranscoderFactory == IntPtr.Zero)
 				id_GetImageTranscoderFactory = JNIEnv.GetMethodID (class_ref, "getImageTranscoderFactory", "()Lcom/facebook/imagepipeline/transcoder/ImageTranscoderFactory;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Transcoder.IImageTranscoderFactory> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetImageTranscoderFactory), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Transcoder.IImageTranscoderFactory> (JNIEnv.CallObjectMethod (Handle, id_GetImageTranscoderFactory), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -602,7 +602,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetImageTranscoderType == IntPtr.Zero)
 				id_GetImageTranscoderType = JNIEnv.GetMethodID (class_ref, "getImageTranscoderType", "()Ljava/lang/Integer;");
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetImageTranscoderType), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod (Handle, id_GetImageTranscoderType), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -628,7 +628,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_IsDiskCacheEnabled == IntPtr.Zero)
 				id_IsDiskCacheEnabled = JNIEnv.GetMethodID (class_ref, "isDiskCacheEnabled", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_IsDiskCacheEnabled);
+			return JNIEnv.CallBooleanMethod (Handle, id_IsDiskCacheEnabled);
 		}
 	}
 
@@ -654,7 +654,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_IsDownsampleEnabled == IntPtr.Zero)
 				id_IsDownsampleEnabled = JNIEnv.GetMethodID (class_ref, "isDownsampleEnabled", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_IsDownsampleEnabled);
+			return JNIEnv.CallBooleanMethod (Handle, id_IsDownsampleEnabled);
 		}
 	}
 
@@ -680,7 +680,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetIsPrefetchEnabledSupplier == IntPtr.Zero)
 				id_GetIsPrefetchEnabledSupplier = JNIEnv.GetMethodID (class_ref, "getIsPrefetchEnabledSupplier", "()Lcom/facebook/common/internal/Supplier;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Internal.ISupplier> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetIsPrefetchEnabledSupplier), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Internal.ISupplier> (JNIEnv.CallObjectMethod (Handle, id_GetIsPrefetchEnabledSupplier), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -706,7 +706,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_IsResizeAndRotateEnabledForNetwork == IntPtr.Zero)
 				id_IsResizeAndRotateEnabledForNetwork = JNIEnv.GetMethodID (class_ref, "isResizeAndRotateEnabledForNetwork", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_IsResizeAndRotateEnabledForNetwork);
+			return JNIEnv.CallBooleanMethod (Handle, id_IsResizeAndRotateEnabledForNetwork);
 		}
 	}
 
@@ -732,7 +732,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetMainDiskCacheConfig == IntPtr.Zero)
 				id_GetMainDiskCacheConfig = JNIEnv.GetMethodID (class_ref, "getMainDiskCacheConfig", "()Lcom/facebook/cache/disk/DiskCacheConfig;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.DiskCacheConfig> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetMainDiskCacheConfig), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.DiskCacheConfig> (JNIEnv.CallObjectMethod (Handle, id_GetMainDiskCacheConfig), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -758,7 +758,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetMemoryChunkType == IntPtr.Zero)
 				id_GetMemoryChunkType = JNIEnv.GetMethodID (class_ref, "getMemoryChunkType", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetMemoryChunkType);
+			return JNIEnv.CallIntMethod (Handle, id_GetMemoryChunkType);
 		}
 	}
 
@@ -784,7 +784,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetMemoryTrimmableRegistry == IntPtr.Zero)
 				id_GetMemoryTrimmableRegistry = JNIEnv.GetMethodID (class_ref, "getMemoryTrimmableRegistry", "()Lcom/facebook/common/memory/MemoryTrimmableRegistry;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Memory.IMemoryTrimmableRegistry> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetMemoryTrimmableRegistry), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Memory.IMemoryTrimmableRegistry> (JNIEnv.CallObjectMethod (Handle, id_GetMemoryTrimmableRegistry), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -810,7 +810,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetNetworkFetcher == IntPtr.Zero)
 				id_GetNetworkFetcher = JNIEnv.GetMethodID (class_ref, "getNetworkFetcher", "()Lcom/facebook/imagepipeline/producers/NetworkFetcher;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Producers.INetworkFetcher> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetNetworkFetcher), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Producers.INetworkFetcher> (JNIEnv.CallObjectMethod (Handle, id_GetNetworkFetcher), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -836,7 +836,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetPlatformBitmapFactory == IntPtr.Zero)
 				id_GetPlatformBitmapFactory = JNIEnv.GetMethodID (class_ref, "getPlatformBitmapFactory", "()Lcom/facebook/imagepipeline/bitmaps/PlatformBitmapFactory;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Bitmaps.PlatformBitmapFactory> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetPlatformBitmapFactory), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Bitmaps.PlatformBitmapFactory> (JNIEnv.CallObjectMethod (Handle, id_GetPlatformBitmapFactory), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -862,7 +862,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetPoolFactory == IntPtr.Zero)
 				id_GetPoolFactory = JNIEnv.GetMethodID (class_ref, "getPoolFactory", "()Lcom/facebook/imagepipeline/memory/PoolFactory;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Memory.PoolFactory> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetPoolFactory), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Memory.PoolFactory> (JNIEnv.CallObjectMethod (Handle, id_GetPoolFactory), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -888,7 +888,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetProgressiveJpegConfig == IntPtr.Zero)
 				id_GetProgressiveJpegConfig = JNIEnv.GetMethodID (class_ref, "getProgressiveJpegConfig", "()Lcom/facebook/imagepipeline/decoder/ProgressiveJpegConfig;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.IProgressiveJpegConfig> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetProgressiveJpegConfig), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.IProgressiveJpegConfig> (JNIEnv.CallObjectMethod (Handle, id_GetProgressiveJpegConfig), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -914,7 +914,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetRequestListener2s == IntPtr.Zero)
 				id_GetRequestListener2s = JNIEnv.GetMethodID (class_ref, "getRequestListener2s", "()Ljava/util/Set;");
-			return global::Android.Runtime.JavaCollection<global::Com.Facebook.Imagepipeline.Listener.IRequestListener2>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetRequestListener2s), JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaCollection<global::Com.Facebook.Imagepipeline.Listener.IRequestListener2>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_GetRequestListener2s), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -940,7 +940,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetRequestListeners == IntPtr.Zero)
 				id_GetRequestListeners = JNIEnv.GetMethodID (class_ref, "getRequestListeners", "()Ljava/util/Set;");
-			return global::Android.Runtime.JavaCollection<global::Com.Facebook.Imagepipeline.Listener.IRequestListener>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetRequestListeners), JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaCollection<global::Com.Facebook.Imagepipeline.Listener.IRequestListener>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_GetRequestListeners), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -966,7 +966,7 @@ internal partial class IImagePipelineConfigInterfaceInvoker : global::Java.Lang.
 		get {
 		if (id_GetSmallImageDiskCacheConfig == IntPtr.Zero)
 				id_GetSmallImageDiskCacheConfig = JNIEnv.GetMethodID (class_ref, "getSmallImageDiskCacheConfig", "()Lcom/facebook/cache/disk/DiskCacheConfig;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.DiskCacheConfig> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetSmallImageDiskCacheConfig), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.DiskCacheConfig> (JNIEnv.CallObjectMethod (Handle, id_GetSmallImageDiskCacheConfig), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -58,7 +58,7 @@ namespace Com.Facebook.Imagepipeline.Debug {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/facebook/imagepipeline/debug/CloseableReferenceLeakTracker_ListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 

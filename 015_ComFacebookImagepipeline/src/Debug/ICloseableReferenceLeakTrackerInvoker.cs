@@ -164,8 +164,8 @@ namespace Com.Facebook.Imagepipeline.Debug {
 			JValue* __args = stackalloc JValue [2];
 			// Null arguments become JNI nulls. Non-null arguments must be Java-backed objects so
 			// their Handle can be read.
-			__args [0] = new JValue (reference == null ? IntPtr.Zero : ((global::Java.Lang.Object) reference).Handle);
-			__args [1] = new JValue (stacktrace == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) stacktrace).Handle);
+			__args [0] = new JValue (reference == null ? IntPtr.Zero : reference.Handle);
+			__args [1] = new JValue (stacktrace == null ? IntPtr.Zero : stacktrace.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_trackCloseableReferenceLeak_Lcom_facebook_common_references_SharedReference_Ljava_lang_Throwable_, __args);
 		}
 

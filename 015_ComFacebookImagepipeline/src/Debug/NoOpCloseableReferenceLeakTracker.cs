@@ -168,8 +168,8 @@ namespace Com.Facebook.Imagepipeline.Debug {
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				// The slots follow Java parameter order, and null arguments become JNI nulls.
-				__args [0] = new global::Java.Interop.JniArgumentValue (reference == null ? IntPtr.Zero : ((global::Java.Lang.Object) reference).Handle);
-				__args [1] = new global::Java.Interop.JniArgumentValue (stacktrace == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) stacktrace).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue (reference == null ? IntPtr.Zero : reference.Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue (stacktrace == null ? IntPtr.Zero : stacktrace.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Both arguments are kept alive until the Java call returns, so their handles stay

@@ -66,7 +66,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 			const string __id = "release.(Ljava/lang/Object;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (value);
@@ -80,7 +80,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 			const string __id = "trim.(Lcom/facebook/common/memory/MemoryTrimType;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((memoryTrimType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) memoryTrimType).Handle);
+				__args [0] = new JniArgumentValue ((memoryTrimType == null) ? IntPtr.Zero : memoryTrimType.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (memoryTrimType);

@@ -165,7 +165,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Passing the existing handle borrows it, so no local reference is created and
 				// none is deleted afterwards.
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the bitmap wrapper alive until the Java free call returns, so its handle
@@ -196,7 +196,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null bitmap is sent as a null JNI reference, and the Java method decides how
 				// to handle it.
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -226,7 +226,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The handle is borrowed; the finally block keeps the wrapper alive until the Java
 				// call returns.
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {

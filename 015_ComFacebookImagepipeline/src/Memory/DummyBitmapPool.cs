@@ -55,7 +55,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 				// A null bitmap is passed as a null JNI reference; otherwise the wrapper's
 				// existing handle is borrowed, so no local reference is created and none has to be
 				// deleted.
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the bitmap wrapper reachable until the call ends, so its handle cannot be
@@ -97,7 +97,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null trim type is passed as a null JNI reference; the handle is only borrowed,
 				// so nothing needs deleting afterwards.
-				__args [0] = new JniArgumentValue ((trimType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) trimType).Handle);
+				__args [0] = new JniArgumentValue ((trimType == null) ? IntPtr.Zero : trimType.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps trimType reachable for the duration of the Java call so its handle remains

@@ -108,7 +108,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Bitmap is sent as a zero handle, which Java sees as null.
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (value);
@@ -135,7 +135,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 			const string __id = "trim.(Lcom/facebook/common/memory/MemoryTrimType;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((trimType == null) ? IntPtr.Zero : ((Java.Lang.Object) trimType).Handle);
+				__args [0] = new JniArgumentValue ((trimType == null) ? IntPtr.Zero : trimType.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Prevents the trim-type wrapper from being finalized, and its handle freed,

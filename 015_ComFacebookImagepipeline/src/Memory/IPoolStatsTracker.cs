@@ -297,7 +297,7 @@ namespace Com.Facebook.Imagepipeline.Memory
 			// A null basePool reaches Java as null. The existing handle is passed directly,
 			// without a new local reference, so unlike the object arguments in PoolBackend there
 			// is nothing to delete afterwards.
-			__args [0] = new JValue ((basePool == null) ? IntPtr.Zero : ((global::Java.Lang.Object) basePool).Handle);
+			__args [0] = new JValue ((basePool == null) ? IntPtr.Zero : basePool.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_setBasePool_Lcom_facebook_imagepipeline_memory_BasePool_, __args);
 		}
 

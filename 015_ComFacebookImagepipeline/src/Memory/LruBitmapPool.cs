@@ -128,7 +128,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 			const string __id = "release.(Landroid/graphics/Bitmap;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the wrapper alive until the Java call returns, so its handle is not
@@ -157,7 +157,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 			const string __id = "trim.(Lcom/facebook/common/memory/MemoryTrimType;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((trimType == null) ? IntPtr.Zero : ((Java.Lang.Object) trimType).Handle);
+				__args [0] = new JniArgumentValue ((trimType == null) ? IntPtr.Zero : trimType.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (trimType);

@@ -47,7 +47,7 @@ internal partial class IPlatformDecoderInvoker : global::Java.Lang.Object, globa
 
 	public IPlatformDecoderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -85,10 +85,10 @@ internal partial class IPlatformDecoderInvoker : global::Java.Lang.Object, globa
 		if (id_DecodeFromEncodedImage_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_ == IntPtr.Zero)
 			id_DecodeFromEncodedImage_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_ = JNIEnv.GetMethodID (class_ref, "decodeFromEncodedImage", "(Lcom/facebook/imagepipeline/image/EncodedImage;Landroid/graphics/Bitmap$Config;Landroid/graphics/Rect;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [3];
-		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-		__args [1] = new JValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-		__args [2] = new JValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_DecodeFromEncodedImage_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+		__args [1] = new JValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+		__args [2] = new JValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_DecodeFromEncodedImage_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_DecodeFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_Landroid_graphics_ColorSpace_;
@@ -117,11 +117,11 @@ internal partial class IPlatformDecoderInvoker : global::Java.Lang.Object, globa
 		if (id_DecodeFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_Landroid_graphics_ColorSpace_ == IntPtr.Zero)
 			id_DecodeFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_Landroid_graphics_ColorSpace_ = JNIEnv.GetMethodID (class_ref, "decodeFromEncodedImageWithColorSpace", "(Lcom/facebook/imagepipeline/image/EncodedImage;Landroid/graphics/Bitmap$Config;Landroid/graphics/Rect;Landroid/graphics/ColorSpace;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [4];
-		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-		__args [1] = new JValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-		__args [2] = new JValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
-		__args [3] = new JValue ((colorSpace == null) ? IntPtr.Zero : ((global::Java.Lang.Object) colorSpace).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_DecodeFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_Landroid_graphics_ColorSpace_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+		__args [1] = new JValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+		__args [2] = new JValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
+		__args [3] = new JValue ((colorSpace == null) ? IntPtr.Zero : colorSpace.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_DecodeFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_Landroid_graphics_ColorSpace_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_DecodeJPEGFromEncodedImage_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_I;
@@ -150,11 +150,11 @@ internal partial class IPlatformDecoderInvoker : global::Java.Lang.Object, globa
 		if (id_DecodeJPEGFromEncodedImage_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_I == IntPtr.Zero)
 			id_DecodeJPEGFromEncodedImage_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_I = JNIEnv.GetMethodID (class_ref, "decodeJPEGFromEncodedImage", "(Lcom/facebook/imagepipeline/image/EncodedImage;Landroid/graphics/Bitmap$Config;Landroid/graphics/Rect;I)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [4];
-		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-		__args [1] = new JValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-		__args [2] = new JValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
+		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+		__args [1] = new JValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+		__args [2] = new JValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
 		__args [3] = new JValue (length);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_DecodeJPEGFromEncodedImage_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_I, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_DecodeJPEGFromEncodedImage_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_I, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_DecodeJPEGFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_ILandroid_graphics_ColorSpace_;
@@ -184,12 +184,12 @@ internal partial class IPlatformDecoderInvoker : global::Java.Lang.Object, globa
 		if (id_DecodeJPEGFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_ILandroid_graphics_ColorSpace_ == IntPtr.Zero)
 			id_DecodeJPEGFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_ILandroid_graphics_ColorSpace_ = JNIEnv.GetMethodID (class_ref, "decodeJPEGFromEncodedImageWithColorSpace", "(Lcom/facebook/imagepipeline/image/EncodedImage;Landroid/graphics/Bitmap$Config;Landroid/graphics/Rect;ILandroid/graphics/ColorSpace;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [5];
-		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-		__args [1] = new JValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-		__args [2] = new JValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
+		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+		__args [1] = new JValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+		__args [2] = new JValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
 		__args [3] = new JValue (length);
-		__args [4] = new JValue ((colorSpace == null) ? IntPtr.Zero : ((global::Java.Lang.Object) colorSpace).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_DecodeJPEGFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_ILandroid_graphics_ColorSpace_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [4] = new JValue ((colorSpace == null) ? IntPtr.Zero : colorSpace.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_DecodeJPEGFromEncodedImageWithColorSpace_Lcom_facebook_imagepipeline_image_EncodedImage_Landroid_graphics_Bitmap_Config_Landroid_graphics_Rect_ILandroid_graphics_ColorSpace_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 }
 }

@@ -61,7 +61,7 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			const string __id = "onNewResult.(Ljava/lang/Object;I)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((newResult == null) ? IntPtr.Zero : ((global::Java.Lang.Object) newResult).Handle);
+				__args [0] = new JniArgumentValue ((newResult == null) ? IntPtr.Zero : newResult.Handle);
 				__args [1] = new JniArgumentValue (status);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -76,7 +76,7 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			const string __id = "onFailure.(Ljava/lang/Throwable;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
+				__args [0] = new JniArgumentValue ((t == null) ? IntPtr.Zero : t.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (t);

@@ -47,7 +47,7 @@ namespace Com.Facebook.Imagepipeline.Producers {
 
 		public IConsumerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -81,7 +81,7 @@ namespace Com.Facebook.Imagepipeline.Producers {
 		{
 			if (id_onCancellation == IntPtr.Zero)
 				id_onCancellation = JNIEnv.GetMethodID (class_ref, "onCancellation", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onCancellation);
+			JNIEnv.CallVoidMethod (Handle, id_onCancellation);
 		}
 
 		static Delegate? cb_onFailure_Ljava_lang_Throwable_;
@@ -107,8 +107,8 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			if (id_onFailure_Ljava_lang_Throwable_ == IntPtr.Zero)
 				id_onFailure_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "onFailure", "(Ljava/lang/Throwable;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onFailure_Ljava_lang_Throwable_, __args);
+			__args [0] = new JValue ((t == null) ? IntPtr.Zero : t.Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onFailure_Ljava_lang_Throwable_, __args);
 		}
 
 		static Delegate? cb_onNewResult_Ljava_lang_Object_I;
@@ -134,9 +134,9 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			if (id_onNewResult_Ljava_lang_Object_I == IntPtr.Zero)
 				id_onNewResult_Ljava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "onNewResult", "(Ljava/lang/Object;I)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue ((newResult == null) ? IntPtr.Zero : ((global::Java.Lang.Object) newResult).Handle);
+			__args [0] = new JValue ((newResult == null) ? IntPtr.Zero : newResult.Handle);
 			__args [1] = new JValue (status);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onNewResult_Ljava_lang_Object_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onNewResult_Ljava_lang_Object_I, __args);
 		}
 	}
 }

@@ -260,7 +260,7 @@ namespace Com.Facebook.Imagepipeline.Producers
 				 // GetObjectClass returns the runtime class of this instance. That can be a
 				 // concrete implementing class, not just the ExtraKeys type that java_class_ref
 				 // holds.
-				 IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				 IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				 // A local reference is valid only in the current JNI frame, but class_ref is kept
 				 // in a field and used by later method-ID lookups and ThresholdClass. So it is
 				 // promoted to a global reference.
@@ -310,7 +310,7 @@ namespace Com.Facebook.Imagepipeline.Producers
 					id_annotationType = JNIEnv.GetMethodID (class_ref, "annotationType", "()Ljava/lang/Class;");
 				// TransferLocalRef hands the local reference returned by CallObjectMethod to the
 				// wrapper, so the caller must not delete it again.
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_equals_Ljava_lang_Object_;
@@ -345,7 +345,7 @@ namespace Com.Facebook.Imagepipeline.Producers
 				__args [0] = new JValue (obj);
 				// Equality is decided by the Java object's equals, not by managed reference
 				// identity.
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_equals_Ljava_lang_Object_, __args);
+				return JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, __args);
 			}
 
 			static Delegate cb_hashCode;
@@ -372,7 +372,7 @@ namespace Com.Facebook.Imagepipeline.Producers
 				// Java collections see for this object.
 				if (id_hashCode == IntPtr.Zero)
 					id_hashCode = JNIEnv.GetMethodID (class_ref, "hashCode", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_hashCode);
+				return JNIEnv.CallIntMethod (Handle, id_hashCode);
 			}
 
 			static Delegate cb_toString;
@@ -399,7 +399,7 @@ namespace Com.Facebook.Imagepipeline.Producers
 					id_toString = JNIEnv.GetMethodID (class_ref, "toString", "()Ljava/lang/String;");
 				// GetString copies the Java string into a managed string and, through
 				// TransferLocalRef, releases the local reference it received.
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_toString), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_toString), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

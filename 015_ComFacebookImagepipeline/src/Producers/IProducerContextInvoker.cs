@@ -47,7 +47,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 
 	public IProducerContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -82,7 +82,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetId == IntPtr.Zero)
 				id_GetId = JNIEnv.GetMethodID (class_ref, "getId", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetId), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_GetId), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -108,7 +108,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetCallerContext == IntPtr.Zero)
 				id_GetCallerContext = JNIEnv.GetMethodID (class_ref, "getCallerContext", "()Ljava/lang/Object;");
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetCallerContext), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_GetCallerContext), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -134,7 +134,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetImagePipelineConfig == IntPtr.Zero)
 				id_GetImagePipelineConfig = JNIEnv.GetMethodID (class_ref, "getImagePipelineConfig", "()Lcom/facebook/imagepipeline/core/ImagePipelineConfigInterface;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Core.IImagePipelineConfigInterface> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetImagePipelineConfig), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Core.IImagePipelineConfigInterface> (JNIEnv.CallObjectMethod (Handle, id_GetImagePipelineConfig), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -160,7 +160,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetImageRequest == IntPtr.Zero)
 				id_GetImageRequest = JNIEnv.GetMethodID (class_ref, "getImageRequest", "()Lcom/facebook/imagepipeline/request/ImageRequest;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Request.ImageRequest> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetImageRequest), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Request.ImageRequest> (JNIEnv.CallObjectMethod (Handle, id_GetImageRequest), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -186,7 +186,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_IsIntermediateResultExpected == IntPtr.Zero)
 				id_IsIntermediateResultExpected = JNIEnv.GetMethodID (class_ref, "isIntermediateResultExpected", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_IsIntermediateResultExpected);
+			return JNIEnv.CallBooleanMethod (Handle, id_IsIntermediateResultExpected);
 		}
 	}
 
@@ -212,7 +212,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_IsPrefetch == IntPtr.Zero)
 				id_IsPrefetch = JNIEnv.GetMethodID (class_ref, "isPrefetch", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_IsPrefetch);
+			return JNIEnv.CallBooleanMethod (Handle, id_IsPrefetch);
 		}
 	}
 
@@ -238,7 +238,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetLowestPermittedRequestLevel == IntPtr.Zero)
 				id_GetLowestPermittedRequestLevel = JNIEnv.GetMethodID (class_ref, "getLowestPermittedRequestLevel", "()Lcom/facebook/imagepipeline/request/ImageRequest$RequestLevel;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Request.ImageRequest.RequestLevel> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetLowestPermittedRequestLevel), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Request.ImageRequest.RequestLevel> (JNIEnv.CallObjectMethod (Handle, id_GetLowestPermittedRequestLevel), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -264,7 +264,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetPriority == IntPtr.Zero)
 				id_GetPriority = JNIEnv.GetMethodID (class_ref, "getPriority", "()Lcom/facebook/imagepipeline/common/Priority;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Common.Priority> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetPriority), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Common.Priority> (JNIEnv.CallObjectMethod (Handle, id_GetPriority), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -290,7 +290,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetProducerListener == IntPtr.Zero)
 				id_GetProducerListener = JNIEnv.GetMethodID (class_ref, "getProducerListener", "()Lcom/facebook/imagepipeline/producers/ProducerListener2;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Producers.IProducerListener2> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetProducerListener), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Producers.IProducerListener2> (JNIEnv.CallObjectMethod (Handle, id_GetProducerListener), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -316,7 +316,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetUiComponentId == IntPtr.Zero)
 				id_GetUiComponentId = JNIEnv.GetMethodID (class_ref, "getUiComponentId", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetUiComponentId), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_GetUiComponentId), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -344,7 +344,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 			id_AddCallbacks_Lcom_facebook_imagepipeline_producers_ProducerContextCallbacks_ = JNIEnv.GetMethodID (class_ref, "addCallbacks", "(Lcom/facebook/imagepipeline/producers/ProducerContextCallbacks;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((callbacks == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callbacks).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_AddCallbacks_Lcom_facebook_imagepipeline_producers_ProducerContextCallbacks_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_AddCallbacks_Lcom_facebook_imagepipeline_producers_ProducerContextCallbacks_, __args);
 	}
 
 	static Delegate? cb_GetExtra_Ljava_lang_String_;
@@ -371,7 +371,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 			id_GetExtra_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getExtra", "(Ljava/lang/String;)Ljava/lang/Object;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (JNIEnv.NewString (key));
-		return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetExtra_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_GetExtra_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_GetExtra_Ljava_lang_String_Ljava_lang_Object_;
@@ -399,8 +399,8 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 			id_GetExtra_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getExtra", "(Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/Object;");
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (JNIEnv.NewString (key));
-		__args [1] = new JValue ((valueIfNotFound == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueIfNotFound).Handle);
-		return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetExtra_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [1] = new JValue ((valueIfNotFound == null) ? IntPtr.Zero : valueIfNotFound.Handle);
+		return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_GetExtra_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_PutOriginExtra_Ljava_lang_String_;
@@ -427,7 +427,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 			id_PutOriginExtra_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putOriginExtra", "(Ljava/lang/String;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (JNIEnv.NewString (origin));
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_PutOriginExtra_Ljava_lang_String_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_PutOriginExtra_Ljava_lang_String_, __args);
 	}
 
 	static Delegate? cb_PutOriginExtra_Ljava_lang_String_Ljava_lang_String_;
@@ -456,7 +456,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (JNIEnv.NewString (origin));
 		__args [1] = new JValue (JNIEnv.NewString (subcategory));
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_PutOriginExtra_Ljava_lang_String_Ljava_lang_String_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_PutOriginExtra_Ljava_lang_String_Ljava_lang_String_, __args);
 	}
 
 	static Delegate? cb_SetExtra_Ljava_lang_String_Ljava_lang_Object_;
@@ -484,8 +484,8 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 			id_SetExtra_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "setExtra", "(Ljava/lang/String;Ljava/lang/Object;)V");
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (JNIEnv.NewString (key));
-		__args [1] = new JValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_SetExtra_Ljava_lang_String_Ljava_lang_Object_, __args);
+		__args [1] = new JValue ((value == null) ? IntPtr.Zero : value.Handle);
+		JNIEnv.CallVoidMethod (Handle, id_SetExtra_Ljava_lang_String_Ljava_lang_Object_, __args);
 	}
 }
 
@@ -514,14 +514,14 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 			get {
 				if (id_getEncodedImageOrigin == IntPtr.Zero)
 					id_getEncodedImageOrigin = JNIEnv.GetMethodID (class_ref, "getEncodedImageOrigin", "()Lcom/facebook/imagepipeline/image/EncodedImageOrigin;");
-				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.EncodedImageOrigin> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getEncodedImageOrigin), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.EncodedImageOrigin> (JNIEnv.CallObjectMethod (Handle, id_getEncodedImageOrigin), JniHandleOwnership.TransferLocalRef)!;
 			}
 			set {
 				if (id_setEncodedImageOrigin == IntPtr.Zero)
 					id_setEncodedImageOrigin = JNIEnv.GetMethodID (class_ref, "setEncodedImageOrigin", "(Lcom/facebook/imagepipeline/image/EncodedImageOrigin;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEncodedImageOrigin, __args);
+				__args [0] = new JValue ((value == null) ? IntPtr.Zero : value.Handle);
+				JNIEnv.CallVoidMethod (Handle, id_setEncodedImageOrigin, __args);
 			}
 		}
 
@@ -530,7 +530,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 			get {
 				if (id_getExtras == IntPtr.Zero)
 					id_getExtras = JNIEnv.GetMethodID (class_ref, "getExtras", "()Ljava/util/Map;");
-				return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getExtras), JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getExtras), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -542,7 +542,7 @@ internal partial class IProducerContextInvoker : global::Java.Lang.Object, globa
 			IntPtr native_extras = global::Android.Runtime.JavaDictionary<string, object>.ToLocalJniHandle (extras);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_extras);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_putExtras, __args);
+			JNIEnv.CallVoidMethod (Handle, id_putExtras, __args);
 			JNIEnv.DeleteLocalRef (native_extras);
 		}
 	}

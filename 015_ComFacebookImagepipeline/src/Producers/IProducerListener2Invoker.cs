@@ -47,7 +47,7 @@ internal partial class IProducerListener2Invoker : global::Java.Lang.Object, glo
 
 	public IProducerListener2Invoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -88,7 +88,7 @@ internal partial class IProducerListener2Invoker : global::Java.Lang.Object, glo
 		__args [0] = new JValue ((producerContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
 		__args [1] = new JValue (JNIEnv.NewString (producerName));
 		__args [2] = new JValue (JNIEnv.NewString (eventName));
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnProducerEvent_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_String_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnProducerEvent_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_String_, __args);
 	}
 
 	static Delegate? cb_OnProducerFinishWithCancellation_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_;
@@ -119,7 +119,7 @@ internal partial class IProducerListener2Invoker : global::Java.Lang.Object, glo
 		__args [0] = new JValue ((producerContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
 		__args [1] = new JValue (JNIEnv.NewString (producerName));
 		__args [2] = new JValue (global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap));
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnProducerFinishWithCancellation_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnProducerFinishWithCancellation_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
 	}
 
 	static Delegate? cb_OnProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_;
@@ -152,7 +152,7 @@ internal partial class IProducerListener2Invoker : global::Java.Lang.Object, glo
 		__args [1] = new JValue (JNIEnv.NewString (producerName));
 		__args [2] = new JValue ((t == null) ? IntPtr.Zero : t.Handle);
 		__args [3] = new JValue (global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap));
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
 	}
 
 	static Delegate? cb_OnProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_;
@@ -183,7 +183,7 @@ internal partial class IProducerListener2Invoker : global::Java.Lang.Object, glo
 		__args [0] = new JValue ((producerContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
 		__args [1] = new JValue (JNIEnv.NewString (producerName));
 		__args [2] = new JValue (global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap));
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
 	}
 
 	static Delegate? cb_OnProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_;
@@ -212,7 +212,7 @@ internal partial class IProducerListener2Invoker : global::Java.Lang.Object, glo
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue ((producerContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
 		__args [1] = new JValue (JNIEnv.NewString (producerName));
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
 	}
 
 	static Delegate? cb_OnUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z;
@@ -243,7 +243,7 @@ internal partial class IProducerListener2Invoker : global::Java.Lang.Object, glo
 		__args [0] = new JValue ((producerContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
 		__args [1] = new JValue (JNIEnv.NewString (producerName));
 		__args [2] = new JValue (successful);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z, __args);
+		JNIEnv.CallVoidMethod (Handle, id_OnUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z, __args);
 	}
 
 	static Delegate? cb_RequiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_;
@@ -272,7 +272,7 @@ internal partial class IProducerListener2Invoker : global::Java.Lang.Object, glo
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue ((producerContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
 		__args [1] = new JValue (JNIEnv.NewString (producerName));
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_RequiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
+		return JNIEnv.CallBooleanMethod (Handle, id_RequiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
 	}
 }
 }

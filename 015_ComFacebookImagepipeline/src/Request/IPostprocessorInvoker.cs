@@ -47,7 +47,7 @@ internal partial class IPostprocessorInvoker : global::Java.Lang.Object, global:
 
 	public IPostprocessorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -82,7 +82,7 @@ internal partial class IPostprocessorInvoker : global::Java.Lang.Object, global:
 		get {
 		if (id_GetName == IntPtr.Zero)
 				id_GetName = JNIEnv.GetMethodID (class_ref, "getName", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetName), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_GetName), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -108,7 +108,7 @@ internal partial class IPostprocessorInvoker : global::Java.Lang.Object, global:
 		get {
 		if (id_GetPostprocessorCacheKey == IntPtr.Zero)
 				id_GetPostprocessorCacheKey = JNIEnv.GetMethodID (class_ref, "getPostprocessorCacheKey", "()Lcom/facebook/cache/common/CacheKey;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Common.ICacheKey> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetPostprocessorCacheKey), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Common.ICacheKey> (JNIEnv.CallObjectMethod (Handle, id_GetPostprocessorCacheKey), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -136,9 +136,9 @@ internal partial class IPostprocessorInvoker : global::Java.Lang.Object, global:
 		if (id_Process_Landroid_graphics_Bitmap_Lcom_facebook_imagepipeline_bitmaps_PlatformBitmapFactory_ == IntPtr.Zero)
 			id_Process_Landroid_graphics_Bitmap_Lcom_facebook_imagepipeline_bitmaps_PlatformBitmapFactory_ = JNIEnv.GetMethodID (class_ref, "process", "(Landroid/graphics/Bitmap;Lcom/facebook/imagepipeline/bitmaps/PlatformBitmapFactory;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [2];
-		__args [0] = new JValue ((sourceBitmap == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sourceBitmap).Handle);
-		__args [1] = new JValue ((bitmapFactory == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapFactory).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Process_Landroid_graphics_Bitmap_Lcom_facebook_imagepipeline_bitmaps_PlatformBitmapFactory_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((sourceBitmap == null) ? IntPtr.Zero : sourceBitmap.Handle);
+		__args [1] = new JValue ((bitmapFactory == null) ? IntPtr.Zero : bitmapFactory.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_Process_Landroid_graphics_Bitmap_Lcom_facebook_imagepipeline_bitmaps_PlatformBitmapFactory_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 }
 }

@@ -47,7 +47,7 @@ internal partial class ICacheErrorLoggerInvoker : global::Java.Lang.Object, glob
 
 	public ICacheErrorLoggerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -88,11 +88,11 @@ internal partial class ICacheErrorLoggerInvoker : global::Java.Lang.Object, glob
 		IntPtr native_message = JNIEnv.NewString (message);
 		try {
 			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue ((category == null) ? IntPtr.Zero : ((global::Java.Lang.Object) category).Handle);
-			__args [1] = new JValue ((clazz == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clazz).Handle);
+			__args [0] = new JValue ((category == null) ? IntPtr.Zero : category.Handle);
+			__args [1] = new JValue ((clazz == null) ? IntPtr.Zero : clazz.Handle);
 			__args [2] = new JValue (native_message);
-			__args [3] = new JValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_LogError_Lcom_facebook_cache_common_CacheErrorLogger_CacheErrorCategory_Ljava_lang_Class_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			__args [3] = new JValue ((throwable == null) ? IntPtr.Zero : throwable.Handle);
+			JNIEnv.CallVoidMethod (Handle, id_LogError_Lcom_facebook_cache_common_CacheErrorLogger_CacheErrorCategory_Ljava_lang_Class_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_message);
 		}

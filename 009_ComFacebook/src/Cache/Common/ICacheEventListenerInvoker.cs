@@ -433,7 +433,7 @@ namespace Com.Facebook.Cache.Common {
 			global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/facebook/cache/common/CacheEventListenerImplementor", "()V"),
 			JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			// sender is set after the Java constructor has run, so a callback made from inside
 			// that constructor would see a null sender.
 			this.sender = sender;

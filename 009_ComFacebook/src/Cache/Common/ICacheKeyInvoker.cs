@@ -47,7 +47,7 @@ internal partial class ICacheKeyInvoker : global::Java.Lang.Object, global::Com.
 
 	public ICacheKeyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -83,8 +83,8 @@ internal partial class ICacheKeyInvoker : global::Java.Lang.Object, global::Com.
 		if (id_ContainsUri_Landroid_net_Uri_ == IntPtr.Zero)
 			id_ContainsUri_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "containsUri", "(Landroid/net/Uri;)Z");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((uri == null) ? IntPtr.Zero : ((global::Java.Lang.Object) uri).Handle);
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_ContainsUri_Landroid_net_Uri_, __args);
+		__args [0] = new JValue ((uri == null) ? IntPtr.Zero : uri.Handle);
+		return JNIEnv.CallBooleanMethod (Handle, id_ContainsUri_Landroid_net_Uri_, __args);
 	}
 
 	static Delegate? cb_Equals_Ljava_lang_Object_;
@@ -110,8 +110,8 @@ internal partial class ICacheKeyInvoker : global::Java.Lang.Object, global::Com.
 		if (id_Equals_Ljava_lang_Object_ == IntPtr.Zero)
 			id_Equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((o == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o).Handle);
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Equals_Ljava_lang_Object_, __args);
+		__args [0] = new JValue ((o == null) ? IntPtr.Zero : o.Handle);
+		return JNIEnv.CallBooleanMethod (Handle, id_Equals_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_GetUriString;
@@ -136,7 +136,7 @@ internal partial class ICacheKeyInvoker : global::Java.Lang.Object, global::Com.
 		get {
 		if (id_GetUriString == IntPtr.Zero)
 				id_GetUriString = JNIEnv.GetMethodID (class_ref, "getUriString", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetUriString), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_GetUriString), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -162,7 +162,7 @@ internal partial class ICacheKeyInvoker : global::Java.Lang.Object, global::Com.
 	{
 		if (id_GetHashCode == IntPtr.Zero)
 			id_GetHashCode = JNIEnv.GetMethodID (class_ref, "hashCode", "()I");
-		return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetHashCode);
+		return JNIEnv.CallIntMethod (Handle, id_GetHashCode);
 	}
 
 	static Delegate? cb_IsResourceIdForDebugging;
@@ -187,7 +187,7 @@ internal partial class ICacheKeyInvoker : global::Java.Lang.Object, global::Com.
 		get {
 		if (id_IsResourceIdForDebugging == IntPtr.Zero)
 				id_IsResourceIdForDebugging = JNIEnv.GetMethodID (class_ref, "isResourceIdForDebugging", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_IsResourceIdForDebugging);
+			return JNIEnv.CallBooleanMethod (Handle, id_IsResourceIdForDebugging);
 		}
 	}
 
@@ -213,7 +213,7 @@ internal partial class ICacheKeyInvoker : global::Java.Lang.Object, global::Com.
 	{
 		if (id_ToString == IntPtr.Zero)
 			id_ToString = JNIEnv.GetMethodID (class_ref, "toString", "()Ljava/lang/String;");
-		return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ToString), JniHandleOwnership.TransferLocalRef);
+		return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_ToString), JniHandleOwnership.TransferLocalRef);
 	}
 }
 }

@@ -47,7 +47,7 @@ internal partial class IWriterCallbackInvoker : global::Java.Lang.Object, global
 
 	public IWriterCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -84,7 +84,7 @@ internal partial class IWriterCallbackInvoker : global::Java.Lang.Object, global
 			id_Write_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "write", "(Ljava/io/OutputStream;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (os));
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Write_Ljava_io_OutputStream_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_Write_Ljava_io_OutputStream_, __args);
 	}
 }
 }

@@ -251,7 +251,7 @@ namespace Com.Facebook.Cache.Disk {
 				__args [0] = new JniArgumentValue (native_resourceId);
 				// A null debugInfo is passed to Java as a null reference instead of failing here;
 				// how a null key or null debugInfo is then handled is up to the Java side.
-				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -294,7 +294,7 @@ namespace Com.Facebook.Cache.Disk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_resourceId);
-				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -334,7 +334,7 @@ namespace Com.Facebook.Cache.Disk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_resourceId);
-				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage.IInserter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -475,7 +475,7 @@ namespace Com.Facebook.Cache.Disk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_resourceId);
-				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {

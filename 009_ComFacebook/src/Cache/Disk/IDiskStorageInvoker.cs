@@ -298,7 +298,7 @@ namespace Com.Facebook.Cache.Disk {
 			__args [0] = new JValue (native_resourceId);
 			// A null debugInfo is passed as a JNI null. Otherwise the existing handle is passed
 			// as-is, and no new reference is created.
-			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_contains_Ljava_lang_String_Ljava_lang_Object_, __args);
 			// The local reference is deleted only after CallBooleanMethod returns. If the Java
 			// method throws, the exception propagates and this line is skipped.
@@ -332,7 +332,7 @@ namespace Com.Facebook.Cache.Disk {
 			IntPtr native_resourceId = JNIEnv.NewString (resourceId);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_resourceId);
-			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 			// The wrapper takes over the returned local reference. Only the argument string still
 			// needs an explicit delete.
 			global::Com.Facebook.Binaryresource.IBinaryResource __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (JNIEnv.CallObjectMethod  (Handle, id_getResource_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
@@ -366,7 +366,7 @@ namespace Com.Facebook.Cache.Disk {
 			IntPtr native_resourceId = JNIEnv.NewString (resourceId);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_resourceId);
-			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 			// The Inserter returned by Java is wrapped for managed use, and a null return stays
 			// null.
 			global::Com.Facebook.Cache.Disk.IDiskStorage.IInserter __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage.IInserter> (JNIEnv.CallObjectMethod  (Handle, id_insert_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
@@ -490,7 +490,7 @@ namespace Com.Facebook.Cache.Disk {
 			IntPtr native_resourceId = JNIEnv.NewString (resourceId);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_resourceId);
-			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_touch_Ljava_lang_String_Ljava_lang_Object_, __args);
 			JNIEnv.DeleteLocalRef (native_resourceId);
 			return __ret;

@@ -107,8 +107,8 @@ namespace Com.Facebook.Cache.Disk {
 			if (id_compare_Ljava_lang_Object_Ljava_lang_Object_ == IntPtr.Zero)
 				id_compare_Ljava_lang_Object_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (o1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
-			__args [1] = new JValue (o2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+			__args [0] = new JValue (o1 == null ? IntPtr.Zero : o1.Handle);
+			__args [1] = new JValue (o2 == null ? IntPtr.Zero : o2.Handle);
 			return JNIEnv.CallIntMethod (Handle, id_compare_Ljava_lang_Object_Ljava_lang_Object_, __args);
 		}
 
@@ -144,7 +144,7 @@ namespace Com.Facebook.Cache.Disk {
 			if (id_equals_Ljava_lang_Object_ == IntPtr.Zero)
 				id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+			__args [0] = new JValue (obj == null ? IntPtr.Zero : obj.Handle);
 			return JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, __args);
 		}
 

@@ -401,7 +401,7 @@ namespace Com.Facebook.Cache.Disk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null reason is passed to Java as null, which lets the reason be cleared.
-				__args [0] = new JniArgumentValue ((evictionReason == null) ? IntPtr.Zero : ((global::Java.Lang.Object) evictionReason).Handle);
+				__args [0] = new JniArgumentValue ((evictionReason == null) ? IntPtr.Zero : evictionReason.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.SettableCacheEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -434,7 +434,7 @@ namespace Com.Facebook.Cache.Disk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// IOException is a Throwable, not a Java.Lang.Object, so the handle is read
 				// through that cast. A null exception passes a Java null.
-				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
+				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : exception.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.SettableCacheEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -47,7 +47,7 @@ internal partial class ISupplierInvoker : global::Java.Lang.Object, global::Com.
 
 	public ISupplierInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -82,7 +82,7 @@ internal partial class ISupplierInvoker : global::Java.Lang.Object, global::Com.
 	{
 		if (id_Get == IntPtr.Zero)
 			id_Get = JNIEnv.GetMethodID (class_ref, "get", "()Ljava/lang/Object;");
-		return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Get), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_Get), JniHandleOwnership.TransferLocalRef);
 	}
 }
 }

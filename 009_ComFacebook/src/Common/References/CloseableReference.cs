@@ -66,7 +66,7 @@ namespace Com.Facebook.Common.References {
 			const string __id = "of.(Ljava/io/Closeable;)Lcom/facebook/common/references/CloseableReference;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [0] = new JniArgumentValue ((t == null) ? IntPtr.Zero : t.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

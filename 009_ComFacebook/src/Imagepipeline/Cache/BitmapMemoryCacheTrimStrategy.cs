@@ -71,7 +71,7 @@ namespace Com.Facebook.Imagepipeline.Cache
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null trim type is passed as a null Java reference instead of throwing, leaving
 				// the Java side to decide how to handle it.
-				__args [0] = new global::Java.Interop.JniArgumentValue (trimType == null ? IntPtr.Zero : ((global::Java.Lang.Object) trimType).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue (trimType == null ? IntPtr.Zero : trimType.Handle);
 				return _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed wrapper alive until the call returns so its Java handle is not

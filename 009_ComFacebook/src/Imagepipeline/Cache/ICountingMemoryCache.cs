@@ -90,7 +90,7 @@ public interface ICountingMemoryCache : IMemoryTrimmable, IJavaObject, IDisposab
 				__args [0] = new JniArgumentValue (native_key);
 				// A null reference or observer is passed to Java as a null handle rather than
 				// failing on the cast.
-				__args [1] = new JniArgumentValue ((valueRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueRef).Handle);
+				__args [1] = new JniArgumentValue ((valueRef == null) ? IntPtr.Zero : valueRef.Handle);
 				__args [2] = new JniArgumentValue ((observer == null) ? IntPtr.Zero : ((global::Java.Lang.Object) observer).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, so it must
@@ -343,7 +343,7 @@ public interface ICountingMemoryCache : IMemoryTrimmable, IJavaObject, IDisposab
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_key);
 			__args [1] = new JValue (isExclusive);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onExclusivityChanged_Ljava_lang_Object_Z, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onExclusivityChanged_Ljava_lang_Object_Z, __args);
 			// This local reference is deleted only when CallVoidMethod returns normally; nothing
 			// here deletes it if the call throws.
 			JNIEnv.DeleteLocalRef (native_key);

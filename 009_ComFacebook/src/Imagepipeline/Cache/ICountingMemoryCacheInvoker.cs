@@ -47,7 +47,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 
 	public ICountingMemoryCacheInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -85,10 +85,10 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		if (id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_cache_CountingMemoryCache_EntryStateObserver_ == IntPtr.Zero)
 			id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_cache_CountingMemoryCache_EntryStateObserver_ = JNIEnv.GetMethodID (class_ref, "cache", "(Ljava/lang/Object;Lcom/facebook/common/references/CloseableReference;Lcom/facebook/imagepipeline/cache/CountingMemoryCache$EntryStateObserver;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [3];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		__args [1] = new JValue ((valueRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) valueRef).Handle);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		__args [1] = new JValue ((valueRef == null) ? IntPtr.Zero : valueRef.Handle);
 		__args [2] = new JValue ((observer == null) ? IntPtr.Zero : ((global::Java.Lang.Object) observer).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_cache_CountingMemoryCache_EntryStateObserver_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_Lcom_facebook_imagepipeline_cache_CountingMemoryCache_EntryStateObserver_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_GetCachedEntries;
@@ -113,7 +113,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		get {
 		if (id_GetCachedEntries == IntPtr.Zero)
 				id_GetCachedEntries = JNIEnv.GetMethodID (class_ref, "getCachedEntries", "()Lcom/facebook/imagepipeline/cache/CountingLruMap;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.CountingLruMap> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetCachedEntries), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.CountingLruMap> (JNIEnv.CallObjectMethod (Handle, id_GetCachedEntries), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -139,7 +139,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		get {
 		if (id_GetEvictionQueueCount == IntPtr.Zero)
 				id_GetEvictionQueueCount = JNIEnv.GetMethodID (class_ref, "getEvictionQueueCount", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetEvictionQueueCount);
+			return JNIEnv.CallIntMethod (Handle, id_GetEvictionQueueCount);
 		}
 	}
 
@@ -165,7 +165,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		get {
 		if (id_GetEvictionQueueSizeInBytes == IntPtr.Zero)
 				id_GetEvictionQueueSizeInBytes = JNIEnv.GetMethodID (class_ref, "getEvictionQueueSizeInBytes", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetEvictionQueueSizeInBytes);
+			return JNIEnv.CallIntMethod (Handle, id_GetEvictionQueueSizeInBytes);
 		}
 	}
 
@@ -191,7 +191,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		get {
 		if (id_GetInUseSizeInBytes == IntPtr.Zero)
 				id_GetInUseSizeInBytes = JNIEnv.GetMethodID (class_ref, "getInUseSizeInBytes", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetInUseSizeInBytes);
+			return JNIEnv.CallIntMethod (Handle, id_GetInUseSizeInBytes);
 		}
 	}
 
@@ -217,7 +217,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		get {
 		if (id_GetMemoryCacheParams == IntPtr.Zero)
 				id_GetMemoryCacheParams = JNIEnv.GetMethodID (class_ref, "getMemoryCacheParams", "()Lcom/facebook/imagepipeline/cache/MemoryCacheParams;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.MemoryCacheParams> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetMemoryCacheParams), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.MemoryCacheParams> (JNIEnv.CallObjectMethod (Handle, id_GetMemoryCacheParams), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -243,7 +243,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 	{
 		if (id_Clear == IntPtr.Zero)
 			id_Clear = JNIEnv.GetMethodID (class_ref, "clear", "()V");
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Clear);
+		JNIEnv.CallVoidMethod (Handle, id_Clear);
 	}
 
 	static Delegate? cb_MaybeEvictEntries;
@@ -268,7 +268,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 	{
 		if (id_MaybeEvictEntries == IntPtr.Zero)
 			id_MaybeEvictEntries = JNIEnv.GetMethodID (class_ref, "maybeEvictEntries", "()V");
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_MaybeEvictEntries);
+		JNIEnv.CallVoidMethod (Handle, id_MaybeEvictEntries);
 	}
 
 	static Delegate? cb_Reuse_Ljava_lang_Object_;
@@ -294,8 +294,8 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		if (id_Reuse_Ljava_lang_Object_ == IntPtr.Zero)
 			id_Reuse_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "reuse", "(Ljava/lang/Object;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Reuse_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_Reuse_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_;
@@ -322,9 +322,9 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		if (id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_ == IntPtr.Zero)
 			id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_ = JNIEnv.GetMethodID (class_ref, "cache", "(Ljava/lang/Object;Lcom/facebook/common/references/CloseableReference;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [2];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		__args [1] = new JValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		__args [1] = new JValue ((value == null) ? IntPtr.Zero : value.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_Contains_Lcom_facebook_common_internal_Predicate_;
@@ -351,7 +351,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 			id_Contains_Lcom_facebook_common_internal_Predicate_ = JNIEnv.GetMethodID (class_ref, "contains", "(Lcom/facebook/common/internal/Predicate;)Z");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((predicate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) predicate).Handle);
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Contains_Lcom_facebook_common_internal_Predicate_, __args);
+		return JNIEnv.CallBooleanMethod (Handle, id_Contains_Lcom_facebook_common_internal_Predicate_, __args);
 	}
 
 	static Delegate? cb_Contains_Ljava_lang_Object_;
@@ -377,8 +377,8 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		if (id_Contains_Ljava_lang_Object_ == IntPtr.Zero)
 			id_Contains_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "contains", "(Ljava/lang/Object;)Z");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Contains_Ljava_lang_Object_, __args);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		return JNIEnv.CallBooleanMethod (Handle, id_Contains_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_Get_Ljava_lang_Object_;
@@ -404,8 +404,8 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		if (id_Get_Ljava_lang_Object_ == IntPtr.Zero)
 			id_Get_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/Object;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Get_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_Get_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_Probe_Ljava_lang_Object_;
@@ -431,8 +431,8 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		if (id_Probe_Ljava_lang_Object_ == IntPtr.Zero)
 			id_Probe_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "probe", "(Ljava/lang/Object;)V");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Probe_Ljava_lang_Object_, __args);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		JNIEnv.CallVoidMethod (Handle, id_Probe_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_RemoveAll_Lcom_facebook_common_internal_Predicate_;
@@ -459,7 +459,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 			id_RemoveAll_Lcom_facebook_common_internal_Predicate_ = JNIEnv.GetMethodID (class_ref, "removeAll", "(Lcom/facebook/common/internal/Predicate;)I");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((predicate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) predicate).Handle);
-		return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_RemoveAll_Lcom_facebook_common_internal_Predicate_, __args);
+		return JNIEnv.CallIntMethod (Handle, id_RemoveAll_Lcom_facebook_common_internal_Predicate_, __args);
 	}
 
 	static Delegate? cb_GetCount;
@@ -484,7 +484,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		get {
 		if (id_GetCount == IntPtr.Zero)
 				id_GetCount = JNIEnv.GetMethodID (class_ref, "getCount", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetCount);
+			return JNIEnv.CallIntMethod (Handle, id_GetCount);
 		}
 	}
 
@@ -510,7 +510,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		get {
 		if (id_GetSizeInBytes == IntPtr.Zero)
 				id_GetSizeInBytes = JNIEnv.GetMethodID (class_ref, "getSizeInBytes", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetSizeInBytes);
+			return JNIEnv.CallIntMethod (Handle, id_GetSizeInBytes);
 		}
 	}
 
@@ -536,7 +536,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		get {
 		if (id_GetDebugData == IntPtr.Zero)
 				id_GetDebugData = JNIEnv.GetMethodID (class_ref, "getDebugData", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetDebugData), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_GetDebugData), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -563,8 +563,8 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 		if (id_Trim_Lcom_facebook_common_memory_MemoryTrimType_ == IntPtr.Zero)
 			id_Trim_Lcom_facebook_common_memory_MemoryTrimType_ = JNIEnv.GetMethodID (class_ref, "trim", "(Lcom/facebook/common/memory/MemoryTrimType;)V");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((trimType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) trimType).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Trim_Lcom_facebook_common_memory_MemoryTrimType_, __args);
+		__args [0] = new JValue ((trimType == null) ? IntPtr.Zero : trimType.Handle);
+		JNIEnv.CallVoidMethod (Handle, id_Trim_Lcom_facebook_common_memory_MemoryTrimType_, __args);
 	}
 }
 
@@ -590,7 +590,7 @@ internal partial class ICountingMemoryCacheInvoker : global::Java.Lang.Object, g
 			get {
 				if (id_GetOtherEntries == IntPtr.Zero)
 					id_GetOtherEntries = JNIEnv.GetMethodID (class_ref, "getOtherEntries", "()Ljava/util/Map;");
-				return global::Android.Runtime.JavaDictionary<global::Android.Graphics.Bitmap?, global::Java.Lang.Object?>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetOtherEntries), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaDictionary<global::Android.Graphics.Bitmap?, global::Java.Lang.Object?>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_GetOtherEntries), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

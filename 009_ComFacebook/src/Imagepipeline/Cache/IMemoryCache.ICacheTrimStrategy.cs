@@ -105,8 +105,8 @@ public partial interface IMemoryCache {
 			JValue* __args = stackalloc JValue [1];
 			// A null trim type reaches Java as a null handle; the Java implementation decides how
 			// to handle it.
-			__args [0] = new JValue ((trimType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) trimType).Handle);
-			double __ret = JNIEnv.CallDoubleMethod  (((global::Java.Lang.Object) this).Handle, id_getTrimRatio_Lcom_facebook_common_memory_MemoryTrimType_, __args);
+			__args [0] = new JValue ((trimType == null) ? IntPtr.Zero : trimType.Handle);
+			double __ret = JNIEnv.CallDoubleMethod  (Handle, id_getTrimRatio_Lcom_facebook_common_memory_MemoryTrimType_, __args);
 			return __ret;
 		}
 

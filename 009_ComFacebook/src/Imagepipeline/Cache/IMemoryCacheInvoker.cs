@@ -47,7 +47,7 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 
 	public IMemoryCacheInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -82,7 +82,7 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 		get {
 		if (id_GetCount == IntPtr.Zero)
 				id_GetCount = JNIEnv.GetMethodID (class_ref, "getCount", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetCount);
+			return JNIEnv.CallIntMethod (Handle, id_GetCount);
 		}
 	}
 
@@ -108,7 +108,7 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 		get {
 		if (id_GetSizeInBytes == IntPtr.Zero)
 				id_GetSizeInBytes = JNIEnv.GetMethodID (class_ref, "getSizeInBytes", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetSizeInBytes);
+			return JNIEnv.CallIntMethod (Handle, id_GetSizeInBytes);
 		}
 	}
 
@@ -136,9 +136,9 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 		if (id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_ == IntPtr.Zero)
 			id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_ = JNIEnv.GetMethodID (class_ref, "cache", "(Ljava/lang/Object;Lcom/facebook/common/references/CloseableReference;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [2];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		__args [1] = new JValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		__args [1] = new JValue ((value == null) ? IntPtr.Zero : value.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_Cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_Contains_Lcom_facebook_common_internal_Predicate_;
@@ -165,7 +165,7 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 			id_Contains_Lcom_facebook_common_internal_Predicate_ = JNIEnv.GetMethodID (class_ref, "contains", "(Lcom/facebook/common/internal/Predicate;)Z");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((predicate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) predicate).Handle);
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Contains_Lcom_facebook_common_internal_Predicate_, __args);
+		return JNIEnv.CallBooleanMethod (Handle, id_Contains_Lcom_facebook_common_internal_Predicate_, __args);
 	}
 
 	static Delegate? cb_Contains_Ljava_lang_Object_;
@@ -191,8 +191,8 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 		if (id_Contains_Ljava_lang_Object_ == IntPtr.Zero)
 			id_Contains_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "contains", "(Ljava/lang/Object;)Z");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Contains_Ljava_lang_Object_, __args);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		return JNIEnv.CallBooleanMethod (Handle, id_Contains_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_Get_Ljava_lang_Object_;
@@ -218,8 +218,8 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 		if (id_Get_Ljava_lang_Object_ == IntPtr.Zero)
 			id_Get_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/Object;)Lcom/facebook/common/references/CloseableReference;");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Get_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_Get_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_Probe_Ljava_lang_Object_;
@@ -245,8 +245,8 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 		if (id_Probe_Ljava_lang_Object_ == IntPtr.Zero)
 			id_Probe_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "probe", "(Ljava/lang/Object;)V");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((key == null) ? IntPtr.Zero : ((global::Java.Lang.Object) key).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Probe_Ljava_lang_Object_, __args);
+		__args [0] = new JValue ((key == null) ? IntPtr.Zero : key.Handle);
+		JNIEnv.CallVoidMethod (Handle, id_Probe_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_RemoveAll_Lcom_facebook_common_internal_Predicate_;
@@ -273,7 +273,7 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 			id_RemoveAll_Lcom_facebook_common_internal_Predicate_ = JNIEnv.GetMethodID (class_ref, "removeAll", "(Lcom/facebook/common/internal/Predicate;)I");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((predicate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) predicate).Handle);
-		return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_RemoveAll_Lcom_facebook_common_internal_Predicate_, __args);
+		return JNIEnv.CallIntMethod (Handle, id_RemoveAll_Lcom_facebook_common_internal_Predicate_, __args);
 	}
 
 	static Delegate? cb_GetDebugData;
@@ -298,7 +298,7 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 		get {
 		if (id_GetDebugData == IntPtr.Zero)
 				id_GetDebugData = JNIEnv.GetMethodID (class_ref, "getDebugData", "()Ljava/lang/String;");
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetDebugData), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_GetDebugData), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -325,8 +325,8 @@ internal partial class IMemoryCacheInvoker : global::Java.Lang.Object, global::C
 		if (id_Trim_Lcom_facebook_common_memory_MemoryTrimType_ == IntPtr.Zero)
 			id_Trim_Lcom_facebook_common_memory_MemoryTrimType_ = JNIEnv.GetMethodID (class_ref, "trim", "(Lcom/facebook/common/memory/MemoryTrimType;)V");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((trimType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) trimType).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Trim_Lcom_facebook_common_memory_MemoryTrimType_, __args);
+		__args [0] = new JValue ((trimType == null) ? IntPtr.Zero : trimType.Handle);
+		JNIEnv.CallVoidMethod (Handle, id_Trim_Lcom_facebook_common_memory_MemoryTrimType_, __args);
 	}
 }
 }

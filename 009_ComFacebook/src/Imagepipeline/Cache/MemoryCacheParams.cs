@@ -40,7 +40,7 @@ namespace Com.Facebook.Imagepipeline.Cache {
 		{
 			const string __id = "(IIIII)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [5];

@@ -47,7 +47,7 @@ internal partial class IExecutorSupplierInvoker : global::Java.Lang.Object, glob
 
 	public IExecutorSupplierInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -82,7 +82,7 @@ internal partial class IExecutorSupplierInvoker : global::Java.Lang.Object, glob
 	{
 		if (id_ForBackgroundTasks == IntPtr.Zero)
 			id_ForBackgroundTasks = JNIEnv.GetMethodID (class_ref, "forBackgroundTasks", "()Ljava/util/concurrent/Executor;");
-		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ForBackgroundTasks), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (Handle, id_ForBackgroundTasks), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_ForDecode;
@@ -107,7 +107,7 @@ internal partial class IExecutorSupplierInvoker : global::Java.Lang.Object, glob
 	{
 		if (id_ForDecode == IntPtr.Zero)
 			id_ForDecode = JNIEnv.GetMethodID (class_ref, "forDecode", "()Ljava/util/concurrent/Executor;");
-		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ForDecode), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (Handle, id_ForDecode), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_ForLightweightBackgroundTasks;
@@ -132,7 +132,7 @@ internal partial class IExecutorSupplierInvoker : global::Java.Lang.Object, glob
 	{
 		if (id_ForLightweightBackgroundTasks == IntPtr.Zero)
 			id_ForLightweightBackgroundTasks = JNIEnv.GetMethodID (class_ref, "forLightweightBackgroundTasks", "()Ljava/util/concurrent/Executor;");
-		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ForLightweightBackgroundTasks), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (Handle, id_ForLightweightBackgroundTasks), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_ForLocalStorageRead;
@@ -157,7 +157,7 @@ internal partial class IExecutorSupplierInvoker : global::Java.Lang.Object, glob
 	{
 		if (id_ForLocalStorageRead == IntPtr.Zero)
 			id_ForLocalStorageRead = JNIEnv.GetMethodID (class_ref, "forLocalStorageRead", "()Ljava/util/concurrent/Executor;");
-		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ForLocalStorageRead), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (Handle, id_ForLocalStorageRead), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_ForLocalStorageWrite;
@@ -182,7 +182,7 @@ internal partial class IExecutorSupplierInvoker : global::Java.Lang.Object, glob
 	{
 		if (id_ForLocalStorageWrite == IntPtr.Zero)
 			id_ForLocalStorageWrite = JNIEnv.GetMethodID (class_ref, "forLocalStorageWrite", "()Ljava/util/concurrent/Executor;");
-		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ForLocalStorageWrite), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (Handle, id_ForLocalStorageWrite), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_ForThumbnailProducer;
@@ -207,7 +207,7 @@ internal partial class IExecutorSupplierInvoker : global::Java.Lang.Object, glob
 	{
 		if (id_ForThumbnailProducer == IntPtr.Zero)
 			id_ForThumbnailProducer = JNIEnv.GetMethodID (class_ref, "forThumbnailProducer", "()Ljava/util/concurrent/Executor;");
-		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ForThumbnailProducer), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IExecutor> (JNIEnv.CallObjectMethod (Handle, id_ForThumbnailProducer), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_ScheduledExecutorServiceForBackgroundTasks;
@@ -232,7 +232,7 @@ internal partial class IExecutorSupplierInvoker : global::Java.Lang.Object, glob
 	{
 		if (id_ScheduledExecutorServiceForBackgroundTasks == IntPtr.Zero)
 			id_ScheduledExecutorServiceForBackgroundTasks = JNIEnv.GetMethodID (class_ref, "scheduledExecutorServiceForBackgroundTasks", "()Ljava/util/concurrent/ScheduledExecutorService;");
-		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IScheduledExecutorService> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ScheduledExecutorServiceForBackgroundTasks), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Java.Util.Concurrent.IScheduledExecutorService> (JNIEnv.CallObjectMethod (Handle, id_ScheduledExecutorServiceForBackgroundTasks), JniHandleOwnership.TransferLocalRef);
 	}
 }
 }

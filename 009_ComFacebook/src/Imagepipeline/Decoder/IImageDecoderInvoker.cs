@@ -47,7 +47,7 @@ internal partial class IImageDecoderInvoker : global::Java.Lang.Object, global::
 
 	public IImageDecoderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -86,11 +86,11 @@ internal partial class IImageDecoderInvoker : global::Java.Lang.Object, global::
 		if (id_Decode_Lcom_facebook_imagepipeline_image_EncodedImage_ILcom_facebook_imagepipeline_image_QualityInfo_Lcom_facebook_imagepipeline_common_ImageDecodeOptions_ == IntPtr.Zero)
 			id_Decode_Lcom_facebook_imagepipeline_image_EncodedImage_ILcom_facebook_imagepipeline_image_QualityInfo_Lcom_facebook_imagepipeline_common_ImageDecodeOptions_ = JNIEnv.GetMethodID (class_ref, "decode", "(Lcom/facebook/imagepipeline/image/EncodedImage;ILcom/facebook/imagepipeline/image/QualityInfo;Lcom/facebook/imagepipeline/common/ImageDecodeOptions;)Lcom/facebook/imagepipeline/image/CloseableImage;");
 		JValue* __args = stackalloc JValue [4];
-		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
+		__args [0] = new JValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
 		__args [1] = new JValue (length);
 		__args [2] = new JValue ((qualityInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) qualityInfo).Handle);
-		__args [3] = new JValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableImage> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Decode_Lcom_facebook_imagepipeline_image_EncodedImage_ILcom_facebook_imagepipeline_image_QualityInfo_Lcom_facebook_imagepipeline_common_ImageDecodeOptions_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [3] = new JValue ((options == null) ? IntPtr.Zero : options.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.CloseableImage> (JNIEnv.CallObjectMethod (Handle, id_Decode_Lcom_facebook_imagepipeline_image_EncodedImage_ILcom_facebook_imagepipeline_image_QualityInfo_Lcom_facebook_imagepipeline_common_ImageDecodeOptions_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 }
 }

@@ -47,7 +47,7 @@ internal partial class IDrawableFactoryInvoker : global::Java.Lang.Object, globa
 
 	public IDrawableFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -83,8 +83,8 @@ internal partial class IDrawableFactoryInvoker : global::Java.Lang.Object, globa
 		if (id_CreateDrawable_Lcom_facebook_imagepipeline_image_CloseableImage_ == IntPtr.Zero)
 			id_CreateDrawable_Lcom_facebook_imagepipeline_image_CloseableImage_ = JNIEnv.GetMethodID (class_ref, "createDrawable", "(Lcom/facebook/imagepipeline/image/CloseableImage;)Landroid/graphics/drawable/Drawable;");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((image == null) ? IntPtr.Zero : ((global::Java.Lang.Object) image).Handle);
-		return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_CreateDrawable_Lcom_facebook_imagepipeline_image_CloseableImage_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((image == null) ? IntPtr.Zero : image.Handle);
+		return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod (Handle, id_CreateDrawable_Lcom_facebook_imagepipeline_image_CloseableImage_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_SupportsImageType_Lcom_facebook_imagepipeline_image_CloseableImage_;
@@ -110,8 +110,8 @@ internal partial class IDrawableFactoryInvoker : global::Java.Lang.Object, globa
 		if (id_SupportsImageType_Lcom_facebook_imagepipeline_image_CloseableImage_ == IntPtr.Zero)
 			id_SupportsImageType_Lcom_facebook_imagepipeline_image_CloseableImage_ = JNIEnv.GetMethodID (class_ref, "supportsImageType", "(Lcom/facebook/imagepipeline/image/CloseableImage;)Z");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((image == null) ? IntPtr.Zero : ((global::Java.Lang.Object) image).Handle);
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_SupportsImageType_Lcom_facebook_imagepipeline_image_CloseableImage_, __args);
+		__args [0] = new JValue ((image == null) ? IntPtr.Zero : image.Handle);
+		return JNIEnv.CallBooleanMethod (Handle, id_SupportsImageType_Lcom_facebook_imagepipeline_image_CloseableImage_, __args);
 	}
 }
 }

@@ -40,12 +40,12 @@ namespace Com.Facebook.Imagepipeline.Image {
 		{
 			const string __id = "(Lcom/facebook/common/references/CloseableReference;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((pooledByteBufferRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pooledByteBufferRef).Handle);
+				__args [0] = new JniArgumentValue ((pooledByteBufferRef == null) ? IntPtr.Zero : pooledByteBufferRef.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

@@ -47,7 +47,7 @@ internal partial class IQualityInfoInvoker : global::Java.Lang.Object, global::C
 
 	public IQualityInfoInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -82,7 +82,7 @@ internal partial class IQualityInfoInvoker : global::Java.Lang.Object, global::C
 		get {
 		if (id_GetQuality == IntPtr.Zero)
 				id_GetQuality = JNIEnv.GetMethodID (class_ref, "getQuality", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_GetQuality);
+			return JNIEnv.CallIntMethod (Handle, id_GetQuality);
 		}
 	}
 
@@ -108,7 +108,7 @@ internal partial class IQualityInfoInvoker : global::Java.Lang.Object, global::C
 		get {
 		if (id_IsOfFullQuality == IntPtr.Zero)
 				id_IsOfFullQuality = JNIEnv.GetMethodID (class_ref, "isOfFullQuality", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_IsOfFullQuality);
+			return JNIEnv.CallBooleanMethod (Handle, id_IsOfFullQuality);
 		}
 	}
 
@@ -134,7 +134,7 @@ internal partial class IQualityInfoInvoker : global::Java.Lang.Object, global::C
 		get {
 		if (id_IsOfGoodEnoughQuality == IntPtr.Zero)
 				id_IsOfGoodEnoughQuality = JNIEnv.GetMethodID (class_ref, "isOfGoodEnoughQuality", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_IsOfGoodEnoughQuality);
+			return JNIEnv.CallBooleanMethod (Handle, id_IsOfGoodEnoughQuality);
 		}
 	}
 }

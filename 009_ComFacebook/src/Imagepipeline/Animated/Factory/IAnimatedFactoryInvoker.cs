@@ -47,7 +47,7 @@ internal partial class IAnimatedFactoryInvoker : global::Java.Lang.Object, globa
 
 	public IAnimatedFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -83,8 +83,8 @@ internal partial class IAnimatedFactoryInvoker : global::Java.Lang.Object, globa
 		if (id_GetAnimatedDrawableFactory_Landroid_content_Context_ == IntPtr.Zero)
 			id_GetAnimatedDrawableFactory_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getAnimatedDrawableFactory", "(Landroid/content/Context;)Lcom/facebook/imagepipeline/drawable/DrawableFactory;");
 		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Drawable.IDrawableFactory> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetAnimatedDrawableFactory_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+		__args [0] = new JValue ((context == null) ? IntPtr.Zero : context.Handle);
+		return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Drawable.IDrawableFactory> (JNIEnv.CallObjectMethod (Handle, id_GetAnimatedDrawableFactory_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_GetGifDecoder;
@@ -109,7 +109,7 @@ internal partial class IAnimatedFactoryInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetGifDecoder == IntPtr.Zero)
 				id_GetGifDecoder = JNIEnv.GetMethodID (class_ref, "getGifDecoder", "()Lcom/facebook/imagepipeline/decoder/ImageDecoder;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.IImageDecoder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetGifDecoder), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.IImageDecoder> (JNIEnv.CallObjectMethod (Handle, id_GetGifDecoder), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -135,7 +135,7 @@ internal partial class IAnimatedFactoryInvoker : global::Java.Lang.Object, globa
 		get {
 		if (id_GetWebPDecoder == IntPtr.Zero)
 				id_GetWebPDecoder = JNIEnv.GetMethodID (class_ref, "getWebPDecoder", "()Lcom/facebook/imagepipeline/decoder/ImageDecoder;");
-			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.IImageDecoder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetWebPDecoder), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Decoder.IImageDecoder> (JNIEnv.CallObjectMethod (Handle, id_GetWebPDecoder), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }
