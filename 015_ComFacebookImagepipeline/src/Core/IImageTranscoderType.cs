@@ -5,9 +5,9 @@ namespace Com.Facebook.Imagepipeline.Core {
 	public partial interface IImageTranscoderType : global::Java.Lang.Annotation.IAnnotation {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.imagepipeline.core']/interface[@name='ImageTranscoderType']/field[@name='JAVA_TRANSCODER']"
 		[Register ("JAVA_TRANSCODER")]
-		public const int JavaTranscoder = (int) 1;
+		public const int JavaTranscoder = 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.imagepipeline.core']/interface[@name='ImageTranscoderType']/field[@name='NATIVE_TRANSCODER']"
 		[Register ("NATIVE_TRANSCODER")]
-		public const int NativeTranscoder = (int) 0;
+		public const int NativeTranscoder = 0;
 	}
 }

@@ -5,12 +5,12 @@ namespace Com.Facebook.Imagepipeline.Core {
 	public partial interface IMemoryChunkType : global::Java.Lang.Annotation.IAnnotation {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.imagepipeline.core']/interface[@name='MemoryChunkType']/field[@name='ASHMEM_MEMORY']"
 		[Register ("ASHMEM_MEMORY")]
-		public const int AshmemMemory = (int) 2;
+		public const int AshmemMemory = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.imagepipeline.core']/interface[@name='MemoryChunkType']/field[@name='BUFFER_MEMORY']"
 		[Register ("BUFFER_MEMORY")]
-		public const int BufferMemory = (int) 1;
+		public const int BufferMemory = 1;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.imagepipeline.core']/interface[@name='MemoryChunkType']/field[@name='NATIVE_MEMORY']"
 		[Register ("NATIVE_MEMORY")]
-		public const int NativeMemory = (int) 0;
+		public const int NativeMemory = 0;
 	}
 }

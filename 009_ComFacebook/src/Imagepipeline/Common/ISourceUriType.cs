@@ -10,37 +10,37 @@ public partial interface ISourceUriType : global::Java.Lang.Annotation.IAnnotati
 	/// no effect on callers until they are rebuilt.
 	/// </summary>
 	[global::Android.Runtime.Register ("SOURCE_TYPE_DATA")]
-	public const int SourceTypeData = (int) 7;
+	public const int SourceTypeData = 7;
 
 	[global::Android.Runtime.Register ("SOURCE_TYPE_LOCAL_ASSET")]
-	public const int SourceTypeLocalAsset = (int) 5;
+	public const int SourceTypeLocalAsset = 5;
 
 	[global::Android.Runtime.Register ("SOURCE_TYPE_LOCAL_CONTENT")]
-	public const int SourceTypeLocalContent = (int) 4;
+	public const int SourceTypeLocalContent = 4;
 
 	[global::Android.Runtime.Register ("SOURCE_TYPE_LOCAL_FILE")]
-	public const int SourceTypeLocalFile = (int) 1;
+	public const int SourceTypeLocalFile = 1;
 
 	[global::Android.Runtime.Register ("SOURCE_TYPE_LOCAL_IMAGE_FILE")]
-	public const int SourceTypeLocalImageFile = (int) 3;
+	public const int SourceTypeLocalImageFile = 3;
 
 	[global::Android.Runtime.Register ("SOURCE_TYPE_LOCAL_RESOURCE")]
-	public const int SourceTypeLocalResource = (int) 6;
+	public const int SourceTypeLocalResource = 6;
 
 	[global::Android.Runtime.Register ("SOURCE_TYPE_LOCAL_VIDEO_FILE")]
-	public const int SourceTypeLocalVideoFile = (int) 2;
+	public const int SourceTypeLocalVideoFile = 2;
 
 	[global::Android.Runtime.Register ("SOURCE_TYPE_NETWORK")]
-	public const int SourceTypeNetwork = (int) 0;
+	public const int SourceTypeNetwork = 0;
 
 	[global::Android.Runtime.Register ("SOURCE_TYPE_QUALIFIED_RESOURCE")]
-	public const int SourceTypeQualifiedResource = (int) 8;
+	public const int SourceTypeQualifiedResource = 8;
 
 	/// <summary>
 	/// -1 is the only negative value, which keeps it apart from the 0 to 8 range used by the known
 	/// types.
 	/// </summary>
 	[global::Android.Runtime.Register ("SOURCE_TYPE_UNKNOWN")]
-	public const int SourceTypeUnknown = (int) -1;
+	public const int SourceTypeUnknown = -1;
 
 }
