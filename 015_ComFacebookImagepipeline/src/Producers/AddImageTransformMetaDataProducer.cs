@@ -91,7 +91,7 @@ namespace Com.Facebook.Imagepipeline.Producers {
 		/// </summary>
 		void global::Com.Facebook.Imagepipeline.Producers.IProducer.ProduceResults (global::Com.Facebook.Imagepipeline.Producers.IConsumer? consumer, global::Com.Facebook.Imagepipeline.Producers.IProducerContext? context)
 		{
-			ProduceResults (((global::Com.Facebook.Imagepipeline.Producers.IConsumer?) global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Facebook.Imagepipeline.Producers.IConsumer> (consumer)), context);
+			ProduceResults (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Facebook.Imagepipeline.Producers.IConsumer> (consumer), context);
 		}
 
 	}

@@ -49,7 +49,7 @@ namespace Com.Facebook.Imagepipeline.Cache {
 			__args [2] = new JniArgumentValue (maxEvictionQueueSize);
 			__args [3] = new JniArgumentValue (maxEvictionQueueEntries);
 			__args [4] = new JniArgumentValue (maxCacheEntrySize);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
