@@ -77,8 +77,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		// ToLocalJniHandle makes a new local reference for Java to receive, so the managed Bitmap
 		// wrapper keeps its own handle. A null result from the override is passed back to Java as
 		// a null reference.
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeByteArrayAsPurgeable (bytesRef, options));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeByteArrayAsPurgeable (bytesRef, options));
 	}
 
 #pragma warning disable 0169
@@ -111,8 +110,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Com.Facebook.Imagepipeline.Image.EncodedImage? encodedImage = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.EncodedImage> (native_encodedImage, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Bitmap.Config? bitmapConfig = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (native_bitmapConfig, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Rect? regionToDecode = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_regionToDecode, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeFromEncodedImage (encodedImage, bitmapConfig, regionToDecode));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeFromEncodedImage (encodedImage, bitmapConfig, regionToDecode));
 	}
 #pragma warning restore 0169
 
@@ -165,8 +163,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Android.Graphics.Bitmap.Config? bitmapConfig = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (native_bitmapConfig, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Rect? regionToDecode = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_regionToDecode, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.ColorSpace? colorSpace = global::Java.Lang.Object.GetObject<global::Android.Graphics.ColorSpace> (native_colorSpace, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeFromEncodedImageWithColorSpace (encodedImage, bitmapConfig, regionToDecode, colorSpace));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeFromEncodedImageWithColorSpace (encodedImage, bitmapConfig, regionToDecode, colorSpace));
 	}
 #pragma warning restore 0169
 
@@ -201,8 +198,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Com.Facebook.Imagepipeline.Nativecode.DalvikPurgeableDecoder __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Nativecode.DalvikPurgeableDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::Com.Facebook.Common.References.CloseableReference? bytesRef = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (native_bytesRef, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.BitmapFactory.Options? options = global::Java.Lang.Object.GetObject<global::Android.Graphics.BitmapFactory.Options> (native_options, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeJPEGByteArrayAsPurgeable (bytesRef, length, options));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeJPEGByteArrayAsPurgeable (bytesRef, length, options));
 	}
 
 #pragma warning disable 0169
@@ -236,8 +232,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Com.Facebook.Imagepipeline.Image.EncodedImage? encodedImage = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.EncodedImage> (native_encodedImage, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Bitmap.Config? bitmapConfig = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (native_bitmapConfig, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Rect? regionToDecode = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_regionToDecode, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeJPEGFromEncodedImage (encodedImage, bitmapConfig, regionToDecode, length));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeJPEGFromEncodedImage (encodedImage, bitmapConfig, regionToDecode, length));
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.nativecode']/class[@name='DalvikPurgeableDecoder']/method[@name='decodeJPEGFromEncodedImage' and count(parameter)=4 and parameter[1][@type='com.facebook.imagepipeline.image.EncodedImage'] and parameter[2][@type='android.graphics.Bitmap.Config'] and parameter[3][@type='android.graphics.Rect'] and parameter[4][@type='int']]"
@@ -286,8 +281,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Android.Graphics.Bitmap.Config? bitmapConfig = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (native_bitmapConfig, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Rect? regionToDecode = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_regionToDecode, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.ColorSpace? colorSpace = global::Java.Lang.Object.GetObject<global::Android.Graphics.ColorSpace> (native_colorSpace, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeJPEGFromEncodedImageWithColorSpace (encodedImage, bitmapConfig, regionToDecode, length, colorSpace));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeJPEGFromEncodedImageWithColorSpace (encodedImage, bitmapConfig, regionToDecode, length, colorSpace));
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.nativecode']/class[@name='DalvikPurgeableDecoder']/method[@name='decodeJPEGFromEncodedImageWithColorSpace' and count(parameter)=5 and parameter[1][@type='com.facebook.imagepipeline.image.EncodedImage'] and parameter[2][@type='android.graphics.Bitmap.Config'] and parameter[3][@type='android.graphics.Rect'] and parameter[4][@type='int'] and parameter[5][@type='android.graphics.ColorSpace']]"
@@ -362,8 +356,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
 		// Java may call this with a null bitmap. The override receives null and its result, null
 		// or not, is converted to a new local reference.
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PinBitmap (bitmap));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.PinBitmap (bitmap));
 	}
 
 #pragma warning disable 0169

@@ -135,8 +135,7 @@ namespace Com.Facebook.Imagepipeline.Memory
 			// The item reference is borrowed from the Java caller, so it is wrapped without taking
 			// ownership.
 			var item = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_item, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.GetSize (item);
-			return __ret;
+			return __this.GetSize (item);
 		}
 #pragma warning restore 0169
 

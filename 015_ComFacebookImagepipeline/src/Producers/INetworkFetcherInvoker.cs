@@ -201,8 +201,7 @@ namespace Com.Facebook.Imagepipeline.Producers
 				__args [1] = new JValue (byteSize);
 				// The returned Map local reference is owned by the wrapper through
 				// TransferLocalRef. The result may be null when Java returns null.
-				global::System.Collections.Generic.IDictionary<string,string>? __ret = JavaDictionary<string,string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getExtraMap_Lcom_facebook_imagepipeline_producers_FetchState_I, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JavaDictionary<string,string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getExtraMap_Lcom_facebook_imagepipeline_producers_FetchState_I, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_fetchState);
 			}
@@ -252,8 +251,7 @@ namespace Com.Facebook.Imagepipeline.Producers
 		{
 			global::Com.Facebook.Imagepipeline.Producers.INetworkFetcher __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Producers.INetworkFetcher> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object fetchState = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_fetchState, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.ShouldPropagate (fetchState);
-			return __ret;
+			return __this.ShouldPropagate (fetchState);
 		}
 
 		public unsafe bool ShouldPropagate (global::Java.Lang.Object fetchState)
@@ -266,8 +264,7 @@ namespace Com.Facebook.Imagepipeline.Producers
 				// matching the "(...FetchState;)Z" descriptor.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_fetchState);
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_shouldPropagate_Lcom_facebook_imagepipeline_producers_FetchState_, __args);
-				return __ret;
+				return JNIEnv.CallBooleanMethod (Handle, id_shouldPropagate_Lcom_facebook_imagepipeline_producers_FetchState_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_fetchState);
 			}

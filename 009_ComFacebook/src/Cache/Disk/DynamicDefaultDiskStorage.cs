@@ -230,8 +230,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Contains (p0, p1);
-			return __ret;
+			return __this.Contains (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -277,8 +276,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( __this.GetResource (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle ( __this.GetResource (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -317,8 +315,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( __this.Insert (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle ( __this.Insert (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -382,8 +379,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Facebook.Cache.Disk.IDiskStorage.IEntry p0 = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.IDiskStorage.IEntry> (native_entry, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.Remove (p0);
-			return __ret;
+			return __this.Remove (p0);
 		}
 #pragma warning restore 0169
 
@@ -418,8 +414,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.Remove (p0);
-			return __ret;
+			return __this.Remove (p0);
 		}
 #pragma warning restore 0169
 
@@ -458,8 +453,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Touch (p0, p1);
-			return __ret;
+			return __this.Touch (p0, p1);
 		}
 #pragma warning restore 0169
 

@@ -278,8 +278,7 @@ namespace Com.Facebook.Cache.Disk {
 			// DoNotTransfer. Null Java references arrive as null managed values.
 			string? resourceId = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? debugInfo = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Contains (resourceId, debugInfo);
-			return __ret;
+			return __this.Contains (resourceId, debugInfo);
 		}
 #pragma warning restore 0169
 
@@ -415,8 +414,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.IDiskStorage __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Facebook.Cache.Disk.IDiskStorage.IEntry? entry = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage.IEntry> (native_entry, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.Remove (entry);
-			return __ret;
+			return __this.Remove (entry);
 		}
 #pragma warning restore 0169
 
@@ -445,8 +443,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.IDiskStorage __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? resourceId = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.Remove (resourceId);
-			return __ret;
+			return __this.Remove (resourceId);
 		}
 #pragma warning restore 0169
 
@@ -477,8 +474,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.IDiskStorage __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? resourceId = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? debugInfo = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Touch (resourceId, debugInfo);
-			return __ret;
+			return __this.Touch (resourceId, debugInfo);
 		}
 #pragma warning restore 0169
 

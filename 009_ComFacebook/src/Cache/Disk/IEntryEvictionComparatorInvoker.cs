@@ -92,8 +92,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Java.Lang.Object? o2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_o2, JniHandleOwnership.DoNotTransfer);
 			// The call goes through IComparator, so that Java's compare(Object,Object) reaches the
 			// comparator implementation of the managed object. Either argument may be null.
-			int __ret = ((global::Java.Util.IComparator) __this).Compare (o1, o2);
-			return __ret;
+			return ((global::Java.Util.IComparator) __this).Compare (o1, o2);
 		}
 #pragma warning restore 0169
 
@@ -129,8 +128,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.IEntryEvictionComparator __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IEntryEvictionComparator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = ((global::Java.Util.IComparator) __this).Equals (obj);
-			return __ret;
+			return ((global::Java.Util.IComparator) __this).Equals (obj);
 		}
 #pragma warning restore 0169
 

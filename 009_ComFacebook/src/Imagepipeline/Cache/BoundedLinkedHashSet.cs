@@ -54,8 +54,7 @@ namespace Com.Facebook.Imagepipeline.Cache
 		{
 			global::Com.Facebook.Imagepipeline.Cache.BoundedLinkedHashSet __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.BoundedLinkedHashSet> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? key = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_key, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.Add (key);
-			return __ret;
+			return __this.Add (key);
 		}
 #pragma warning restore 0169
 
@@ -93,8 +92,7 @@ namespace Com.Facebook.Imagepipeline.Cache
 		{
 			global::Com.Facebook.Imagepipeline.Cache.BoundedLinkedHashSet __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Cache.BoundedLinkedHashSet> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? o = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_o, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.Contains (o);
-			return __ret;
+			return __this.Contains (o);
 		}
 #pragma warning restore 0169
 

@@ -91,8 +91,7 @@ public partial interface IMemoryCache {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Facebook.Imagepipeline.Cache.IMemoryCache.ICacheTrimStrategy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var trimType = global::Java.Lang.Object.GetObject<Com.Facebook.Common.Memory.MemoryTrimType> (native_trimType, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.GetTrimRatio (trimType);
-			return __ret;
+			return __this.GetTrimRatio (trimType);
 		}
 #pragma warning restore 0169
 
@@ -106,8 +105,7 @@ public partial interface IMemoryCache {
 			// A null trim type reaches Java as a null handle; the Java implementation decides how
 			// to handle it.
 			__args [0] = new JValue ((trimType == null) ? IntPtr.Zero : trimType.Handle);
-			double __ret = JNIEnv.CallDoubleMethod  (Handle, id_getTrimRatio_Lcom_facebook_common_memory_MemoryTrimType_, __args);
-			return __ret;
+			return JNIEnv.CallDoubleMethod  (Handle, id_getTrimRatio_Lcom_facebook_common_memory_MemoryTrimType_, __args);
 		}
 
 	}
