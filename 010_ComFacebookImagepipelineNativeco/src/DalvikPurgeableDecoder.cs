@@ -77,8 +77,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		// ToLocalJniHandle makes a new local reference for Java to receive, so the managed Bitmap
 		// wrapper keeps its own handle. A null result from the override is passed back to Java as
 		// a null reference.
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeByteArrayAsPurgeable (bytesRef, options));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeByteArrayAsPurgeable (bytesRef, options));
 	}
 
 #pragma warning disable 0169
@@ -111,8 +110,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Com.Facebook.Imagepipeline.Image.EncodedImage? encodedImage = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.EncodedImage> (native_encodedImage, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Bitmap.Config? bitmapConfig = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (native_bitmapConfig, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Rect? regionToDecode = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_regionToDecode, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeFromEncodedImage (encodedImage, bitmapConfig, regionToDecode));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeFromEncodedImage (encodedImage, bitmapConfig, regionToDecode));
 	}
 #pragma warning restore 0169
 
@@ -128,9 +126,9 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 			// A null argument is sent as IntPtr.Zero, which Java receives as null. The arguments
 			// go in Java parameter order; reordering them silently passes the wrong objects.
-			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
+			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
 			// InvokeVirtualObjectMethod dispatches virtually, so a managed subclass override
 			// registered with Java is reached too.
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -165,8 +163,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Android.Graphics.Bitmap.Config? bitmapConfig = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (native_bitmapConfig, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Rect? regionToDecode = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_regionToDecode, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.ColorSpace? colorSpace = global::Java.Lang.Object.GetObject<global::Android.Graphics.ColorSpace> (native_colorSpace, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeFromEncodedImageWithColorSpace (encodedImage, bitmapConfig, regionToDecode, colorSpace));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeFromEncodedImageWithColorSpace (encodedImage, bitmapConfig, regionToDecode, colorSpace));
 	}
 #pragma warning restore 0169
 
@@ -179,10 +176,10 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 			// Four slots, one per Java parameter. The stackalloc size must equal the number of
 			// values written below, or the writes overrun the stack buffer.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
-			__args [3] = new JniArgumentValue ((colorSpace == null) ? IntPtr.Zero : ((global::Java.Lang.Object) colorSpace).Handle);
+			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
+			__args [3] = new JniArgumentValue ((colorSpace == null) ? IntPtr.Zero : colorSpace.Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
@@ -201,8 +198,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Com.Facebook.Imagepipeline.Nativecode.DalvikPurgeableDecoder __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Nativecode.DalvikPurgeableDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::Com.Facebook.Common.References.CloseableReference? bytesRef = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (native_bytesRef, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.BitmapFactory.Options? options = global::Java.Lang.Object.GetObject<global::Android.Graphics.BitmapFactory.Options> (native_options, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeJPEGByteArrayAsPurgeable (bytesRef, length, options));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeJPEGByteArrayAsPurgeable (bytesRef, length, options));
 	}
 
 #pragma warning disable 0169
@@ -236,8 +232,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Com.Facebook.Imagepipeline.Image.EncodedImage? encodedImage = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Image.EncodedImage> (native_encodedImage, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Bitmap.Config? bitmapConfig = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (native_bitmapConfig, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Rect? regionToDecode = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_regionToDecode, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeJPEGFromEncodedImage (encodedImage, bitmapConfig, regionToDecode, length));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeJPEGFromEncodedImage (encodedImage, bitmapConfig, regionToDecode, length));
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.nativecode']/class[@name='DalvikPurgeableDecoder']/method[@name='decodeJPEGFromEncodedImage' and count(parameter)=4 and parameter[1][@type='com.facebook.imagepipeline.image.EncodedImage'] and parameter[2][@type='android.graphics.Bitmap.Config'] and parameter[3][@type='android.graphics.Rect'] and parameter[4][@type='int']]"
@@ -249,9 +244,9 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 			// Four slots for three references and the length. Slot 3 holds the int by value, in
 			// the same position as in the Java descriptor.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
+			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
 			// length is passed unchanged. No range check is made here, so any validation happens
 			// on the Java side.
 			__args [3] = new JniArgumentValue (length);
@@ -286,8 +281,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Android.Graphics.Bitmap.Config? bitmapConfig = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap.Config> (native_bitmapConfig, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.Rect? regionToDecode = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_regionToDecode, JniHandleOwnership.DoNotTransfer);
 		global::Android.Graphics.ColorSpace? colorSpace = global::Java.Lang.Object.GetObject<global::Android.Graphics.ColorSpace> (native_colorSpace, JniHandleOwnership.DoNotTransfer);
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DecodeJPEGFromEncodedImageWithColorSpace (encodedImage, bitmapConfig, regionToDecode, length, colorSpace));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.DecodeJPEGFromEncodedImageWithColorSpace (encodedImage, bitmapConfig, regionToDecode, length, colorSpace));
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.nativecode']/class[@name='DalvikPurgeableDecoder']/method[@name='decodeJPEGFromEncodedImageWithColorSpace' and count(parameter)=5 and parameter[1][@type='com.facebook.imagepipeline.image.EncodedImage'] and parameter[2][@type='android.graphics.Bitmap.Config'] and parameter[3][@type='android.graphics.Rect'] and parameter[4][@type='int'] and parameter[5][@type='android.graphics.ColorSpace']]"
@@ -299,11 +293,11 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 			// Five slots. length sits in slot 3 and colorSpace in slot 4, following the Java
 			// parameter order (reference, reference, reference, int, reference).
 			JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) encodedImage).Handle);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
-			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) regionToDecode).Handle);
+			__args [0] = new JniArgumentValue ((encodedImage == null) ? IntPtr.Zero : encodedImage.Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
+			__args [2] = new JniArgumentValue ((regionToDecode == null) ? IntPtr.Zero : regionToDecode.Handle);
 			__args [3] = new JniArgumentValue (length);
-			__args [4] = new JniArgumentValue ((colorSpace == null) ? IntPtr.Zero : ((global::Java.Lang.Object) colorSpace).Handle);
+			__args [4] = new JniArgumentValue ((colorSpace == null) ? IntPtr.Zero : colorSpace.Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
@@ -324,7 +318,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		const string __id = "endsWithEOI.(Lcom/facebook/common/references/CloseableReference;I)Z";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((bytesRef == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bytesRef).Handle);
+			__args [0] = new JniArgumentValue ((bytesRef == null) ? IntPtr.Zero : bytesRef.Handle);
 			__args [1] = new JniArgumentValue (length);
 			// The JNI boolean result is returned directly, with no handle to release.
 			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
@@ -345,7 +339,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (sampleSize);
-			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmapConfig).Handle);
+			__args [1] = new JniArgumentValue ((bitmapConfig == null) ? IntPtr.Zero : bitmapConfig.Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			// A null return from Java becomes null here. Otherwise the caller gets a wrapper that
 			// owns the new Options reference.
@@ -362,8 +356,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
 		// Java may call this with a null bitmap. The override receives null and its result, null
 		// or not, is converted to a new local reference.
-		IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PinBitmap (bitmap));
-		return __ret;
+		return JNIEnv.ToLocalJniHandle (__this.PinBitmap (bitmap));
 	}
 
 #pragma warning disable 0169
@@ -383,7 +376,7 @@ public abstract class DalvikPurgeableDecoder : global::Java.Lang.Object, global:
 		const string __id = "pinBitmap.(Landroid/graphics/Bitmap;)Lcom/facebook/common/references/CloseableReference;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((bitmap == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bitmap).Handle);
+			__args [0] = new JniArgumentValue ((bitmap == null) ? IntPtr.Zero : bitmap.Handle);
 			// The call goes through Java virtual dispatch, so overriding PinBitmap in a managed
 			// subclass also changes what Java's own decode paths get when they pin.
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);

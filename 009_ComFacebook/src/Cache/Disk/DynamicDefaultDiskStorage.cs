@@ -230,8 +230,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Contains (p0, p1);
-			return __ret;
+			return __this.Contains (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -251,7 +250,7 @@ namespace Com.Facebook.Cache.Disk {
 				__args [0] = new JniArgumentValue (native_resourceId);
 				// A null debugInfo is passed to Java as a null reference instead of failing here;
 				// how a null key or null debugInfo is then handled is up to the Java side.
-				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -277,8 +276,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( __this.GetResource (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle ( __this.GetResource (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -294,7 +292,7 @@ namespace Com.Facebook.Cache.Disk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_resourceId);
-				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -317,8 +315,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( __this.Insert (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle ( __this.Insert (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -334,7 +331,7 @@ namespace Com.Facebook.Cache.Disk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_resourceId);
-				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage.IInserter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -382,8 +379,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Facebook.Cache.Disk.IDiskStorage.IEntry p0 = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.IDiskStorage.IEntry> (native_entry, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.Remove (p0);
-			return __ret;
+			return __this.Remove (p0);
 		}
 #pragma warning restore 0169
 
@@ -418,8 +414,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.Remove (p0);
-			return __ret;
+			return __this.Remove (p0);
 		}
 #pragma warning restore 0169
 
@@ -458,8 +453,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage __this = global::Java.Lang.Object.GetObject<Com.Facebook.Cache.Disk.DynamicDefaultDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Touch (p0, p1);
-			return __ret;
+			return __this.Touch (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -475,7 +469,7 @@ namespace Com.Facebook.Cache.Disk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_resourceId);
-				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+				__args [1] = new JniArgumentValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {

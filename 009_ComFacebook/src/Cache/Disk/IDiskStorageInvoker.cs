@@ -278,8 +278,7 @@ namespace Com.Facebook.Cache.Disk {
 			// DoNotTransfer. Null Java references arrive as null managed values.
 			string? resourceId = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? debugInfo = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Contains (resourceId, debugInfo);
-			return __ret;
+			return __this.Contains (resourceId, debugInfo);
 		}
 #pragma warning restore 0169
 
@@ -298,7 +297,7 @@ namespace Com.Facebook.Cache.Disk {
 			__args [0] = new JValue (native_resourceId);
 			// A null debugInfo is passed as a JNI null. Otherwise the existing handle is passed
 			// as-is, and no new reference is created.
-			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_contains_Ljava_lang_String_Ljava_lang_Object_, __args);
 			// The local reference is deleted only after CallBooleanMethod returns. If the Java
 			// method throws, the exception propagates and this line is skipped.
@@ -332,7 +331,7 @@ namespace Com.Facebook.Cache.Disk {
 			IntPtr native_resourceId = JNIEnv.NewString (resourceId);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_resourceId);
-			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 			// The wrapper takes over the returned local reference. Only the argument string still
 			// needs an explicit delete.
 			global::Com.Facebook.Binaryresource.IBinaryResource __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (JNIEnv.CallObjectMethod  (Handle, id_getResource_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
@@ -366,7 +365,7 @@ namespace Com.Facebook.Cache.Disk {
 			IntPtr native_resourceId = JNIEnv.NewString (resourceId);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_resourceId);
-			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 			// The Inserter returned by Java is wrapped for managed use, and a null return stays
 			// null.
 			global::Com.Facebook.Cache.Disk.IDiskStorage.IInserter __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage.IInserter> (JNIEnv.CallObjectMethod  (Handle, id_insert_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
@@ -415,8 +414,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.IDiskStorage __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Facebook.Cache.Disk.IDiskStorage.IEntry? entry = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage.IEntry> (native_entry, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.Remove (entry);
-			return __ret;
+			return __this.Remove (entry);
 		}
 #pragma warning restore 0169
 
@@ -445,8 +443,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.IDiskStorage __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? resourceId = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.Remove (resourceId);
-			return __ret;
+			return __this.Remove (resourceId);
 		}
 #pragma warning restore 0169
 
@@ -477,8 +474,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Com.Facebook.Cache.Disk.IDiskStorage __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? resourceId = JNIEnv.GetString (native_resourceId, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? debugInfo = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_debugInfo, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Touch (resourceId, debugInfo);
-			return __ret;
+			return __this.Touch (resourceId, debugInfo);
 		}
 #pragma warning restore 0169
 
@@ -490,7 +486,7 @@ namespace Com.Facebook.Cache.Disk {
 			IntPtr native_resourceId = JNIEnv.NewString (resourceId);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_resourceId);
-			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) debugInfo).Handle);
+			__args [1] = new JValue (debugInfo == null ? IntPtr.Zero : debugInfo.Handle);
 			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_touch_Ljava_lang_String_Ljava_lang_Object_, __args);
 			JNIEnv.DeleteLocalRef (native_resourceId);
 			return __ret;

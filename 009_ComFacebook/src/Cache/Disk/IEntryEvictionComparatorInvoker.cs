@@ -92,8 +92,7 @@ namespace Com.Facebook.Cache.Disk {
 			global::Java.Lang.Object? o2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_o2, JniHandleOwnership.DoNotTransfer);
 			// The call goes through IComparator, so that Java's compare(Object,Object) reaches the
 			// comparator implementation of the managed object. Either argument may be null.
-			int __ret = ((global::Java.Util.IComparator) __this).Compare (o1, o2);
-			return __ret;
+			return ((global::Java.Util.IComparator) __this).Compare (o1, o2);
 		}
 #pragma warning restore 0169
 
@@ -107,8 +106,8 @@ namespace Com.Facebook.Cache.Disk {
 			if (id_compare_Ljava_lang_Object_Ljava_lang_Object_ == IntPtr.Zero)
 				id_compare_Ljava_lang_Object_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (o1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) o1).Handle);
-			__args [1] = new JValue (o2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) o2).Handle);
+			__args [0] = new JValue (o1 == null ? IntPtr.Zero : o1.Handle);
+			__args [1] = new JValue (o2 == null ? IntPtr.Zero : o2.Handle);
 			return JNIEnv.CallIntMethod (Handle, id_compare_Ljava_lang_Object_Ljava_lang_Object_, __args);
 		}
 
@@ -129,8 +128,7 @@ namespace Com.Facebook.Cache.Disk {
 		{
 			global::Com.Facebook.Cache.Disk.IEntryEvictionComparator __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IEntryEvictionComparator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = ((global::Java.Util.IComparator) __this).Equals (obj);
-			return __ret;
+			return ((global::Java.Util.IComparator) __this).Equals (obj);
 		}
 #pragma warning restore 0169
 
@@ -144,7 +142,7 @@ namespace Com.Facebook.Cache.Disk {
 			if (id_equals_Ljava_lang_Object_ == IntPtr.Zero)
 				id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+			__args [0] = new JValue (obj == null ? IntPtr.Zero : obj.Handle);
 			return JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, __args);
 		}
 
