@@ -46,15 +46,15 @@ namespace Com.Facebook.Hermes {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.Register ("DEBUG")]
-		public  const  bool Debug = (bool) false;
+		public  const  bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
 		[global::Android.Runtime.Register ("LIBRARY_PACKAGE_NAME")]
-		public  const  string LibraryPackageName = (string) "com.facebook.hermes";
+		public  const  string LibraryPackageName = "com.facebook.hermes";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public  const  string BuildType = (string) "release";
+		public  const  string BuildType = "release";
 
 		/// <summary>
 		/// Used by the runtime when wrapping an existing Java instance; transfer decides who owns

@@ -11,11 +11,11 @@ namespace Com.Facebook.Hermes.Intls {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='CASEFIRST_FALSE']"
 		[Register ("CASEFIRST_FALSE")]
-		public const string CasefirstFalse = (string) "false";
+		public const string CasefirstFalse = "false";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='CASEFIRST_LOWER']"
 		[Register ("CASEFIRST_LOWER")]
-		public const string CasefirstLower = (string) "lower";
+		public const string CasefirstLower = "lower";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='CASEFIRST_POSSIBLE_VALUES']"
 		[Register ("CASEFIRST_POSSIBLE_VALUES")]
@@ -33,63 +33,63 @@ namespace Com.Facebook.Hermes.Intls {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='CASEFIRST_UPPER']"
 		[Register ("CASEFIRST_UPPER")]
-		public const string CasefirstUpper = (string) "upper";
+		public const string CasefirstUpper = "upper";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION']"
 		[Register ("COLLATION")]
-		public const string Collation = (string) "collation";
+		public const string Collation = "collation";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_DEFAULT']"
 		[Register ("COLLATION_DEFAULT")]
-		public const string CollationDefault = (string) "default";
+		public const string CollationDefault = "default";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_EXTENSION_KEY_LONG']"
 		[Register ("COLLATION_EXTENSION_KEY_LONG")]
-		public const string CollationExtensionKeyLong = (string) "collation";
+		public const string CollationExtensionKeyLong = "collation";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_EXTENSION_KEY_SHORT']"
 		[Register ("COLLATION_EXTENSION_KEY_SHORT")]
-		public const string CollationExtensionKeyShort = (string) "co";
+		public const string CollationExtensionKeyShort = "co";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_EXTENSION_PARAM_CASEFIRST_LONG']"
 		[Register ("COLLATION_EXTENSION_PARAM_CASEFIRST_LONG")]
-		public const string CollationExtensionParamCasefirstLong = (string) "colCaseFirst";
+		public const string CollationExtensionParamCasefirstLong = "colCaseFirst";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_EXTENSION_PARAM_CASEFIRST_SHORT']"
 		[Register ("COLLATION_EXTENSION_PARAM_CASEFIRST_SHORT")]
-		public const string CollationExtensionParamCasefirstShort = (string) "kf";
+		public const string CollationExtensionParamCasefirstShort = "kf";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_EXTENSION_PARAM_NUMERIC_LONG']"
 		[Register ("COLLATION_EXTENSION_PARAM_NUMERIC_LONG")]
-		public const string CollationExtensionParamNumericLong = (string) "colNumeric";
+		public const string CollationExtensionParamNumericLong = "colNumeric";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_EXTENSION_PARAM_NUMERIC_SHORT']"
 		[Register ("COLLATION_EXTENSION_PARAM_NUMERIC_SHORT")]
-		public const string CollationExtensionParamNumericShort = (string) "kn";
+		public const string CollationExtensionParamNumericShort = "kn";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_INVALID']"
 		[Register ("COLLATION_INVALID")]
-		public const string CollationInvalid = (string) "invalid";
+		public const string CollationInvalid = "invalid";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_OPTION_CASEFIRST']"
 		[Register ("COLLATION_OPTION_CASEFIRST")]
-		public const string CollationOptionCasefirst = (string) "caseFirst";
+		public const string CollationOptionCasefirst = "caseFirst";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_OPTION_IGNOREPUNCTUATION']"
 		[Register ("COLLATION_OPTION_IGNOREPUNCTUATION")]
-		public const string CollationOptionIgnorepunctuation = (string) "ignorePunctuation";
+		public const string CollationOptionIgnorepunctuation = "ignorePunctuation";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_OPTION_NUMERIC']"
 		[Register ("COLLATION_OPTION_NUMERIC")]
-		public const string CollationOptionNumeric = (string) "numeric";
+		public const string CollationOptionNumeric = "numeric";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_OPTION_SENSITIVITY']"
 		[Register ("COLLATION_OPTION_SENSITIVITY")]
-		public const string CollationOptionSensitivity = (string) "sensitivity";
+		public const string CollationOptionSensitivity = "sensitivity";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_OPTION_USAGE']"
 		[Register ("COLLATION_OPTION_USAGE")]
-		public const string CollationOptionUsage = (string) "usage";
+		public const string CollationOptionUsage = "usage";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_OVERRIDE_TO_DEFAULT_VALUES']"
 		[Register ("COLLATION_OVERRIDE_TO_DEFAULT_VALUES")]
@@ -105,11 +105,11 @@ namespace Com.Facebook.Hermes.Intls {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_SEARCH']"
 		[Register ("COLLATION_SEARCH")]
-		public const string CollationSearch = (string) "search";
+		public const string CollationSearch = "search";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATION_STANDARD']"
 		[Register ("COLLATION_STANDARD")]
-		public const string CollationStandard = (string) "standard";
+		public const string CollationStandard = "standard";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='COLLATOR_USAGE_POSSIBLE_VALUES']"
 		[Register ("COLLATOR_USAGE_POSSIBLE_VALUES")]
@@ -125,19 +125,19 @@ namespace Com.Facebook.Hermes.Intls {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='LOCALE']"
 		[Register ("LOCALE")]
-		public const string Locale = (string) "locale";
+		public const string Locale = "locale";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='LOCALEMATCHER']"
 		[Register ("LOCALEMATCHER")]
-		public const string Localematcher = (string) "localeMatcher";
+		public const string Localematcher = "localeMatcher";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='LOCALEMATCHER_BESTFIT']"
 		[Register ("LOCALEMATCHER_BESTFIT")]
-		public const string LocalematcherBestfit = (string) "best fit";
+		public const string LocalematcherBestfit = "best fit";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='LOCALEMATCHER_LOOKUP']"
 		[Register ("LOCALEMATCHER_LOOKUP")]
-		public const string LocalematcherLookup = (string) "lookup";
+		public const string LocalematcherLookup = "lookup";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='LOCALEMATCHER_POSSIBLE_VALUES']"
 		[Register ("LOCALEMATCHER_POSSIBLE_VALUES")]
@@ -153,19 +153,19 @@ namespace Com.Facebook.Hermes.Intls {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='SEARCH']"
 		[Register ("SEARCH")]
-		public const string Search = (string) "search";
+		public const string Search = "search";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='SENSITIVITY_ACCENT']"
 		[Register ("SENSITIVITY_ACCENT")]
-		public const string SensitivityAccent = (string) "accent";
+		public const string SensitivityAccent = "accent";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='SENSITIVITY_BASE']"
 		[Register ("SENSITIVITY_BASE")]
-		public const string SensitivityBase = (string) "base";
+		public const string SensitivityBase = "base";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='SENSITIVITY_CASE']"
 		[Register ("SENSITIVITY_CASE")]
-		public const string SensitivityCase = (string) "case";
+		public const string SensitivityCase = "case";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='SENSITIVITY_POSSIBLE_VALUES']"
 		[Register ("SENSITIVITY_POSSIBLE_VALUES")]
@@ -181,11 +181,11 @@ namespace Com.Facebook.Hermes.Intls {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='SENSITIVITY_VARIANT']"
 		[Register ("SENSITIVITY_VARIANT")]
-		public const string SensitivityVariant = (string) "variant";
+		public const string SensitivityVariant = "variant";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.hermes.intl']/class[@name='Constants']/field[@name='SORT']"
 		[Register ("SORT")]
-		public const string Sort = (string) "sort";
+		public const string Sort = "sort";
 
 		internal static new IntPtr class_ref {
 			get {

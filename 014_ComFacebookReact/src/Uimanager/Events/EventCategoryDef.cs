@@ -13,27 +13,27 @@ namespace Com.Facebook.React.Uimanager.Events {
 		/// <summary>Declared constant with value 4</summary>
 		[Register ("CONTINUOUS")]
 		[global::System.Obsolete ("Use 'Com.Facebook.React.Uimanager.Events.IEventCategoryDef.Continuous'. This class will be removed in a future release.")]
-		public const int Continuous = (int) 4;
+		public const int Continuous = 4;
 
 		/// <summary>Declared constant with value 1</summary>
 		[Register ("CONTINUOUS_END")]
 		[global::System.Obsolete ("Use 'Com.Facebook.React.Uimanager.Events.IEventCategoryDef.ContinuousEnd'. This class will be removed in a future release.")]
-		public const int ContinuousEnd = (int) 1;
+		public const int ContinuousEnd = 1;
 
 		/// <summary>Declared constant with value 0</summary>
 		[Register ("CONTINUOUS_START")]
 		[global::System.Obsolete ("Use 'Com.Facebook.React.Uimanager.Events.IEventCategoryDef.ContinuousStart'. This class will be removed in a future release.")]
-		public const int ContinuousStart = (int) 0;
+		public const int ContinuousStart = 0;
 
 		/// <summary>Declared constant with value 3</summary>
 		[Register ("DISCRETE")]
 		[global::System.Obsolete ("Use 'Com.Facebook.React.Uimanager.Events.IEventCategoryDef.Discrete'. This class will be removed in a future release.")]
-		public const int Discrete = (int) 3;
+		public const int Discrete = 3;
 
 		/// <summary>Declared constant with value 2</summary>
 		[Register ("UNSPECIFIED")]
 		[global::System.Obsolete ("Use 'Com.Facebook.React.Uimanager.Events.IEventCategoryDef.Unspecified'. This class will be removed in a future release.")]
-		public const int Unspecified = (int) 2;
+		public const int Unspecified = 2;
 
 		/// <summary>
 		/// Internal constructor, so code outside this assembly cannot subclass or create it; the

@@ -150,28 +150,28 @@ namespace Com.Facebook.React.Views.Scroll {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/field[@name='AUTO']"
 		[Register ("AUTO")]
-		public const string Auto = (string) "auto";
+		public const string Auto = "auto";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/field[@name='MOMENTUM_DELAY']"
 		[Register ("MOMENTUM_DELAY")]
-		public const long MomentumDelay = (long) 20;
+		public const long MomentumDelay = 20;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/field[@name='OVER_SCROLL_ALWAYS']"
 		[Register ("OVER_SCROLL_ALWAYS")]
-		public const string OverScrollAlways = (string) "always";
+		public const string OverScrollAlways = "always";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/field[@name='OVER_SCROLL_NEVER']"
 		[Register ("OVER_SCROLL_NEVER")]
-		public const string OverScrollNever = (string) "never";
+		public const string OverScrollNever = "never";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/field[@name='SNAP_ALIGNMENT_CENTER']"
 		[Register ("SNAP_ALIGNMENT_CENTER")]
-		public const int SnapAlignmentCenter = (int) 2;
+		public const int SnapAlignmentCenter = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/field[@name='SNAP_ALIGNMENT_DISABLED']"
 		[Register ("SNAP_ALIGNMENT_DISABLED")]
-		public const int SnapAlignmentDisabled = (int) 0;
+		public const int SnapAlignmentDisabled = 0;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/field[@name='SNAP_ALIGNMENT_END']"
 		[Register ("SNAP_ALIGNMENT_END")]
-		public const int SnapAlignmentEnd = (int) 3;
+		public const int SnapAlignmentEnd = 3;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/field[@name='SNAP_ALIGNMENT_START']"
 		[Register ("SNAP_ALIGNMENT_START")]
-		public const int SnapAlignmentStart = (int) 1;
+		public const int SnapAlignmentStart = 1;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.react.views.scroll']/class[@name='ReactScrollViewHelper']/method[@name='emitLayoutEvent'][@static='true']"
 		[Register ("emitLayoutEvent", "(Landroid/view/ViewGroup;)V", "")]
