@@ -37,17 +37,17 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
                 // ToLocalJniHandle makes a new local reference for the field write; the finally
                 // block releases it whether or not SetValue throws, so repeated sets do not fill
                 // the JNI local reference table.
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
                     // The key joins the Java field name and its JNI type descriptor; both parts
                     // must match the Java class or the field is not found.
-                    _members.InstanceFields.SetValue("bottomWrapper.Landroidx/constraintlayout/widget/ConstraintLayout;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("bottomWrapper.Landroidx/constraintlayout/widget/ConstraintLayout;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -63,15 +63,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("btnConfirm.Lcom/welrara/lpdatepicker/ui/CustomButton;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("btnConfirm.Lcom/welrara/lpdatepicker/ui/CustomButton;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -85,15 +85,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("calendar.Lcom/welrara/lpdatepicker/calendar/views/LPDateRangeCalendarView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("calendar.Lcom/welrara/lpdatepicker/calendar/views/LPDateRangeCalendarView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -107,15 +107,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("clMonth.Landroidx/constraintlayout/widget/ConstraintLayout;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("clMonth.Landroidx/constraintlayout/widget/ConstraintLayout;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -129,15 +129,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("clYear.Landroidx/constraintlayout/widget/ConstraintLayout;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("clYear.Landroidx/constraintlayout/widget/ConstraintLayout;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -151,15 +151,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("datesWrapper.Landroidx/constraintlayout/widget/ConstraintLayout;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("datesWrapper.Landroidx/constraintlayout/widget/ConstraintLayout;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -173,15 +173,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("divider.Landroid/view/View;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("divider.Landroid/view/View;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -195,15 +195,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("divider2.Landroid/view/View;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("divider2.Landroid/view/View;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -217,15 +217,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("guideline.Landroidx/constraintlayout/widget/Guideline;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("guideline.Landroidx/constraintlayout/widget/Guideline;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -239,15 +239,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("imgArrow.Landroid/widget/ImageView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("imgArrow.Landroid/widget/ImageView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -261,15 +261,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("imgClose.Landroid/widget/ImageView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("imgClose.Landroid/widget/ImageView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -283,15 +283,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("imgMonthArrow.Landroid/widget/ImageView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("imgMonthArrow.Landroid/widget/ImageView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -305,15 +305,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("imgYearArrow.Landroid/widget/ImageView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("imgYearArrow.Landroid/widget/ImageView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -327,15 +327,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("spMonth.Landroid/widget/Spinner;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("spMonth.Landroid/widget/Spinner;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -349,15 +349,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("spYear.Landroid/widget/Spinner;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("spYear.Landroid/widget/Spinner;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -371,15 +371,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("tvEndDate.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("tvEndDate.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -393,15 +393,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("tvEndDayOfWeek.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("tvEndDayOfWeek.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -415,15 +415,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("tvHeader.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("tvHeader.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -437,15 +437,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("tvStartDate.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("tvStartDate.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -459,15 +459,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("tvStartDayOfWeek.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("tvStartDayOfWeek.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -481,15 +481,15 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
 
                 try
                 {
-                    _members.InstanceFields.SetValue("verticalGuideline.Landroidx/constraintlayout/widget/Guideline;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("verticalGuideline.Landroidx/constraintlayout/widget/Guideline;", this, new JniObjectReference(local_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }

@@ -37,18 +37,18 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             set
             {
                 // A null value gives a zero handle, which stores null in the Java field.
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
                     // The Invalid reference type makes the runtime use only the raw handle without
                     // taking ownership, so this setter still owns it and frees it below.
-                    JniPeerMembers.InstanceFields.SetValue("vpCalendar.Landroidx/viewpager/widget/ViewPager;", this, new JniObjectReference(intPtr, JniObjectReferenceType.Invalid));
+                    JniPeerMembers.InstanceFields.SetValue("vpCalendar.Landroidx/viewpager/widget/ViewPager;", this, new JniObjectReference(local_value, JniObjectReferenceType.Invalid));
                 }
                 finally
                 {
                     // Deleted even when SetValue throws, so repeated writes do not fill the JNI
                     // local reference table.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -99,9 +99,9 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             {
                 // One stack slot per Java parameter; the count and order must match the signature
                 // string below.
-                JniArgumentValue* intPtr = stackalloc JniArgumentValue[1];
-                *intPtr = new JniArgumentValue(((rootView != null) ? ((Object)rootView).Handle : IntPtr.Zero));
-                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("bind.(Landroid/view/View;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarContainerBinding;", intPtr);
+                JniArgumentValue* local_value = stackalloc JniArgumentValue[1];
+                *local_value = new JniArgumentValue(((rootView != null) ? ((Object)rootView).Handle : IntPtr.Zero));
+                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("bind.(Landroid/view/View;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarContainerBinding;", local_value);
                 return GetObject<LpLayoutCalendarContainerBinding>(value.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
@@ -119,9 +119,9 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
         {
             try
             {
-                JniArgumentValue* intPtr = stackalloc JniArgumentValue[1];
-                *intPtr = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
-                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarContainerBinding;", intPtr);
+                JniArgumentValue* local_value = stackalloc JniArgumentValue[1];
+                *local_value = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
+                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarContainerBinding;", local_value);
                 return GetObject<LpLayoutCalendarContainerBinding>(value.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
@@ -138,11 +138,11 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             try
             {
                 // Slots follow the Java parameter order: inflater, parent, then the attach flag.
-                JniArgumentValue* intPtr = stackalloc JniArgumentValue[3];
-                *intPtr = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
-                *(intPtr + 1) = new JniArgumentValue(((parent != null) ? ((Object)parent).Handle : IntPtr.Zero));
-                *(intPtr + 2) = new JniArgumentValue(attachToParent);
-                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Z)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarContainerBinding;", intPtr);
+                JniArgumentValue* local_value = stackalloc JniArgumentValue[3];
+                *local_value = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
+                *(local_value + 1) = new JniArgumentValue(((parent != null) ? ((Object)parent).Handle : IntPtr.Zero));
+                *(local_value + 2) = new JniArgumentValue(attachToParent);
+                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Z)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarContainerBinding;", local_value);
                 return GetObject<LpLayoutCalendarContainerBinding>(value.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally

@@ -37,18 +37,18 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             {
                 // Converts the wrapper to a new local reference that this setter owns; null
                 // becomes a zero handle.
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
                     // Passed as Invalid so SetValue only reads the handle and the finally block
                     // stays the only place that frees it.
-                    JniPeerMembers.InstanceFields.SetValue("dayOfMonthText.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(intPtr, JniObjectReferenceType.Invalid));
+                    JniPeerMembers.InstanceFields.SetValue("dayOfMonthText.Lcom/welrara/lpdatepicker/ui/CustomTextView;", this, new JniObjectReference(local_value, JniObjectReferenceType.Invalid));
                 }
                 finally
                 {
                     // Runs even on failure, so each write releases exactly the one local reference
                     // it made.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -66,14 +66,14 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             }
             set
             {
-                IntPtr intPtr = JNIEnv.ToLocalJniHandle(value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    JniPeerMembers.InstanceFields.SetValue("viewStrip.Landroid/view/View;", this, new JniObjectReference(intPtr, JniObjectReferenceType.Invalid));
+                    JniPeerMembers.InstanceFields.SetValue("viewStrip.Landroid/view/View;", this, new JniObjectReference(local_value, JniObjectReferenceType.Invalid));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(local_value);
                 }
             }
         }
@@ -115,9 +115,9 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
         {
             try
             {
-                JniArgumentValue* intPtr = stackalloc JniArgumentValue[1];
-                *intPtr = new JniArgumentValue(((rootView != null) ? ((Object)rootView).Handle : IntPtr.Zero));
-                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("bind.(Landroid/view/View;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarDayBinding;", intPtr);
+                JniArgumentValue* local_value = stackalloc JniArgumentValue[1];
+                *local_value = new JniArgumentValue(((rootView != null) ? ((Object)rootView).Handle : IntPtr.Zero));
+                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("bind.(Landroid/view/View;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarDayBinding;", local_value);
                 // Takes ownership of the returned local reference; a null result from Java becomes
                 // a null wrapper.
                 return GetObject<LpLayoutCalendarDayBinding>(value.Handle, JniHandleOwnership.TransferLocalRef);
@@ -136,10 +136,10 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             try
             {
                 // Two slots, in the order inflater then parent, as the signature below requires.
-                JniArgumentValue* intPtr = stackalloc JniArgumentValue[2];
-                *intPtr = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
-                *(intPtr + 1) = new JniArgumentValue(((parent != null) ? ((Object)parent).Handle : IntPtr.Zero));
-                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarDayBinding;", intPtr);
+                JniArgumentValue* local_value = stackalloc JniArgumentValue[2];
+                *local_value = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
+                *(local_value + 1) = new JniArgumentValue(((parent != null) ? ((Object)parent).Handle : IntPtr.Zero));
+                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarDayBinding;", local_value);
                 return GetObject<LpLayoutCalendarDayBinding>(value.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally

@@ -68,9 +68,9 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             {
                 // A single slot holds the root view handle, or a zero handle when rootView is
                 // null.
-                JniArgumentValue* intPtr = stackalloc JniArgumentValue[1];
-                *intPtr = new JniArgumentValue(((rootView != null) ? ((Object)rootView).Handle : IntPtr.Zero));
-                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("bind.(Landroid/view/View;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarMainBinding;", intPtr);
+                JniArgumentValue* local_value = stackalloc JniArgumentValue[1];
+                *local_value = new JniArgumentValue(((rootView != null) ? ((Object)rootView).Handle : IntPtr.Zero));
+                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("bind.(Landroid/view/View;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarMainBinding;", local_value);
                 return GetObject<LpLayoutCalendarMainBinding>(value.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
@@ -90,9 +90,9 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             {
                 // The inflater handle goes in the only slot; a null inflater sends a zero handle
                 // to Java.
-                JniArgumentValue* intPtr = stackalloc JniArgumentValue[1];
-                *intPtr = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
-                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarMainBinding;", intPtr);
+                JniArgumentValue* local_value = stackalloc JniArgumentValue[1];
+                *local_value = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
+                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarMainBinding;", local_value);
                 return GetObject<LpLayoutCalendarMainBinding>(value.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
@@ -111,11 +111,11 @@ namespace Xamarin.WelraRa.DatePicker.DataBinding
             {
                 // Three slots in the order inflater, parent, attach flag, matching the Z at the
                 // end of the signature.
-                JniArgumentValue* intPtr = stackalloc JniArgumentValue[3];
-                *intPtr = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
-                *(intPtr + 1) = new JniArgumentValue(((parent != null) ? ((Object)parent).Handle : IntPtr.Zero));
-                *(intPtr + 2) = new JniArgumentValue(attachToParent);
-                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Z)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarMainBinding;", intPtr);
+                JniArgumentValue* local_value = stackalloc JniArgumentValue[3];
+                *local_value = new JniArgumentValue(((inflater != null) ? ((Object)inflater).Handle : IntPtr.Zero));
+                *(local_value + 1) = new JniArgumentValue(((parent != null) ? ((Object)parent).Handle : IntPtr.Zero));
+                *(local_value + 2) = new JniArgumentValue(attachToParent);
+                JniObjectReference value = _members.StaticMethods.InvokeObjectMethod("inflate.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Z)Lcom/welrara/lpdatepicker/databinding/LpLayoutCalendarMainBinding;", local_value);
                 return GetObject<LpLayoutCalendarMainBinding>(value.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
