@@ -65,11 +65,11 @@ namespace Com.Microsoft.Codepush.React
 				// A null context is passed as a null JNI reference rather than rejected, so any
 				// null check is left to the Java constructor.
 				__args [0] = new global::Java.Interop.JniArgumentValue ((applicationContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) applicationContext).Handle);
-				global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", ((object) this).GetType (), __args);
+				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", ((object) this).GetType (), __args);
 				// The handle must be set between StartCreateInstance and FinishCreateInstance so
 				// the constructor call in the second step runs against this managed peer;
 				// TransferLocalRef lets SetHandle take over and release the local reference.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 			} finally {
 				// Keeps the context's managed wrapper alive until the JNI call returns, since only

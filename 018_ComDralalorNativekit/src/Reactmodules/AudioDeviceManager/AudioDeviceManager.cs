@@ -61,8 +61,8 @@ namespace Com.Dralalor.Nativekit.Reactmodules.AudioDeviceManager {
 				__args [1] = new JniArgumentValue ((audioManager == null) ? IntPtr.Zero : ((global::Java.Lang.Object) audioManager).Handle);
 				// The arguments are passed both to start and finish of construction, so the Java
 				// constructor gets the same context and audio manager.
-				global::Java.Interop.JniObjectReference li = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/media/AudioManager;)V", this.GetType (), __args);
-				SetHandle (li.Handle, JniHandleOwnership.TransferLocalRef);
+				global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/media/AudioManager;)V", this.GetType (), __args);
+				SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/media/AudioManager;)V", this, __args);
 			} finally {
 				// Keeps both argument wrappers alive until the Java constructor has run.

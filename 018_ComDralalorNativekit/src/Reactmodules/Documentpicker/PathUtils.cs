@@ -53,8 +53,8 @@ namespace Com.Dralalor.Nativekit.Reactmodules.Documentpicker {
 			// Skips creating a Java object when the runtime already bound one to this wrapper.
 			if (((global::Java.Lang.Object) (this)).Handle != IntPtr.Zero)
 				return;
-			global::Java.Interop.JniObjectReference li = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-			SetHandle (li.Handle, JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -59,10 +59,10 @@ namespace Com.Dralalor.Nativekit.Reactmodules.Splash {
 			// second Java instance must not be created.
 			if (((global::Java.Lang.Object) (this)).Handle != IntPtr.Zero)
 				return;
-			global::Java.Interop.JniObjectReference li = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 			// The local reference from construction is handed to the wrapper, which then owns it
 			// and must not see it deleted elsewhere.
-			SetHandle (li.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 

@@ -46,13 +46,13 @@ public class ActionParser : global::Java.Lang.Object {
 		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 			return;
 
-		JniObjectReference o;
+		JniObjectReference __r;
 
 		// Java construction runs in two stages: the object is allocated, the handle is taken over
 		// as a local reference, and then the constructor finishes so callbacks during construction
 		// reach this managed peer.
-		o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-		SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+		__r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 	}
 
