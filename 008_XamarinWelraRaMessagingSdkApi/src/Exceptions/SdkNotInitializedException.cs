@@ -15,7 +15,7 @@ namespace Xamarin.WelraRa.Messaging.Sdk.Api.Exceptions {
 		/// DEFAULT_MESSAGE
 		/// </java-name>
 		[global::Android.Runtime.Register ("DEFAULT_MESSAGE")]
-		public const string DefaultMessage = (string) "WelraRa SDK is not initialized.";
+		public const string DefaultMessage = "WelraRa SDK is not initialized.";
 
 		/// <summary>
 		/// Handle of the Java class this binding is registered against. It is resolved through

@@ -14,7 +14,7 @@ namespace Xamarin.WelraRa.StructuredContent.UI.Visitor
 		/// on code already built against it.
 		/// </summary>
 		[Register ("TAG")]
-		public const string Tag = (string) "ViewBuilderVisitor";
+		public const string Tag = "ViewBuilderVisitor";
 
 		static Delegate? cb_getViewGroup;
 		static Delegate? cb_setCustomViewPageOperation_Lcom_welrara_lp_structured_content_ui_viewpager_CustomViewPageOperation_;

@@ -14,7 +14,7 @@ namespace Com.Bottlerocketstudios.Vault.Keys.Generator
 		/// library changes it, this copy stays as it is until the bindings are regenerated.
 		/// </summary>
 		[global::Android.Runtime.Register ("SALT_SIZE_BYTES")]
-		public const int SaltSizeBytes = (int) 512;
+		public const int SaltSizeBytes = 512;
 
 		// Metadata.xml XPath method reference: path="/package[@name='com.bottlerocketstudios.vault.keys.generator']/class[@name='Aes256KeyFromPasswordFactory']/method[@name='createKey' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
 		[Register ("createKey", "(Ljava/lang/String;I)Ljavax/crypto/SecretKey;", "")]
