@@ -201,8 +201,7 @@ namespace Bravavel.Mobile.Framework.Diagnostics.CrashReporting {
 				id_onSendingFailed_Lcom_microsoft_appcenter_crashes_model_ErrorReport_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onSendingFailed", "(Lcom/microsoft/appcenter/crashes/model/ErrorReport;Ljava/lang/Exception;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (report == null ? IntPtr.Zero : ((global::Java.Lang.Object) report).Handle);
-			// The cast to Throwable picks the Handle of the Java peer base.
-			__args [1] = new JValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
+			__args [1] = new JValue (e == null ? IntPtr.Zero : e.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_onSendingFailed_Lcom_microsoft_appcenter_crashes_model_ErrorReport_Ljava_lang_Exception_, __args);
 		}
 
