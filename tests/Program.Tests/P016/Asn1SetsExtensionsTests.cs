@@ -23,7 +23,7 @@ namespace Program.Tests.P016 {
 			return items.ToArray ();
 		}
 
-		[Fact] // issue 22 item 1
+		[Fact]
 		public void SetsGiveTheirItemsAsThePackageReadsThem ()
 		{
 			using var key = RSA.Create (2048);
@@ -48,7 +48,7 @@ namespace Program.Tests.P016 {
 			Assert.Equal (2, digestAlgorithms.Size ());
 		}
 
-		[Fact] // issue 22 item 5
+		[Fact]
 		public void BasicConstraintsAndKeyUsageComeFromExtensionsMadeEitherWay ()
 		{
 			using var key = RSA.Create (2048);
