@@ -196,13 +196,13 @@ namespace Program.Tests.P014 {
 		public void ViewManagerAndTouchContractsAreCalledByTheHost ()
 		{
 			var manager = new SwitchManager ();
-			var view = new View ((Android.Content.Context?) null);
+			var view = new View (null);
 			Call (manager, "setValue", "(Landroid/view/View;Z)V", view, true);
 			Call (manager, "setThumbColor", "(Landroid/view/View;Ljava/lang/Integer;)V", view, Jvm.Box (0x00ff00));
 			Assert.Equal (new [] { ((Java.Lang.Object?) view, "value", (object?) true), (view, "thumbColor", 0x00ff00) }, manager.Set);
 
 			var touch = new TouchListener ();
-			var group = new ViewGroup ((Android.Content.Context?) null);
+			var group = new ViewGroup (null);
 			var motion = Jvm.Alloc ("android/view/MotionEvent");
 			Assert.True ((bool) Call (touch, "onInterceptTouchEvent", "(Landroid/view/ViewGroup;Landroid/view/MotionEvent;)Z", group, motion)!);
 			Assert.Same (group, touch.Group);

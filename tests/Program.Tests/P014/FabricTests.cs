@@ -35,7 +35,7 @@ namespace Program.Tests.P014 {
 				null, null, batches);
 			var fabric = Java.Lang.Object.GetObject<FabricUIManager> (java.Handle, JniHandleOwnership.DoNotTransfer)!;
 			fabric.Initialize ();
-			var root = new ViewGroup ((Android.Content.Context?) null);
+			var root = new ViewGroup (null);
 			var surfaceId = (int) Jvm.Call (java, "startSurface", "(Landroid/view/View;Ljava/lang/String;Lcom/facebook/react/bridge/WritableMap;)I", root, "App", null)!;
 
 			Assert.Same (root, fabric.ResolveView (surfaceId));
@@ -90,7 +90,7 @@ namespace Program.Tests.P014 {
 			var item = new MountItem ();
 			surface.ExecuteOnViewAttach (item);
 			Assert.Empty (item.Executed);
-			var root = new ViewGroup ((Android.Content.Context?) null);
+			var root = new ViewGroup (null);
 			Jvm.Call (java, "attachRootView", "(Landroid/view/View;Lcom/facebook/react/uimanager/ThemedReactContext;)V", root, null);
 			Assert.True (surface.IsRootViewAttached);
 			Assert.Single (item.Executed);

@@ -9,7 +9,7 @@ using Xunit;
 namespace Program.Tests.P014 {
 	public class ScrollTests {
 		sealed class ThrottledScrollView : ViewGroup, ReactScrollViewHelper.IHasScrollEventThrottle {
-			public ThrottledScrollView () : base ((Android.Content.Context?) null) { }
+			public ThrottledScrollView () : base (null) { }
 			public int ScrollEventThrottle { get; set; }
 			public long LastScrollDispatchTime { get; set; }
 		}
@@ -19,7 +19,7 @@ namespace Program.Tests.P014 {
 		}
 
 		sealed class FlingScrollView : ViewGroup, ReactScrollViewHelper.IHasScrollState, ReactScrollViewHelper.IHasFlingAnimator {
-			public FlingScrollView () : base ((Android.Content.Context?) null) { }
+			public FlingScrollView () : base (null) { }
 			public ReactScrollViewHelper.ReactScrollViewScrollState? ReactScrollViewScrollState { get; } = new ReactScrollViewHelper.ReactScrollViewScrollState (0);
 			public ValueAnimator? FlingAnimator { get; } = Java.Lang.Object.GetObject<ValueAnimator> (Jvm.New ("android/animation/ValueAnimator").Handle, JniHandleOwnership.DoNotTransfer);
 			public readonly List<(int, int)> Flings = new List<(int, int)> ();
@@ -35,7 +35,7 @@ namespace Program.Tests.P014 {
 
 		static ViewGroup WithContent (ViewGroup scrollView)
 		{
-			Jvm.Call (Jvm.Of (scrollView)!, "addView", "(Landroid/view/View;)V", Jvm.Of (new ViewGroup ((Android.Content.Context?) null)));
+			Jvm.Call (Jvm.Of (scrollView)!, "addView", "(Landroid/view/View;)V", Jvm.Of (new ViewGroup (null)));
 			return scrollView;
 		}
 
@@ -48,12 +48,12 @@ namespace Program.Tests.P014 {
 			System.EventHandler<ReactScrollViewHelper.ScrollEventArgs> onScroll = (s, e) => scrolls.Add ((e.P0, e.P1?.Name (), e.P2, e.P3));
 			helper.Scroll += onScroll;
 			helper.Layout += (s, e) => layouts.Add (e.P0);
-			var scrollView = WithContent (new ViewGroup ((Android.Content.Context?) null));
+			var scrollView = WithContent (new ViewGroup (null));
 
 			ReactScrollViewHelper.EmitScrollEvent (scrollView, 1.5f, -2f);
 			ReactScrollViewHelper.EmitScrollMomentumBeginEvent (scrollView, 3, 4);
 			ReactScrollViewHelper.EmitLayoutEvent (scrollView);
-			ReactScrollViewHelper.EmitScrollEvent (new ViewGroup ((Android.Content.Context?) null), 1f, 1f); // no content: not emitted
+			ReactScrollViewHelper.EmitScrollEvent (new ViewGroup (null), 1f, 1f); // no content: not emitted
 
 			Assert.Equal (2, scrolls.Count);
 			Assert.Equal ((scrollView, "SCROLL", 1.5f, -2f), scrolls [0]);

@@ -11,7 +11,7 @@ namespace Java.Lang {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 		IntPtr handle;
 
-		public Throwable () : this ((string?) null) { }
+		public Throwable () : this (null) { }
 
 		public Throwable (string? message) : this (message, null) { }
 

@@ -30,10 +30,10 @@ namespace JavaClasses.Com.Dralalor.Messengerclient.React.Module.SslPinning.Integ
 			var support = Jvm.New (Pkg + "impl/DefaultKeychainProtectionSupport", "(Landroid/content/Context;Z)V", context, false);
 			var provider = Jvm.CallStatic (Pkg + "SymmetricKeyProvider", "getAesGcmKeyProvider",
 				"(Ljava/lang/String;ZLcom/dralalor/messengerclient/react/module/sslPinning/keychain/KeychainProtectionSupport;IZLcom/dralalor/messengerclient/react/module/sslPinning/keychain/SymmetricKeyProvider$OnGenerateKey;)Lcom/dralalor/messengerclient/react/module/sslPinning/keychain/SymmetricKeyProvider;",
-				identifier + ".key", false, support, 256, true, (object?) null);
+				identifier + ".key", false, support, 256, true, null);
 			c.Self.Fields ["keychain"] = Jvm.New (Pkg + "impl/EncryptedKeychain",
 				"(Landroid/content/Context;Ljava/lang/String;Lcom/dralalor/messengerclient/react/module/sslPinning/keychain/SymmetricKeyProvider;Lcom/dralalor/messengerclient/react/module/sslPinning/keychain/SymmetricKeyProvider;)V",
-				context, identifier, provider, (object?) null);
+				context, identifier, provider, null);
 			return null;
 		}
 

@@ -50,7 +50,7 @@ namespace JavaClasses.Com.Dralalor.Messengerclient.React.Module.SslPinning.Keych
 
 		static byte[]? Read (JavaCall c, string? key)
 		{
-			var stored = Jvm.Str (Jvm.Call (Prefs (c), "getString", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", key, (object?) null));
+			var stored = Jvm.Str (Jvm.Call (Prefs (c), "getString", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", key, null));
 			return stored == null ? null : Gcm.Decrypt (Convert.FromBase64String (stored), Key (c), Identifier (c));
 		}
 
